@@ -1,0 +1,1010 @@
+using ProtoBuf;
+using message;
+using structure;
+
+public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
+{
+    /// <summary>
+    /// Reads a message with no known fields, so every field header is routed into extension data.
+    /// When a caller passes an existing object, fields merge into it. When the caller passes null,
+    /// the object is created lazily.
+    /// </summary>
+    private static message.ReqGetPhraseList Read(message.ReqGetPhraseList obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null)
+            {
+                // The instance is created only once the first field arrives. NoteObject registers
+                // it with the reader before any content is attached, which lets protobuf-net's
+                // reference tracking resolve the new object.
+                message.ReqGetPhraseList obj2 = new message.ReqGetPhraseList();
+                ProtoBuf.ProtoReader.NoteObject(obj2, reader);
+                obj = obj2;
+            }
+            // Stores the raw field so that Write's AppendExtensionData can reproduce it.
+            reader.AppendExtensionData(obj);
+        }
+        // An empty message, meaning the stream ends before any field, still yields a new object,
+        // so these readers never return null.
+        if (obj == null)
+        {
+            message.ReqGetPhraseList obj3 = new message.ReqGetPhraseList();
+            ProtoBuf.ProtoReader.NoteObject(obj3, reader);
+            obj = obj3;
+        }
+        return obj;
+    }
+    private static void Write(message.ReqGetRecommendGuild obj, ProtoBuf.ProtoWriter writer)
+    {
+        // Only the exact type is written. A subclass could carry members this method does not
+        // know, so it is rejected rather than silently losing its extra data.
+        if (obj.GetType() != typeof(message.ReqGetRecommendGuild))
+        {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqGetRecommendGuild), obj.GetType());
+        }
+        // This message has no known fields. Everything it carries is kept as extension data and
+        // written back unchanged, so a round trip preserves fields this code does not model.
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static message.ReqGetRecommendGuild Read(message.ReqGetRecommendGuild obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null)
+            {
+                message.ReqGetRecommendGuild obj2 = new message.ReqGetRecommendGuild();
+                ProtoBuf.ProtoReader.NoteObject(obj2, reader);
+                obj = obj2;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null)
+        {
+            message.ReqGetRecommendGuild obj3 = new message.ReqGetRecommendGuild();
+            ProtoBuf.ProtoReader.NoteObject(obj3, reader);
+            obj = obj3;
+        }
+        return obj;
+    }
+    private static void Write(message.ReqGetRecommendUser obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(message.ReqGetRecommendUser))
+        {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqGetRecommendUser), obj.GetType());
+        }
+        // Zero is the proto default and is omitted. The receiver cannot tell 0 from "not set", so
+        // any meaning given to limit == 0 has to hold for both cases.
+        int value13 = obj.limit;
+        if (value13 != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            // Int32 is sent as a plain varint. For example, 300 takes 2 bytes (0xAC 0x02) after
+            // the one-byte header. A negative value is sign-extended to 64 bits and takes 10
+            // bytes.
+            ProtoBuf.ProtoWriter.WriteInt32(value13, writer);
+        }
+        // Unknown fields are appended after the known ones. Readers match on field number rather
+        // than position, so this order does not affect decoding.
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static message.ReqGetRecommendUser Read(message.ReqGetRecommendUser obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            // Only field 1 is known. If a field repeats in the stream, the later value overwrites
+            // the earlier one, which is the last-one-wins rule for scalars.
+            if (num == 1)
+            {
+                if (obj == null)
+                {
+                    message.ReqGetRecommendUser obj2 = new message.ReqGetRecommendUser();
+                    ProtoBuf.ProtoReader.NoteObject(obj2, reader);
+                    obj = obj2;
+                }
+                int int2 = reader.ReadInt32();
+                obj.limit = int2;
+            }
+            else
+            {
+                // Any other field number, including one a newer schema added, is preserved rather
+                // than dropped or treated as an error.
+                if (obj == null)
+                {
+                    message.ReqGetRecommendUser obj3 = new message.ReqGetRecommendUser();
+                    ProtoBuf.ProtoReader.NoteObject(obj3, reader);
+                    obj = obj3;
+                }
+                reader.AppendExtensionData(obj);
+            }
+        }
+        // If obj was passed in and the stream held no fields, that same object is returned
+        // unchanged.
+        if (obj == null)
+        {
+            message.ReqGetRecommendUser obj4 = new message.ReqGetRecommendUser();
+            ProtoBuf.ProtoReader.NoteObject(obj4, reader);
+            obj = obj4;
+        }
+        return obj;
+    }
+    private static void Write(message.ReqGetReplay obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(message.ReqGetReplay))
+        {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqGetReplay), obj.GetType());
+        }
+        // featuredCount and latestCount are independent fields 1 and 2, and each is skipped when
+        // zero. A request with both at zero serialises to only its extension data, which may be
+        // zero bytes.
+        int value14 = obj.featuredCount;
+        if (value14 != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(value14, writer);
+        }
+        int value15 = obj.latestCount;
+        if (value15 != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(value15, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static message.ReqGetReplay Read(message.ReqGetReplay obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            int int2;
+            // Fields may arrive in any order. Each branch creates the object only if no earlier
+            // field already did, so exactly one instance is built per call.
+            if (num == 1)
+            {
+                if (obj == null)
+                {
+                    message.ReqGetReplay obj2 = new message.ReqGetReplay();
+                    ProtoBuf.ProtoReader.NoteObject(obj2, reader);
+                    obj = obj2;
+                }
+                int2 = reader.ReadInt32();
+                obj.featuredCount = int2;
+            }
+            else if (num == 2)
+            {
+                if (obj == null)
+                {
+                    message.ReqGetReplay obj3 = new message.ReqGetReplay();
+                    ProtoBuf.ProtoReader.NoteObject(obj3, reader);
+                    obj = obj3;
+                }
+                int2 = reader.ReadInt32();
+                obj.latestCount = int2;
+            }
+            else
+            {
+                if (obj == null)
+                {
+                    message.ReqGetReplay obj4 = new message.ReqGetReplay();
+                    ProtoBuf.ProtoReader.NoteObject(obj4, reader);
+                    obj = obj4;
+                }
+                reader.AppendExtensionData(obj);
+            }
+        }
+        if (obj == null)
+        {
+            message.ReqGetReplay obj5 = new message.ReqGetReplay();
+            ProtoBuf.ProtoReader.NoteObject(obj5, reader);
+            obj = obj5;
+        }
+        return obj;
+    }
+    private static void Write(message.ReqGetReplayData obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(message.ReqGetReplayData))
+        {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqGetReplayData), obj.GetType());
+        }
+        // A null string and an empty string are both left off the wire. After a round trip, either
+        // one reads back as whatever battleRoomId was before reading, since no field 1 arrives.
+        string value16 = obj.battleRoomId;
+        if (value16 != null)
+        {
+            if (!(value16 == ""))
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(value16, writer);
+            }
+        }
+        // Only true is written. False is the default and is represented by absence.
+        bool value17 = obj.isCustom;
+        if (value17)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteBoolean(value17, writer);
+        }
+        // startIndex and num are written as separate varint fields 3 and 4. Zero for either one is
+        // indistinguishable from not set.
+        int value18 = obj.startIndex;
+        if (value18 != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(value18, writer);
+        }
+        int value19 = obj.num;
+        if (value19 != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(value19, writer);
+        }
+        // registerDate is an Int32 varint, and zero is omitted like the other integers.
+        int value20 = obj.registerDate;
+        if (value20 != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(value20, writer);
+        }
+        // BattleType is written only when it differs from default(BattleType), the value 0. A
+        // reader that sees no field 6 therefore leaves battleType at whatever the object already
+        // held.
+        structure.BattleType value21 = obj.battleType;
+        if (value21 != default(structure.BattleType))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
+            // The enum goes on the wire as its underlying int in a varint. For example, value 2 is
+            // sent as the header byte for field 6 followed by a single byte 2.
+            int battleTypeValue = (int)value21;
+            // Values outside 0 to 3 are refused here, so the reader's own 0-to-3 check always
+            // accepts what this writer emits. Widening the enum means changing both ranges
+            // together.
+            if (battleTypeValue >= 0 && battleTypeValue <= 3)
+            {
+                ProtoBuf.ProtoWriter.WriteInt32(battleTypeValue, writer);
+            }
+            else
+            {
+                ProtoBuf.ProtoWriter.ThrowEnumException(writer, value21);
+            }
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// The same field-number dispatch as the other readers, with one extra rule: field 6 is an enum
+    /// whose accepted values are 0 to 3.
+    /// </summary>
+    private static message.ReqGetReplayData Read(message.ReqGetReplayData obj, ProtoBuf.ProtoReader reader)
+    {
+        // Holds the decoded enum before it is assigned to battleType. The range check below runs
+        // before anything is stored.
+        structure.BattleType value15 = default(structure.BattleType);
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            string text;
+            if (num == 1)
+            {
+                if (obj == null)
+                {
+                    message.ReqGetReplayData obj2 = new message.ReqGetReplayData();
+                    ProtoBuf.ProtoReader.NoteObject(obj2, reader);
+                    obj = obj2;
+                }
+                text = reader.ReadString();
+                // A null result is not assigned, so an existing battleRoomId on a passed-in object
+                // is kept.
+                if (text != null)
+                {
+                    obj.battleRoomId = text;
+                }
+            }
+            else
+            {
+                bool flag;
+                if (num == 2)
+                {
+                    if (obj == null)
+                    {
+                        message.ReqGetReplayData obj3 = new message.ReqGetReplayData();
+                        ProtoBuf.ProtoReader.NoteObject(obj3, reader);
+                        obj = obj3;
+                    }
+                    flag = reader.ReadBoolean();
+                    obj.isCustom = flag;
+                }
+                else
+                {
+                    int num2;
+                    if (num == 3)
+                    {
+                        if (obj == null)
+                        {
+                            message.ReqGetReplayData obj4 = new message.ReqGetReplayData();
+                            ProtoBuf.ProtoReader.NoteObject(obj4, reader);
+                            obj = obj4;
+                        }
+                        num2 = reader.ReadInt32();
+                        obj.startIndex = num2;
+                    }
+                    else if (num == 4)
+                    {
+                        if (obj == null)
+                        {
+                            message.ReqGetReplayData obj5 = new message.ReqGetReplayData();
+                            ProtoBuf.ProtoReader.NoteObject(obj5, reader);
+                            obj = obj5;
+                        }
+                        num2 = reader.ReadInt32();
+                        obj.num = num2;
+                    }
+                    else if (num == 5)
+                    {
+                        if (obj == null)
+                        {
+                            message.ReqGetReplayData obj6 = new message.ReqGetReplayData();
+                            ProtoBuf.ProtoReader.NoteObject(obj6, reader);
+                            obj = obj6;
+                        }
+                        num2 = reader.ReadInt32();
+                        obj.registerDate = num2;
+                    }
+                    else if (num == 6)
+                    {
+                        if (obj == null)
+                        {
+                            message.ReqGetReplayData obj7 = new message.ReqGetReplayData();
+                            ProtoBuf.ProtoReader.NoteObject(obj7, reader);
+                            obj = obj7;
+                        }
+                        num2 = reader.ReadInt32();
+                        // Accepts only 0 to 3 on read, matching the write-side range. Any other
+                        // number throws instead of storing an undefined BattleType value in the
+                        // object.
+                        if (num2 >= 0 && num2 <= 3)
+                        {
+                            value15 = (structure.BattleType)num2;
+                        }
+                        else
+                        {
+                            reader.ThrowEnumException(typeof(structure.BattleType), num2);
+                        }
+                        // Because default is 0, a field 6 sent with value 0 still arrives as
+                        // BattleType 0. The writer never produces it, since it skips the default.
+                        obj.battleType = value15;
+                    }
+                    else
+                    {
+                        if (obj == null)
+                        {
+                            message.ReqGetReplayData obj9 = new message.ReqGetReplayData();
+                            ProtoBuf.ProtoReader.NoteObject(obj9, reader);
+                            obj = obj9;
+                        }
+                        reader.AppendExtensionData(obj);
+                    }
+                }
+            }
+        }
+        if (obj == null)
+        {
+            message.ReqGetReplayData obj10 = new message.ReqGetReplayData();
+            ProtoBuf.ProtoReader.NoteObject(obj10, reader);
+            obj = obj10;
+        }
+        return obj;
+    }
+    private static void Write(message.ReqGetRewardBox obj, ProtoBuf.ProtoWriter writer)
+    {
+        // ReqGetRewardBox has the same layout as ReqGetRecommendUser: one Int32 limit on field 1,
+        // omitted when zero.
+        if (obj.GetType() != typeof(message.ReqGetRewardBox))
+        {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqGetRewardBox), obj.GetType());
+        }
+        int value17 = obj.limit;
+        if (value17 != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(value17, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static message.ReqGetRewardBox Read(message.ReqGetRewardBox obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (num == 1)
+            {
+                if (obj == null)
+                {
+                    message.ReqGetRewardBox obj2 = new message.ReqGetRewardBox();
+                    ProtoBuf.ProtoReader.NoteObject(obj2, reader);
+                    obj = obj2;
+                }
+                int int2 = reader.ReadInt32();
+                obj.limit = int2;
+            }
+            else
+            {
+                if (obj == null)
+                {
+                    message.ReqGetRewardBox obj3 = new message.ReqGetRewardBox();
+                    ProtoBuf.ProtoReader.NoteObject(obj3, reader);
+                    obj = obj3;
+                }
+                reader.AppendExtensionData(obj);
+            }
+        }
+        if (obj == null)
+        {
+            message.ReqGetRewardBox obj4 = new message.ReqGetRewardBox();
+            ProtoBuf.ProtoReader.NoteObject(obj4, reader);
+            obj = obj4;
+        }
+        return obj;
+    }
+    /// <summary>
+    /// Field-less request. All content round-trips only through extension data.
+    /// </summary>
+    private static void Write(message.ReqGetSingleBoardList obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(message.ReqGetSingleBoardList))
+        {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqGetSingleBoardList), obj.GetType());
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Any field seen is kept as extension data. No field is interpreted.
+    /// </summary>
+    private static message.ReqGetSingleBoardList Read(message.ReqGetSingleBoardList obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null)
+            {
+                message.ReqGetSingleBoardList obj2 = new message.ReqGetSingleBoardList();
+                ProtoBuf.ProtoReader.NoteObject(obj2, reader);
+                obj = obj2;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null)
+        {
+            message.ReqGetSingleBoardList obj3 = new message.ReqGetSingleBoardList();
+            ProtoBuf.ProtoReader.NoteObject(obj3, reader);
+            obj = obj3;
+        }
+        return obj;
+    }
+    /// <summary>
+    /// Field-less request, serialised as its extension data alone.
+    /// </summary>
+    private static void Write(message.ReqGetTicket obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(message.ReqGetTicket))
+        {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqGetTicket), obj.GetType());
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static message.ReqGetTicket Read(message.ReqGetTicket obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null)
+            {
+                message.ReqGetTicket obj2 = new message.ReqGetTicket();
+                ProtoBuf.ProtoReader.NoteObject(obj2, reader);
+                obj = obj2;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null)
+        {
+            message.ReqGetTicket obj3 = new message.ReqGetTicket();
+            ProtoBuf.ProtoReader.NoteObject(obj3, reader);
+            obj = obj3;
+        }
+        return obj;
+    }
+    /// <summary>
+    /// Field-less request, serialised as its extension data alone.
+    /// </summary>
+    private static void Write(message.ReqGetTimeReward obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(message.ReqGetTimeReward))
+        {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqGetTimeReward), obj.GetType());
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static message.ReqGetTimeReward Read(message.ReqGetTimeReward obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null)
+            {
+                message.ReqGetTimeReward obj2 = new message.ReqGetTimeReward();
+                ProtoBuf.ProtoReader.NoteObject(obj2, reader);
+                obj = obj2;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null)
+        {
+            message.ReqGetTimeReward obj3 = new message.ReqGetTimeReward();
+            ProtoBuf.ProtoReader.NoteObject(obj3, reader);
+            obj = obj3;
+        }
+        return obj;
+    }
+    /// <summary>
+    /// Field-less request, serialised as its extension data alone.
+    /// </summary>
+    private static void Write(message.ReqGetTutorial obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(message.ReqGetTutorial))
+        {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqGetTutorial), obj.GetType());
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static message.ReqGetTutorial Read(message.ReqGetTutorial obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null)
+            {
+                message.ReqGetTutorial obj2 = new message.ReqGetTutorial();
+                ProtoBuf.ProtoReader.NoteObject(obj2, reader);
+                obj = obj2;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null)
+        {
+            message.ReqGetTutorial obj3 = new message.ReqGetTutorial();
+            ProtoBuf.ProtoReader.NoteObject(obj3, reader);
+            obj = obj3;
+        }
+        return obj;
+    }
+    private static void Write(message.ReqGetTweet obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(message.ReqGetTweet))
+        {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqGetTweet), obj.GetType());
+        }
+        // hashTag is an Int32 varint on field 1, skipped when zero.
+        int value18 = obj.hashTag;
+        if (value18 != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(value18, writer);
+        }
+        // offsetId is 64-bit and written with WriteInt64, so the reader must use ReadInt64 for
+        // field 2. Reading it as Int32 would fail or truncate values above int range.
+        long value19 = obj.offsetId;
+        if (value19 != 0L)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(value19, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static message.ReqGetTweet Read(message.ReqGetTweet obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            int int2;
+            if (num == 1)
+            {
+                if (obj == null)
+                {
+                    message.ReqGetTweet obj2 = new message.ReqGetTweet();
+                    ProtoBuf.ProtoReader.NoteObject(obj2, reader);
+                    obj = obj2;
+                }
+                int2 = reader.ReadInt32();
+                obj.hashTag = int2;
+            }
+            else if (num == 2)
+            {
+                if (obj == null)
+                {
+                    message.ReqGetTweet obj3 = new message.ReqGetTweet();
+                    ProtoBuf.ProtoReader.NoteObject(obj3, reader);
+                    obj = obj3;
+                }
+                // This matches the Int64 write. Varint encoding makes small ids cost only a byte
+                // or two, whatever their declared width.
+                long int64 = reader.ReadInt64();
+                obj.offsetId = int64;
+            }
+            else
+            {
+                if (obj == null)
+                {
+                    message.ReqGetTweet obj4 = new message.ReqGetTweet();
+                    ProtoBuf.ProtoReader.NoteObject(obj4, reader);
+                    obj = obj4;
+                }
+                reader.AppendExtensionData(obj);
+            }
+        }
+        if (obj == null)
+        {
+            message.ReqGetTweet obj5 = new message.ReqGetTweet();
+            ProtoBuf.ProtoReader.NoteObject(obj5, reader);
+            obj = obj5;
+        }
+        return obj;
+    }
+    /// <summary>
+    /// Field-less request, serialised as its extension data alone.
+    /// </summary>
+    private static void Write(message.ReqGetUserMedal obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(message.ReqGetUserMedal))
+        {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqGetUserMedal), obj.GetType());
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static message.ReqGetUserMedal Read(message.ReqGetUserMedal obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null)
+            {
+                message.ReqGetUserMedal obj2 = new message.ReqGetUserMedal();
+                ProtoBuf.ProtoReader.NoteObject(obj2, reader);
+                obj = obj2;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null)
+        {
+            message.ReqGetUserMedal obj3 = new message.ReqGetUserMedal();
+            ProtoBuf.ProtoReader.NoteObject(obj3, reader);
+            obj = obj3;
+        }
+        return obj;
+    }
+    private static void Write(message.ReqGuildJoinRequestApprove obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(message.ReqGuildJoinRequestApprove))
+        {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqGuildJoinRequestApprove), obj.GetType());
+        }
+        // guildId and userId share this layout, field 1 and field 2, with the join-cancel message.
+        // Keeping the numbering identical is what lets both decode the same way.
+        int value20 = obj.guildId;
+        if (value20 != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(value20, writer);
+        }
+        int value21 = obj.userId;
+        if (value21 != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(value21, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static message.ReqGuildJoinRequestApprove Read(message.ReqGuildJoinRequestApprove obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            int int2;
+            if (num == 1)
+            {
+                if (obj == null)
+                {
+                    message.ReqGuildJoinRequestApprove obj2 = new message.ReqGuildJoinRequestApprove();
+                    ProtoBuf.ProtoReader.NoteObject(obj2, reader);
+                    obj = obj2;
+                }
+                int2 = reader.ReadInt32();
+                obj.guildId = int2;
+            }
+            else if (num == 2)
+            {
+                if (obj == null)
+                {
+                    message.ReqGuildJoinRequestApprove obj3 = new message.ReqGuildJoinRequestApprove();
+                    ProtoBuf.ProtoReader.NoteObject(obj3, reader);
+                    obj = obj3;
+                }
+                int2 = reader.ReadInt32();
+                obj.userId = int2;
+            }
+            else
+            {
+                if (obj == null)
+                {
+                    message.ReqGuildJoinRequestApprove obj4 = new message.ReqGuildJoinRequestApprove();
+                    ProtoBuf.ProtoReader.NoteObject(obj4, reader);
+                    obj = obj4;
+                }
+                reader.AppendExtensionData(obj);
+            }
+        }
+        if (obj == null)
+        {
+            message.ReqGuildJoinRequestApprove obj5 = new message.ReqGuildJoinRequestApprove();
+            ProtoBuf.ProtoReader.NoteObject(obj5, reader);
+            obj = obj5;
+        }
+        return obj;
+    }
+    private static void Write(message.ReqGuildJoinRequestCancel obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(message.ReqGuildJoinRequestCancel))
+        {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqGuildJoinRequestCancel), obj.GetType());
+        }
+        int value22 = obj.guildId;
+        if (value22 != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(value22, writer);
+        }
+        int value23 = obj.userId;
+        if (value23 != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(value23, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static message.ReqGuildJoinRequestCancel Read(message.ReqGuildJoinRequestCancel obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            int int2;
+            if (num == 1)
+            {
+                if (obj == null)
+                {
+                    message.ReqGuildJoinRequestCancel obj2 = new message.ReqGuildJoinRequestCancel();
+                    ProtoBuf.ProtoReader.NoteObject(obj2, reader);
+                    obj = obj2;
+                }
+                int2 = reader.ReadInt32();
+                obj.guildId = int2;
+            }
+            else if (num == 2)
+            {
+                if (obj == null)
+                {
+                    message.ReqGuildJoinRequestCancel obj3 = new message.ReqGuildJoinRequestCancel();
+                    ProtoBuf.ProtoReader.NoteObject(obj3, reader);
+                    obj = obj3;
+                }
+                int2 = reader.ReadInt32();
+                obj.userId = int2;
+            }
+            else
+            {
+                if (obj == null)
+                {
+                    message.ReqGuildJoinRequestCancel obj4 = new message.ReqGuildJoinRequestCancel();
+                    ProtoBuf.ProtoReader.NoteObject(obj4, reader);
+                    obj = obj4;
+                }
+                reader.AppendExtensionData(obj);
+            }
+        }
+        if (obj == null)
+        {
+            message.ReqGuildJoinRequestCancel obj5 = new message.ReqGuildJoinRequestCancel();
+            ProtoBuf.ProtoReader.NoteObject(obj5, reader);
+            obj = obj5;
+        }
+        return obj;
+    }
+    private static void Write(message.ReqGuildMasterMigration obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(message.ReqGuildMasterMigration))
+        {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqGuildMasterMigration), obj.GetType());
+        }
+        // The new master id sits on field 2. Zero is not sent, so a reader cannot tell a missing
+        // target from id 0.
+        int value24 = obj.guildId;
+        if (value24 != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(value24, writer);
+        }
+        int value25 = obj.toGuildMasterId;
+        if (value25 != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(value25, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static message.ReqGuildMasterMigration Read(message.ReqGuildMasterMigration obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            int int2;
+            if (num == 1)
+            {
+                if (obj == null)
+                {
+                    message.ReqGuildMasterMigration obj2 = new message.ReqGuildMasterMigration();
+                    ProtoBuf.ProtoReader.NoteObject(obj2, reader);
+                    obj = obj2;
+                }
+                int2 = reader.ReadInt32();
+                obj.guildId = int2;
+            }
+            else if (num == 2)
+            {
+                if (obj == null)
+                {
+                    message.ReqGuildMasterMigration obj3 = new message.ReqGuildMasterMigration();
+                    ProtoBuf.ProtoReader.NoteObject(obj3, reader);
+                    obj = obj3;
+                }
+                int2 = reader.ReadInt32();
+                obj.toGuildMasterId = int2;
+            }
+            else
+            {
+                if (obj == null)
+                {
+                    message.ReqGuildMasterMigration obj4 = new message.ReqGuildMasterMigration();
+                    ProtoBuf.ProtoReader.NoteObject(obj4, reader);
+                    obj = obj4;
+                }
+                reader.AppendExtensionData(obj);
+            }
+        }
+        if (obj == null)
+        {
+            message.ReqGuildMasterMigration obj5 = new message.ReqGuildMasterMigration();
+            ProtoBuf.ProtoReader.NoteObject(obj5, reader);
+            obj = obj5;
+        }
+        return obj;
+    }
+    private static void Write(message.ReqGuildTweet obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(message.ReqGuildTweet))
+        {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqGuildTweet), obj.GetType());
+        }
+        // Like battleRoomId, a null or empty message string is omitted entirely.
+        string value26 = obj.message;
+        if (value26 != null)
+        {
+            if (!(value26 == ""))
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(value26, writer);
+            }
+        }
+        // tweetId is 64-bit on field 2, written before guildId on field 3 so that fields go out in
+        // ascending field-number order.
+        long value27 = obj.tweetId;
+        if (value27 != 0L)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(value27, writer);
+        }
+        int value28 = obj.guildId;
+        if (value28 != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(value28, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// The field-2 branch reads a long while field 3 reads an int. Each branch reads the type the
+    /// writer used for that field number.
+    /// </summary>
+    private static message.ReqGuildTweet Read(message.ReqGuildTweet obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (num == 1)
+            {
+                if (obj == null)
+                {
+                    message.ReqGuildTweet obj2 = new message.ReqGuildTweet();
+                    ProtoBuf.ProtoReader.NoteObject(obj2, reader);
+                    obj = obj2;
+                }
+                string text = reader.ReadString();
+                // Null is skipped so that an existing message text on a passed-in object survives.
+                if (text != null)
+                {
+                    obj.message = text;
+                }
+            }
+            else
+            {
+                int int2;
+                if (num == 2)
+                {
+                    if (obj == null)
+                    {
+                        message.ReqGuildTweet obj3 = new message.ReqGuildTweet();
+                        ProtoBuf.ProtoReader.NoteObject(obj3, reader);
+                        obj = obj3;
+                    }
+                    // This matches the WriteInt64 used for tweetId.
+                    long int64 = reader.ReadInt64();
+                    obj.tweetId = int64;
+                }
+                else if (num == 3)
+                {
+                    if (obj == null)
+                    {
+                        message.ReqGuildTweet obj4 = new message.ReqGuildTweet();
+                        ProtoBuf.ProtoReader.NoteObject(obj4, reader);
+                        obj = obj4;
+                    }
+                    int2 = reader.ReadInt32();
+                    obj.guildId = int2;
+                }
+                else
+                {
+                    if (obj == null)
+                    {
+                        message.ReqGuildTweet obj5 = new message.ReqGuildTweet();
+                        ProtoBuf.ProtoReader.NoteObject(obj5, reader);
+                        obj = obj5;
+                    }
+                    // Unrecognised fields are retained so that a re-serialised ReqGuildTweet keeps
+                    // them after the three known fields.
+                    reader.AppendExtensionData(obj);
+                }
+            }
+        }
+        // The final null check guarantees a non-null ReqGuildTweet even from an empty stream.
+        if (obj == null)
+        {
+            message.ReqGuildTweet obj6 = new message.ReqGuildTweet();
+            ProtoBuf.ProtoReader.NoteObject(obj6, reader);
+            obj = obj6;
+        }
+        return obj;
+    }
+}
