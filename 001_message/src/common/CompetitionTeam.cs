@@ -1,0 +1,7 @@
+namespace common
+{
+  [global::ProtoBuf.ProtoContract(Name=@"CompetitionTeam")]
+  public enum CompetitionTeam
+  {
+  }
+}

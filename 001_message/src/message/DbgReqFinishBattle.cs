@@ -1,0 +1,21 @@
+namespace message
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"DbgReqFinishBattle")]
+  public class DbgReqFinishBattle : global::ProtoBuf.IExtensible
+  {
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Card")]
+    public class Card : global::ProtoBuf.IExtensible
+    {
+      #region IExtensible
+      private global::ProtoBuf.IExtension extensionObject;
+      global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+      #endregion
+    }
+    #region IExtensible
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    #endregion
+  }
+}

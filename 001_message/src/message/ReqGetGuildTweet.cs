@@ -1,0 +1,29 @@
+namespace message
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ReqGetGuildTweet")]
+  public class ReqGetGuildTweet : global::ProtoBuf.IExtensible
+  {
+    private long _offsetId;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"offsetId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(long))]
+    public long offsetId
+    {
+      get => _offsetId;
+      set { _offsetId = value; }
+    }
+
+    private int _guildId;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"guildId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int guildId
+    {
+      get => _guildId;
+      set { _guildId = value; }
+    }
+    #region IExtensible
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    #endregion
+  }
+}

@@ -1,0 +1,29 @@
+namespace message
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ReqGuildMasterMigration")]
+  public class ReqGuildMasterMigration : global::ProtoBuf.IExtensible
+  {
+    private int _guildId;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"guildId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int guildId
+    {
+      get => _guildId;
+      set { _guildId = value; }
+    }
+
+    private int _toGuildMasterId;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"toGuildMasterId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int toGuildMasterId
+    {
+      get => _toGuildMasterId;
+      set { _toGuildMasterId = value; }
+    }
+    #region IExtensible
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    #endregion
+  }
+}

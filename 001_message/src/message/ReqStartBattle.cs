@@ -1,0 +1,12 @@
+namespace message
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ReqStartBattle")]
+  public class ReqStartBattle : global::ProtoBuf.IExtensible
+  {
+    #region IExtensible
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    #endregion
+  }
+}

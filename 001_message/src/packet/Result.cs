@@ -1,0 +1,7 @@
+namespace packet
+{
+  [global::ProtoBuf.ProtoContract(Name=@"Result")]
+  public enum Result
+  {
+  }
+}

@@ -1,0 +1,9 @@
+namespace structure
+{
+  [global::ProtoBuf.ProtoContract(Name=@"BattlePlayerStatus")]
+  public enum BattlePlayerStatus
+  {
+    [global::ProtoBuf.ProtoEnum(Name=@"NOTLOGIN", Value=0)]
+    NOTLOGIN = 0
+  }
+}

@@ -1,0 +1,16 @@
+namespace structure
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"BattleSkillParam")]
+  public class BattleSkillParam : global::ProtoBuf.IExtensible
+  {
+    [global::ProtoBuf.ProtoContract(Name=@"Type")]
+    public enum Type
+    {
+    }
+    #region IExtensible
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    #endregion
+  }
+}

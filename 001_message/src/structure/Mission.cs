@@ -1,0 +1,26 @@
+namespace structure
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Mission")]
+  public class Mission : global::ProtoBuf.IExtensible
+  {
+    [global::ProtoBuf.ProtoContract(Name=@"State")]
+    public enum State
+    {
+    }
+
+    [global::ProtoBuf.ProtoContract(Name=@"TabType")]
+    public enum TabType
+    {
+    }
+
+    [global::ProtoBuf.ProtoContract(Name=@"Type")]
+    public enum Type
+    {
+    }
+    #region IExtensible
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    #endregion
+  }
+}

@@ -1,0 +1,7 @@
+namespace structure
+{
+  [global::ProtoBuf.ProtoContract(Name=@"TutorialId")]
+  public enum TutorialId
+  {
+  }
+}
