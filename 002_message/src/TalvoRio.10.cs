@@ -230,7 +230,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
                 foreach (long __item in __field) {
                     // Ids are written unpacked, with one header per element. For example, ids [7,
                     // 9] become 08 07 08 09, where 0x08 is (1 << 3) | Varint.
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt64(__item, writer);
                 }
             }
@@ -284,7 +284,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     // Packed form: HasSubValue keeps returning true until the sub-item's declared
                     // length is used up. For example, the block 0A 02 07 09 yields 7 and 9.
-                    while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader)) {
+                    while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) {
                         var list = __value;
                         list.Add(reader.ReadInt64());
                     }
@@ -354,7 +354,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
             // addCnt = 5 writes 10 05, where 0x10 is (2 << 3) | Varint, and addCnt = 0 writes
             // nothing.
             if (__value != (int) (int) 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 // A negative int32 is sign-extended to 64 bits, so it always takes ten varint
                 // bytes on the wire.
                 ProtoBuf.ProtoWriter.WriteInt32(__value, writer);
@@ -368,7 +368,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 
             __value = obj.addBattleExp;
             if (__value != (int) (int) 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(__value, writer);
             }
         }
@@ -380,7 +380,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 
             __value = obj.totalBattleExp;
             if (__value != (int) (int) 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(__value, writer);
             }
         }
@@ -406,7 +406,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 
             __value = obj.moneyCharge;
             if (__value != (int) (int) 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(__value, writer);
             }
         }
@@ -418,7 +418,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 
             __value = obj.moneyFree;
             if (__value != (int) (int) 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(__value, writer);
             }
         }
@@ -430,7 +430,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 
             __value = obj.addUserExp;
             if (__value != (int) (int) 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(__value, writer);
             }
         }
@@ -442,7 +442,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 
             __value = obj.totalUserExp;
             if (__value != (int) (int) 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(__value, writer);
             }
         }
@@ -458,7 +458,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
                 foreach (int __item in __field) {
                     // Levels are written unpacked under field 21, which needs a two-byte header:
                     // (21 << 3) | Varint = 168 = A8 01.
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(__item, writer);
                 }
             }
@@ -471,7 +471,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 
             __value = obj.nowNewRewardCnt;
             if (__value != (int) (int) 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(__value, writer);
             }
         }
@@ -618,7 +618,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
                     // The packed block for levels starts here. Every value inside it must be a
                     // varint, and the loop ends when the declared length is reached.
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader)) {
+                    while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) {
                         int raw;
                         var list = __value;
                         int item;
@@ -694,7 +694,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
             if (__value != null) {
                 System.Collections.Generic.List<int> __field = (System.Collections.Generic.List<int>) __value;
                 foreach (int __item in __field) {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(__item, writer);
                 }
             }
@@ -709,7 +709,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
             // totalBattleExp is omitted when it is 0, so a reader cannot tell 0 apart from "not
             // sent".
             if (__value != (int) (int) 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(__value, writer);
             }
         }
@@ -752,7 +752,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 
             __value = obj.moneyCharge;
             if (__value != (int) (int) 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(__value, writer);
             }
         }
@@ -764,7 +764,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 
             __value = obj.moneyFree;
             if (__value != (int) (int) 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(__value, writer);
             }
         }
@@ -777,7 +777,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
             __value = obj.ticketHeroGacha;
             // ticketHeroGacha follows the same zero-omission rule as the money fields.
             if (__value != (int) (int) 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(__value, writer);
             }
         }

@@ -218,7 +218,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         {
             // Varint size grows with the value: 5 takes one byte, 300 takes two (0xAC 0x02). A
             // negative int32 always takes ten bytes.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(roomId, b);
         }
 
@@ -228,7 +228,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         bool flag2 = arenaType != (structure.ArenaType)0;
         if (flag2)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
             // Only the enum values listed here can be written. Any other value cast into ArenaType
             // throws instead of sending a number the reader would reject.
             structure.ArenaType value = arenaType;
@@ -249,7 +249,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         int arenaId = a.arenaId;
         if (arenaId != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(arenaId, b);
         }
 
@@ -399,7 +399,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         bool flag4 = isHost;
         if (flag4)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteBoolean(isHost, b);
         }
 
@@ -409,7 +409,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         bool flag5 = result != (structure.BattleResult)0;
         if (flag5)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
             structure.BattleResult value = result;
             if (value == (structure.BattleResult)0)
             {
@@ -449,14 +449,14 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         int teamRank = a.teamRank;
         if (teamRank != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(teamRank, b);
         }
 
         int useHeroId = a.useHeroId;
         if (useHeroId != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(useHeroId, b);
         }
 
@@ -464,14 +464,14 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         bool flag7 = isCustomBattle;
         if (flag7)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteBoolean(isCustomBattle, b);
         }
 
         int useCostumeId = a.useCostumeId;
         if (useCostumeId != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(useCostumeId, b);
         }
 
@@ -521,28 +521,28 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         bool flag12 = isUpdateMainDeckHero;
         if (flag12)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteBoolean(isUpdateMainDeckHero, b);
         }
 
         int mainHeroId = a.mainHeroId;
         if (mainHeroId != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(mainHeroId, b);
         }
 
         int mainDeckId = a.mainDeckId;
         if (mainDeckId != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(mainDeckId, b);
         }
 
         int mainCostumeId = a.mainCostumeId;
         if (mainCostumeId != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(mainCostumeId, b);
         }
 
@@ -551,28 +551,28 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         int blueTeamLandCount = a.blueTeamLandCount;
         if (blueTeamLandCount != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(30, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(30, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(blueTeamLandCount, b);
         }
 
         int redTeamLandCount = a.redTeamLandCount;
         if (redTeamLandCount != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(31, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(31, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(redTeamLandCount, b);
         }
 
         int suspendCount = a.suspendCount;
         if (suspendCount != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(32, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(32, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(suspendCount, b);
         }
 
         int stageId = a.stageId;
         if (stageId != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(33, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(33, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(stageId, b);
         }
 
@@ -580,7 +580,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         bool flag13 = isNicoNicoPublishing;
         if (flag13)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(40, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(40, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteBoolean(isNicoNicoPublishing, b);
         }
 
@@ -589,16 +589,16 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         int maxNicoNicoWatchCount = a.maxNicoNicoWatchCount;
         if (maxNicoNicoWatchCount != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(41, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(41, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(maxNicoNicoWatchCount, b);
         }
 
         structure.BattleType battleType = a.battleType;
-        // BattleType, like BattleResult, accepts only 0 to 3. Value 0 is left out as the default.
+        // BattleType accepts 0 to 4, BattleResult 0 to 3. Value 0 is left out as the default.
         bool flag14 = battleType != (structure.BattleType)0;
         if (flag14)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(50, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(50, ProtoBuf.WireType.Variant, b);
             structure.BattleType value2 = battleType;
             if (value2 == (structure.BattleType)0)
             {
@@ -616,6 +616,10 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             {
                 ProtoBuf.ProtoWriter.WriteInt32(3, b);
             }
+            else if (value2 == (structure.BattleType)4)
+            {
+                ProtoBuf.ProtoWriter.WriteInt32(4, b);
+            }
             else
             {
                 ProtoBuf.ProtoWriter.ThrowEnumException(b, value2);
@@ -625,7 +629,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         int eventId = a.eventId;
         if (eventId != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(51, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(51, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(eventId, b);
         }
 
@@ -634,7 +638,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         bool flag15 = isDebugFinish;
         if (flag15)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(99, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(99, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteBoolean(isDebugFinish, b);
         }
 
@@ -1083,13 +1087,13 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                         {
                             if (num3 != 2)
                             {
-                                if (num3 != 3)
+                                if (num3 != 3 && num3 != 4)
                                 {
                                     b.ThrowEnumException(typeof(structure.BattleType), num3);
                                 }
                                 else
                                 {
-                                    battleType = (structure.BattleType)3;
+                                    battleType = (structure.BattleType)num3;
                                 }
                             }
                             else
@@ -1169,35 +1173,35 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         int cardId = a.cardId;
         if (cardId != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(cardId, b);
         }
 
         int useCount = a.useCount;
         if (useCount != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(useCount, b);
         }
 
         int exp = a.exp;
         if (exp != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(exp, b);
         }
 
         int count = a.count;
         if (count != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(count, b);
         }
 
         int limitBreak = a.limitBreak;
         if (limitBreak != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(limitBreak, b);
         }
 
@@ -1335,7 +1339,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         int roomId = a.roomId;
         if (roomId != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
             ProtoBuf.ProtoWriter.WriteInt32(roomId, b);
         }
 

@@ -463,22 +463,22 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
         if(tmp3 != default(global::structure.BattleType))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
-            // Enum members are mapped to explicit wire numbers 0 to 3, not cast, so the wire
+            // Enum members are mapped to explicit wire numbers 1 to 4, not cast, so the wire
             // values stay fixed if the enum's underlying values change. Any other member throws
             // instead of writing a number the reader would reject.
             switch(tmp3)
             {
                 case global::structure.BattleType.BATTLE_TYPE_ARENA_1:
-                ProtoBuf.ProtoWriter.WriteInt32(0, dest);
-                break;
-                case global::structure.BattleType.BATTLE_TYPE_ARENA_2:
                 ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
-                case global::structure.BattleType.BATTLE_TYPE_RECALL:
+                case global::structure.BattleType.BATTLE_TYPE_ARENA_2:
                 ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
-                case global::structure.BattleType.BATTLE_TYPE_DORMITORY_BATLLE:
+                case global::structure.BattleType.BATTLE_TYPE_RECALL:
                 ProtoBuf.ProtoWriter.WriteInt32(3, dest);
+                break;
+                case global::structure.BattleType.BATTLE_TYPE_DORMITORY_BATLLE:
+                ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                 break;
                 default:
                 // ThrowEnumException stops serialization partway. The header for field 11 has
@@ -523,21 +523,21 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
             {
                 if (value == null) { value = new global::message.ReqGetHighlight(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
                 int enumValue = source.ReadInt32();
-                // This switch mirrors the one in Write. Any wire value outside 0 to 3 throws, and
+                // This switch mirrors the one in Write. Any wire value outside 1 to 4 throws, and
                 // is not kept as extension data, so both switches must change together when a
                 // battle type is added.
                 switch (enumValue)
                 {
-                    case 0:
+                    case 1:
                     suspendBattleType = global::structure.BattleType.BATTLE_TYPE_ARENA_1;
                     break;
-                    case 1:
+                    case 2:
                     suspendBattleType = global::structure.BattleType.BATTLE_TYPE_ARENA_2;
                     break;
-                    case 2:
+                    case 3:
                     suspendBattleType = global::structure.BattleType.BATTLE_TYPE_RECALL;
                     break;
-                    case 3:
+                    case 4:
                     suspendBattleType = global::structure.BattleType.BATTLE_TYPE_DORMITORY_BATLLE;
                     break;
                     default:

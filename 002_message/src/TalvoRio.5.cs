@@ -261,10 +261,10 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             // The enum goes on the wire as its underlying int in a varint. For example, value 2 is
             // sent as the header byte for field 6 followed by a single byte 2.
             int battleTypeValue = (int)value21;
-            // Values outside 0 to 3 are refused here, so the reader's own 0-to-3 check always
+            // Values outside 0 to 4 are refused here, so the reader's own 0-to-4 check always
             // accepts what this writer emits. Widening the enum means changing both ranges
             // together.
-            if (battleTypeValue >= 0 && battleTypeValue <= 3)
+            if (battleTypeValue >= 0 && battleTypeValue <= 4)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(battleTypeValue, writer);
             }
@@ -364,10 +364,10 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                             obj = obj7;
                         }
                         num2 = reader.ReadInt32();
-                        // Accepts only 0 to 3 on read, matching the write-side range. Any other
+                        // Accepts only 0 to 4 on read, matching the write-side range. Any other
                         // number throws instead of storing an undefined BattleType value in the
                         // object.
-                        if (num2 >= 0 && num2 <= 3)
+                        if (num2 >= 0 && num2 <= 4)
                         {
                             value15 = (structure.BattleType)num2;
                         }

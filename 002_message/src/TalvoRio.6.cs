@@ -592,18 +592,18 @@ public sealed partial class TalvoRio : TypeModel
     }
     private static void Write(global::message.ResGetHighlight.PenaltyState instance, global::ProtoBuf.ProtoWriter dest)
     {
-        // The header is always written, even for Normal (0). This differs from the int fields of
+        // The header is always written, even for None (0). This differs from the int fields of
         // InfomationJson, which skip the default value. A reader therefore always sees field 1 for
         // a penalty state.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        // Each enum member is mapped explicitly to its wire number: Normal 0, UnderLimit 1,
-        // OverLimit 2. This must stay in step with the switch in the matching Read. A value
+        // Each enum member is mapped explicitly to its wire number: None 0, Notice 1,
+        // Penalty1 2. This must stay in step with the switch in the matching Read. A value
         // outside these three throws instead of writing a bare cast.
-        if (instance == global::message.ResGetHighlight.PenaltyState.Normal) global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
+        if (instance == global::message.ResGetHighlight.PenaltyState.None) global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
         else
-        if (instance == global::message.ResGetHighlight.PenaltyState.UnderLimit) global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+        if (instance == global::message.ResGetHighlight.PenaltyState.Notice) global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
         else
-        if (instance == global::message.ResGetHighlight.PenaltyState.OverLimit) global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+        if (instance == global::message.ResGetHighlight.PenaltyState.Penalty1) global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
         else
         global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, instance);
     }
@@ -615,9 +615,9 @@ public sealed partial class TalvoRio : TypeModel
         int num = source.ReadInt32();
         switch (num)
         {
-        case 0: return global::message.ResGetHighlight.PenaltyState.Normal;
-        case 1: return global::message.ResGetHighlight.PenaltyState.UnderLimit;
-        case 2: return global::message.ResGetHighlight.PenaltyState.OverLimit;
+        case 0: return global::message.ResGetHighlight.PenaltyState.None;
+        case 1: return global::message.ResGetHighlight.PenaltyState.Notice;
+        case 2: return global::message.ResGetHighlight.PenaltyState.Penalty1;
         }
         source.ThrowEnumException(typeof(global::message.ResGetHighlight.PenaltyState), num);
         return default(global::message.ResGetHighlight.PenaltyState);

@@ -29,7 +29,7 @@ using ProtoBuf.Meta;
 						 // HasSubValue turns false at the block end instead of running into the
 						 // next field.
 						 var tmpToken0= ProtoReader.StartSubItem(source);
-						 while (ProtoReader.HasSubValue(WireType.Varint, source)) {
+						 while (ProtoReader.HasSubValue(WireType.Variant, source)) {
 							tmpList0.Add(source.ReadInt32());
 						}
 						ProtoReader.EndSubItem(tmpToken0, source);
@@ -238,7 +238,7 @@ using ProtoBuf.Meta;
 			if (tmp != default(int))
 			{
 				// Written as a varint. Negative int32 values take ten bytes on the wire.
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmp, dest);
 			}
 		}
@@ -310,7 +310,7 @@ using ProtoBuf.Meta;
 			var tmp = instance.seqNo;
 			if (tmp != default(int))
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmp, dest);
 			}
 		}
@@ -416,7 +416,7 @@ using ProtoBuf.Meta;
 			// An arenaId of 0 is skipped, like the other default int fields.
 			if (tmp != default(int))
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmp, dest);
 			}
 		}
@@ -425,7 +425,7 @@ using ProtoBuf.Meta;
 	if(tmpList0 != null)
 	foreach(var tmpItem0 in tmpList0)
 	{
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		// Maps each enum member to its wire number explicitly, so reordering or renumbering the C#
 		// enum cannot change the encoding. The numbers are grouped in ranges: 0–11, 101–104,
 		// 201–206, 301–302. For example, CONTROL_UP is always sent as 202, and values between the

@@ -1,5 +1,3 @@
-namespace TalvoRio
-{
     using ProtoBuf;
     using ProtoBuf.Meta;
     using System;
@@ -1072,4 +1070,3 @@ namespace TalvoRio
             return obj;
         }
     }
-}
