@@ -48,9 +48,8 @@ public sealed partial class TalvoRio : TypeModel
 					List<global::structure.BattleRegulation.RegulationType> list = value.ngList;
 					if (list == null)
 					{
-						// This new list is never assigned back to value.ngList, so when the
-						// message starts with no list, the entries read here are not kept.
 						list = new List<global::structure.BattleRegulation.RegulationType>();
+						value.ngList = list;
 					}
 					// Packed layout: one length-delimited block holding many varints. Both layouts
 					// are accepted, because either may arrive for a repeated scalar.
@@ -431,9 +430,8 @@ public sealed partial class TalvoRio : TypeModel
 					List<global::structure.BattleRegulation.RegulationType> list = value.ngList;
 					if (list == null)
 					{
-						// This new list is not stored back on value, so entries read into it are
-						// lost when the message has no list.
 						list = new List<global::structure.BattleRegulation.RegulationType>();
+						value.ngList = list;
 					}
 					// Accepts both the packed block and the one-value-per-header layout, even
 					// though this class's writer always uses the second.

@@ -3,10 +3,10 @@ namespace message
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ResGuildTweet")]
   public class ResGuildTweet : global::ProtoBuf.IExtensible
   {
-    private structure.GuildTweetInfo _tweetInfo = null;
+    private structure.TweetInfo _tweetInfo = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"tweetInfo", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public structure.GuildTweetInfo tweetInfo
+    public structure.TweetInfo tweetInfo
     {
       get => _tweetInfo;
       set { _tweetInfo = value; }
