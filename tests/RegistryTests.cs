@@ -51,6 +51,16 @@ public class RegistryTests
             }
             Assert.Throws<ProtoException>(() => Sample.Read(Varint(1, 9999), type));
         }
+        foreach (var (type, highest) in new[] { (typeof(structure.ArenaType), 1), (typeof(structure.BattleResult), 3), (typeof(structure.BattleRank), 14) })
+        {
+            var member = Enum.ToObject(type, highest);
+            Assert.Equal(Varint(1, highest), Sample.Write(member));
+            Assert.Equal(member, Sample.Read(Varint(1, highest), type));
+            Assert.Throws<ProtoException>(() => Sample.Write(Enum.ToObject(type, highest + 1)));
+        }
+        var highlight = Varint(83, 14);
+        Assert.Equal(highlight, Sample.Write(Sample.Read(highlight, typeof(message.ResGetHighlight))));
+        Sample.AssertRoundTrip(new structure.BattleReplayInfo { players = { new structure.BattleReplayPlayer { battleRank = (structure.BattleRank)3 } } });
         Assert.Throws<ProtoException>(() => Sample.Read(Varint(6, 9), typeof(message.ReqGetReplayData)));
         Assert.Throws<ProtoException>(() => Sample.Read(Varint(1, 12), typeof(message.ResJoinRankMatching)));
         Assert.Throws<InvalidOperationException>(() => Sample.Write(new packet.Rpc { reqGetBattleRankingList = new SubclassedCall() }));

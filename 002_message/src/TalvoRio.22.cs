@@ -305,7 +305,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 		structure.BattleRank battleRank = obj.battleRank;
 		if(battleRank != structure.BattleRank.BATTLE_RANK_F) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(83, ProtoBuf.WireType.Variant, writer);
-			if(battleRank == structure.BattleRank.BATTLE_RANK_F) ProtoBuf.ProtoWriter.WriteInt32(0, writer);
+			if((int)battleRank >= 0 && (int)battleRank <= 14) ProtoBuf.ProtoWriter.WriteInt32((int)battleRank, writer);
 			else ProtoBuf.ProtoWriter.ThrowEnumException(writer, battleRank);
 		}
 		System.Collections.Generic.List<structure.GuildTweetInfo> guildTweetInfo = obj.guildTweetInfo;

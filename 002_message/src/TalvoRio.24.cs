@@ -17,10 +17,12 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.ArenaType obj, ProtoBuf.ProtoWriter writer) {
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj);
+		if((int)obj >= 0 && (int)obj <= 1) ProtoBuf.ProtoWriter.WriteInt32((int)obj, writer);
+		else ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj);
 	}
 	private static structure.ArenaType Read(structure.ArenaType obj, ProtoBuf.ProtoReader reader) {
 		int num = reader.ReadInt32();
+		if(num >= 0 && num <= 1) return (structure.ArenaType)num;
 		reader.ThrowEnumException(typeof(structure.ArenaType), num);
 		return obj;
 	}
@@ -468,14 +470,12 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.BattleRank obj, ProtoBuf.ProtoWriter writer) {
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-		if(obj == structure.BattleRank.BATTLE_RANK_F) ProtoBuf.ProtoWriter.WriteInt32(0, writer);
+		if((int)obj >= 0 && (int)obj <= 14) ProtoBuf.ProtoWriter.WriteInt32((int)obj, writer);
 		else ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj);
 	}
 	private static structure.BattleRank Read(structure.BattleRank obj, ProtoBuf.ProtoReader reader) {
 		int num = reader.ReadInt32();
-		switch (num) {
-			case 0: return structure.BattleRank.BATTLE_RANK_F;
-		}
+		if(num >= 0 && num <= 14) return (structure.BattleRank)num;
 		reader.ThrowEnumException(typeof(structure.BattleRank), num);
 		return obj;
 	}

@@ -39,7 +39,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 		structure.BattleRank battleRank = obj.battleRank;
 		if(battleRank != structure.BattleRank.BATTLE_RANK_F) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
-			if(battleRank == structure.BattleRank.BATTLE_RANK_F) ProtoBuf.ProtoWriter.WriteInt32(0, writer);
+			if((int)battleRank >= 0 && (int)battleRank <= 14) ProtoBuf.ProtoWriter.WriteInt32((int)battleRank, writer);
 			else ProtoBuf.ProtoWriter.ThrowEnumException(writer, battleRank);
 		}
 		string name = obj.name;
@@ -169,14 +169,12 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.BattleResult obj, ProtoBuf.ProtoWriter writer) {
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-		if(obj == structure.BattleResult.BATTLE_RESULT_NONE) ProtoBuf.ProtoWriter.WriteInt32(0, writer);
+		if((int)obj >= 0 && (int)obj <= 3) ProtoBuf.ProtoWriter.WriteInt32((int)obj, writer);
 		else ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj);
 	}
 	private static structure.BattleResult Read(structure.BattleResult obj, ProtoBuf.ProtoReader reader) {
 		int num = reader.ReadInt32();
-		switch (num) {
-			case 0: return structure.BattleResult.BATTLE_RESULT_NONE;
-		}
+		if(num >= 0 && num <= 3) return (structure.BattleResult)num;
 		reader.ThrowEnumException(typeof(structure.BattleResult), num);
 		return obj;
 	}
