@@ -10,16 +10,7 @@ public class StorageAndReportTests
     public static readonly Type[] Reports = { typeof(ErrorReport), typeof(PacketArrivalTimeReport), typeof(Server), typeof(Server.Environment) };
 
     [Fact]
-    public void ReplaysAreWrittenToAStreamAndReadBackWhole()
-    {
-        foreach (var replay in new[] { typeof(BattleReplayDataList), typeof(BattleReplayInfo) }.SelectMany(Sample.Variants))
-        {
-            var stream = new MemoryStream();
-            Sample.Model.Serialize(stream, replay);
-            stream.Position = 0;
-            Sample.AssertSame(replay, Sample.Model.Deserialize(stream, null, replay.GetType()));
-        }
-    }
+    public void ReplaysAreWrittenToAStreamAndReadBackWhole() => Sample.AssertEachRoundTrips(typeof(BattleReplayDataList), typeof(BattleReplayInfo));
 
     [Fact]
     public void AssetBundleCachesAreWrittenToAFileAndReadBack()
