@@ -13,7 +13,8 @@ public class CrossModelTests
             .Concat(MessageFamilyTests.Battles).Concat(MessageFamilyTests.Rankings).Concat(MessageFamilyTests.Social)
             .Concat(MessageFamilyTests.Cards).Concat(MessageFamilyTests.Rooms)
             .Concat(StorageAndReportTests.Stored).Concat(StorageAndReportTests.Reports);
-        foreach (var value in types.SelectMany(Sample.Variants).Select(Sample.AsSent))
+        var requiredAtZero = new object[] { new message.ResJoinArenaRoom(), new message.ResJoinGameAudience() };
+        foreach (var value in types.SelectMany(Sample.Variants).Concat(requiredAtZero).Select(Sample.AsSent))
         {
             var runtime = new MemoryStream();
             Serializer.NonGeneric.Serialize(runtime, value);

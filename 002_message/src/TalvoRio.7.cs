@@ -413,8 +413,7 @@ using ProtoBuf.Meta;
 		if(instance.GetType() != typeof(message.ResJoinArenaRoom)) ThrowUnexpectedSubtype(typeof(message.ResJoinArenaRoom), instance.GetType());
 		{
 			var tmp = instance.arenaId;
-			// An arenaId of 0 is skipped, like the other default int fields.
-			if (tmp != default(int))
+			// arenaId is required, so it is written even when it is 0.
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmp, dest);

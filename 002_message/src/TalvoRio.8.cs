@@ -849,9 +849,7 @@ public sealed partial class TalvoRio : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ResJoinGameAudience), value.GetType());
 		}
 		int result = value.result;
-		// Zero is left out. A reader then keeps its initial 0, so 0 and a missing field read the
-		// same.
-		if (result != 0)
+		// result is required, so it is written even when it is 0.
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(result, dest);

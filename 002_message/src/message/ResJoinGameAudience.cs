@@ -13,8 +13,7 @@ namespace message
         private IExtension __pbn__extensionData;
 
         /// <summary>
-        /// Marked required, yet the writer leaves it out when it is 0, so a reader sees 0 from a
-        /// missing field.
+        /// Marked required, so the writer sends it even when it is 0.
         /// </summary>
         [ProtoMember(1, IsRequired=true, Name="result", DataFormat=DataFormat.TwosComplement)]
         public int result
