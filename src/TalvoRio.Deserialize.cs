@@ -20,18 +20,15 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 			// different reader, so any data or lookup keyed by the old number would be read as the
 			// wrong type.
 			case 0: return Read(((common.ChatMessage)value), reader);
-			// A few indices go to a separate member named after the index instead of to a typed
+			// The enum indices go to a separate member named after the enum instead of to a typed
 			// Read overload. These cases take value uncast, so any type check happens inside that
 			// member and not here.
-			case 1: return _1(value, reader);
+			case 1: return ReadChatSendType(value, reader);
 			case 2: return Read(((common.CompetitionBattle)value), reader);
 			case 3: return Read(((common.CompetitionRoom)value), reader);
-			case 4: return _4(value, reader);
-			case 5: return _5(value, reader);
-			case 6: return _6(value, reader);
-			// Nested types get an index of their own, separate from the type that encloses them.
-			// Reading DbgReqFinishBattle does not go through index 17; 17 is used only when a Card
-			// itself is the type being read.
+			case 4: return ReadCompetitionState(value, reader);
+			case 5: return ReadCompetitionTeam(value, reader);
+			case 6: return ReadTeamDistributeType(value, reader);
 			case 7: return Read(((datagram.Data)value), reader);
 			case 8: return Read(((datagram.GameData)value), reader);
 			case 9: return Read(((datagram.Header)value), reader);
@@ -42,6 +39,9 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 			case 14: return Read(((message.DbgReqClearTutorial)value), reader);
 			case 15: return Read(((message.DbgReqCreateRoom)value), reader);
 			case 16: return Read(((message.DbgReqFinishBattle)value), reader);
+			// Nested types get an index of their own, separate from the type that encloses them.
+			// Reading DbgReqFinishBattle does not go through index 17; 17 is used only when a Card
+			// itself is the type being read.
 			case 17: return Read(((message.DbgReqFinishBattle.Card)value), reader);
 			case 18: return Read(((message.DbgReqGetEventLogs)value), reader);
 			case 19: return Read(((message.DbgReqGetHighlight)value), reader);
@@ -59,7 +59,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 			case 31: return Read(((message.DbgResClearTutorial)value), reader);
 			case 32: return Read(((message.DbgResCreateRoom)value), reader);
 			case 33: return Read(((message.DbgResFinishBattle)value), reader);
-			case 34: return _34(value, reader);
+			case 34: return ReadDbgResFinishBattleRankResult(value, reader);
 			case 35: return Read(((message.DbgResGetEventLogs)value), reader);
 			case 36: return Read(((message.DbgResGetHighlight)value), reader);
 			case 37: return Read(((message.DbgResGetHighlight.RoomInfo)value), reader);
@@ -91,10 +91,10 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 			case 63: return Read(((message.PshAllReceivedGameEnd)value), reader);
 			case 64: return Read(((message.PshAnnounce)value), reader);
 			case 65: return Read(((message.PshArenaRoom)value), reader);
-			case 66: return _66(value, reader);
+			case 66: return ReadPshArenaRoomEventType(value, reader);
 			case 67: return Read(((message.PshChangeHost)value), reader);
 			case 68: return Read(((message.PshCustomRoom)value), reader);
-			case 69: return _69(value, reader);
+			case 69: return ReadPshCustomRoomEventType(value, reader);
 			case 70: return Read(((message.PshFindHost)value), reader);
 			case 71: return Read(((message.PshGameCountdown)value), reader);
 			case 72: return Read(((message.PshGameEnd)value), reader);
@@ -106,7 +106,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 			case 78: return Read(((message.PshLobbyRoom)value), reader);
 			case 79: return Read(((message.PshPlayerTimeOut)value), reader);
 			case 80: return Read(((message.PshRankMatch)value), reader);
-			case 81: return _81(value, reader);
+			case 81: return ReadPshRankMatchEventType(value, reader);
 			case 82: return Read(((message.PshRemovePlayer)value), reader);
 			case 83: return Read(((message.PshRequestSyncGame)value), reader);
 			case 84: return Read(((message.PshRequestSyncHero)value), reader);
@@ -115,7 +115,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 			case 87: return Read(((message.PshTimeOut)value), reader);
 			case 88: return Read(((message.ReqAltPlayer)value), reader);
 			case 89: return Read(((message.ReqAuth)value), reader);
-			case 90: return _90(value, reader);
+			case 90: return ReadReqAuthProtocolVersion(value, reader);
 			case 91: return Read(((message.ReqBadReputationTweetUser)value), reader);
 			case 92: return Read(((message.ReqBuyPrimeByBitMoney)value), reader);
 			case 93: return Read(((message.ReqCancelJoinGuild)value), reader);
@@ -136,9 +136,6 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 			case 108: return Read(((message.ReqDeleteArenaRoom)value), reader);
 			case 109: return Read(((message.ReqDeleteCustomRoom)value), reader);
 			case 110: return Read(((message.ReqEditCompetitionComment)value), reader);
-			// ReqForceLeavGuild and ReqForceLeaveGuild at 120 are separate types with separate
-			// indices. Merging them would shift every later index, and the other near-identical
-			// pairs, such as 175, 179 and 181, behave the same way.
 			case 111: return Read(((message.ReqEditGuild)value), reader);
 			case 112: return Read(((message.ReqFinishArenaRoom)value), reader);
 			case 113: return Read(((message.ReqFinishBattle)value), reader);
@@ -149,6 +146,9 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 			case 118: return Read(((message.ReqFinishTutorialBattle)value), reader);
 			case 119: return Read(((message.ReqFollow)value), reader);
 			case 120: return Read(((message.ReqForceLeaveGuild)value), reader);
+			// ReqForceLeavGuild and ReqForceLeaveGuild at 120 are separate types with separate
+			// indices. Merging them would shift every later index, and the other near-identical
+			// pairs, such as 175, 179 and 181, behave the same way.
 			case 121: return Read(((message.ReqForceLeavGuild)value), reader);
 			case 122: return Read(((message.ReqFriendInvite)value), reader);
 			case 123: return Read(((message.ReqGameRule)value), reader);
@@ -201,8 +201,6 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 			case 170: return Read(((message.ReqJoinCustomRoomAsAudience)value), reader);
 			case 171: return Read(((message.ReqJoinGame)value), reader);
 			case 172: return Read(((message.ReqJoinGameAudience)value), reader);
-			// DeviceInfo is nested in ReqLogin and, like the other nested types, is reached only
-			// by its own index.
 			case 173: return Read(((message.ReqJoinGuild)value), reader);
 			case 174: return Read(((message.ReqJoinRankMatching)value), reader);
 			case 175: return Read(((message.ReqLeavCompetitionRoom)value), reader);
@@ -213,6 +211,8 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 			case 180: return Read(((message.ReqLeaveRankMatching)value), reader);
 			case 181: return Read(((message.ReqLeavGuild)value), reader);
 			case 182: return Read(((message.ReqLogin)value), reader);
+			// DeviceInfo is nested in ReqLogin and, like the other nested types, is reached only
+			// by its own index.
 			case 183: return Read(((message.ReqLogin.DeviceInfo)value), reader);
 			case 184: return Read(((message.ReqLoginGame)value), reader);
 			case 185: return Read(((message.ReqLogoutGame)value), reader);
@@ -227,10 +227,9 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 			case 194: return Read(((message.ReqReinforceCard)value), reader);
 			case 195: return Read(((message.ReqRemoveFollow)value), reader);
 			case 196: return Read(((message.ReqReserveLoginReward)value), reader);
-			// Variation is nested in ReqSetHeroList and has its own index, separate from 206.
 			case 197: return Read(((message.ReqRestoreSubscription)value), reader);
 			case 198: return Read(((message.ReqSearchGuild)value), reader);
-			case 199: return _199(value, reader);
+			case 199: return ReadReqSearchGuildSearchBy(value, reader);
 			case 200: return Read(((message.ReqSearchUser)value), reader);
 			case 201: return Read(((message.ReqSendChat)value), reader);
 			case 202: return Read(((message.ReqSendErrorReport)value), reader);
@@ -238,6 +237,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 			case 204: return Read(((message.ReqSetDeckList)value), reader);
 			case 205: return Read(((message.ReqSetGuildUserMessage)value), reader);
 			case 206: return Read(((message.ReqSetHeroList)value), reader);
+			// Variation is nested in ReqSetHeroList and has its own index, separate from 206.
 			case 207: return Read(((message.ReqSetHeroList.Variation)value), reader);
 			case 208: return Read(((message.ReqSetHeroMedal)value), reader);
 			case 209: return Read(((message.ReqSetMainGuild)value), reader);
@@ -266,7 +266,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 			case 232: return Read(((message.ResCheckLimitedPurchase)value), reader);
 			case 233: return Read(((message.ResCheckPrime)value), reader);
 			case 234: return Read(((message.ResCheckRoomAlive)value), reader);
-			case 235: return _235(value, reader);
+			case 235: return ReadResCheckRoomAliveRoomAliveStatus(value, reader);
 			case 236: return Read(((message.ResCloseGuild)value), reader);
 			case 237: return Read(((message.ResCreateArenaRoom)value), reader);
 			case 238: return Read(((message.ResCreateCompetition)value), reader);
@@ -280,7 +280,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 			case 246: return Read(((message.ResEditGuild)value), reader);
 			case 247: return Read(((message.ResFinishArenaRoom)value), reader);
 			case 248: return Read(((message.ResFinishBattle)value), reader);
-			case 249: return _249(value, reader);
+			case 249: return ReadResFinishBattleRankResult(value, reader);
 			case 250: return Read(((message.ResFinishCustomRoom)value), reader);
 			case 251: return Read(((message.ResFinishHeroChallenge)value), reader);
 			case 252: return Read(((message.ResFinishSingleBattle)value), reader);
@@ -299,8 +299,6 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 			case 265: return Read(((message.ResGetDeckList)value), reader);
 			case 266: return Read(((message.ResGetFollowerList)value), reader);
 			case 267: return Read(((message.ResGetFollowList)value), reader);
-			// InfomationJson is nested in ResGetHighlight. It keeps its name as written, since the
-			// name is part of the type it casts to.
 			case 268: return Read(((message.ResGetFriendBattleRankingList)value), reader);
 			case 269: return Read(((message.ResGetFriendDeck)value), reader);
 			case 270: return Read(((message.ResGetGuildInfo)value), reader);
@@ -309,17 +307,19 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 			case 273: return Read(((message.ResGetGuildTweet)value), reader);
 			case 274: return Read(((message.ResGetHeroGachaList)value), reader);
 			case 275: return Read(((message.ResGetHeroList)value), reader);
-			// RecommendUser is nested in ResGetRecommendUser and is read through its own index.
 			case 276: return Read(((message.ResGetHeroMedal)value), reader);
 			case 277: return Read(((message.ResGetHighlight)value), reader);
+			// InfomationJson is nested in ResGetHighlight. It keeps its name as written, since the
+			// name is part of the type it casts to.
 			case 278: return Read(((message.ResGetHighlight.InfomationJson)value), reader);
-			case 279: return _279(value, reader);
+			case 279: return ReadResGetHighlightPenaltyState(value, reader);
 			case 280: return Read(((message.ResGetIcon)value), reader);
 			case 281: return Read(((message.ResGetMissionList)value), reader);
 			case 282: return Read(((message.ResGetPhrase)value), reader);
 			case 283: return Read(((message.ResGetPhraseList)value), reader);
 			case 284: return Read(((message.ResGetRecommendGuild)value), reader);
 			case 285: return Read(((message.ResGetRecommendUser)value), reader);
+			// RecommendUser is nested in ResGetRecommendUser and is read through its own index.
 			case 286: return Read(((message.ResGetRecommendUser.RecommendUser)value), reader);
 			case 287: return Read(((message.ResGetReplay)value), reader);
 			case 288: return Read(((message.ResGetReplayData)value), reader);
@@ -344,7 +344,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 			case 307: return Read(((message.ResJoinCustomRoom)value), reader);
 			case 308: return Read(((message.ResJoinCustomRoomAsAudience)value), reader);
 			case 309: return Read(((message.ResJoinGame)value), reader);
-			case 310: return _310(value, reader);
+			case 310: return ReadResJoinGameResultType(value, reader);
 			case 311: return Read(((message.ResJoinGameAudience)value), reader);
 			case 312: return Read(((message.ResJoinGuild)value), reader);
 			case 313: return Read(((message.ResJoinRankMatching)value), reader);
@@ -383,9 +383,6 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 			case 346: return Read(((message.ResSetReviewFlg)value), reader);
 			case 347: return Read(((message.ResSetTutorial)value), reader);
 			case 348: return Read(((message.ResStartBattle)value), reader);
-			// The packet and structure namespaces follow the message namespace in the same single
-			// numbering. The count does not restart per namespace: for example, packet.GamePacket
-			// is 359, not 0.
 			case 349: return Read(((message.ResStartSingleBattle)value), reader);
 			case 350: return Read(((message.ResStartTimeReward)value), reader);
 			case 351: return Read(((message.ResSubScriptionRestore)value), reader);
@@ -396,81 +393,84 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 			case 356: return Read(((message.ResTweet)value), reader);
 			case 357: return Read(((message.ResUpdateProfile)value), reader);
 			case 358: return Read(((message.ResUser)value), reader);
+			// The packet and structure namespaces follow the message namespace in the same single
+			// numbering. The count does not restart per namespace: for example, packet.GamePacket
+			// is 359, not 0.
 			case 359: return Read(((packet.GamePacket)value), reader);
-			case 360: return _360(value, reader);
+			case 360: return ReadResult(value, reader);
 			case 361: return Read(((packet.Rpc)value), reader);
 			case 362: return Read(((packet.Session)value), reader);
-			case 363: return _363(value, reader);
-			// BattleEvent.Header is a different type from datagram.Header at 9. The two indices
-			// are not interchangeable, even though the short names are the same.
+			case 363: return ReadArenaType(value, reader);
 			case 364: return Read(((structure.AssetBundleCRCCache)value), reader);
 			case 365: return Read(((structure.AssetBundleCRCCacheStorage)value), reader);
 			case 366: return Read(((structure.AssetBundleMetadata)value), reader);
 			case 367: return Read(((structure.AssetBundleMetadataStorage)value), reader);
-			case 368: return _368(value, reader);
+			case 368: return ReadAttributeType(value, reader);
 			case 369: return Read(((structure.BattleBuffAttackParam)value), reader);
 			case 370: return Read(((structure.BattleBuffParam)value), reader);
-			case 371: return _371(value, reader);
+			case 371: return ReadBattleBuffParamAreaType(value, reader);
 			case 372: return Read(((structure.BattleDeckInfo)value), reader);
 			case 373: return Read(((structure.BattleEvent)value), reader);
+			// BattleEvent.Header is a different type from datagram.Header at 9. The two indices
+			// are not interchangeable, even though the short names are the same.
 			case 374: return Read(((structure.BattleEvent.Header)value), reader);
-			case 375: return _375(value, reader);
+			case 375: return ReadBattleEventType(value, reader);
 			case 376: return Read(((structure.BattleHeroInfo)value), reader);
-			case 377: return _377(value, reader);
-			case 378: return _378(value, reader);
+			case 377: return ReadBattlePlayerStatus(value, reader);
+			case 378: return ReadBattleRank(value, reader);
 			case 379: return Read(((structure.BattleRegulation)value), reader);
-			case 380: return _380(value, reader);
+			case 380: return ReadBattleRegulationRegulationType(value, reader);
 			case 381: return Read(((structure.BattleRegulationList)value), reader);
 			case 382: return Read(((structure.BattleReplayData)value), reader);
 			case 383: return Read(((structure.BattleReplayDataList)value), reader);
 			case 384: return Read(((structure.BattleReplayHeader)value), reader);
 			case 385: return Read(((structure.BattleReplayInfo)value), reader);
 			case 386: return Read(((structure.BattleReplayPlayer)value), reader);
-			case 387: return _387(value, reader);
+			case 387: return ReadBattleResult(value, reader);
 			case 388: return Read(((structure.BattleRoomAudience)value), reader);
 			case 389: return Read(((structure.BattleRoomPlayer)value), reader);
 			case 390: return Read(((structure.BattleRoomStatus)value), reader);
-			case 391: return _391(value, reader);
+			case 391: return ReadBattleRoomStatusRoomStatus(value, reader);
 			case 392: return Read(((structure.BattleScore)value), reader);
 			case 393: return Read(((structure.BattleScoreSystem)value), reader);
 			case 394: return Read(((structure.BattleScoreTotal)value), reader);
 			case 395: return Read(((structure.BattleSkillParam)value), reader);
-			case 396: return _396(value, reader);
-			case 397: return _397(value, reader);
+			case 396: return ReadBattleSkillParamType(value, reader);
+			case 397: return ReadBattleType(value, reader);
 			case 398: return Read(((structure.CardGacha)value), reader);
 			case 399: return Read(((structure.CardInfo)value), reader);
 			case 400: return Read(((structure.DeckInfo)value), reader);
 			case 401: return Read(((structure.ErrorReport)value), reader);
-			// GuildTweetReply is nested in GuildTweetInfo and gets the index just after its
-			// enclosing type.
 			case 402: return Read(((structure.EventLog)value), reader);
-			case 403: return _403(value, reader);
+			case 403: return ReadEventLogType(value, reader);
 			case 404: return Read(((structure.FriendDeckInfo)value), reader);
 			case 405: return Read(((structure.FriendInformation)value), reader);
-			case 406: return _406(value, reader);
+			case 406: return ReadFriendInformationType(value, reader);
 			case 407: return Read(((structure.GameRule)value), reader);
 			case 408: return Read(((structure.Guild)value), reader);
-			case 409: return _409(value, reader);
-			case 410: return _410(value, reader);
+			case 409: return ReadGuildJoinStatus(value, reader);
+			case 410: return ReadGuildJoinType(value, reader);
 			case 411: return Read(((structure.GuildTweetInfo)value), reader);
+			// GuildTweetReply is nested in GuildTweetInfo and gets the index just after its
+			// enclosing type.
 			case 412: return Read(((structure.GuildTweetInfo.GuildTweetReply)value), reader);
 			case 413: return Read(((structure.GuildUserMessage)value), reader);
-			case 414: return _414(value, reader);
+			case 414: return ReadHeaderPlayerState(value, reader);
 			case 415: return Read(((structure.HeroGacha)value), reader);
 			case 416: return Read(((structure.HeroInfo)value), reader);
 			case 417: return Read(((structure.HeroMedalInfo)value), reader);
-			case 418: return _418(value, reader);
+			case 418: return ReadHeroMedalInfoColor(value, reader);
 			case 419: return Read(((structure.LandInfo)value), reader);
 			case 420: return Read(((structure.LimitedPurchase)value), reader);
-			case 421: return _421(value, reader);
+			case 421: return ReadLobbyRoomEventType(value, reader);
 			case 422: return Read(((structure.Mission)value), reader);
-			case 423: return _423(value, reader);
-			case 424: return _424(value, reader);
-			case 425: return _425(value, reader);
+			case 423: return ReadMissionState(value, reader);
+			case 424: return ReadMissionTabType(value, reader);
+			case 425: return ReadMissionType(value, reader);
 			case 426: return Read(((structure.P2P)value), reader);
 			case 427: return Read(((structure.PacketArrivalTimeReport)value), reader);
 			case 428: return Read(((structure.Player)value), reader);
-			case 429: return _429(value, reader);
+			case 429: return ReadPlayMode(value, reader);
 			case 430: return Read(((structure.Position)value), reader);
 			case 431: return Read(((structure.Profile)value), reader);
 			case 432: return Read(((structure.RankingInfo)value), reader);
@@ -479,29 +479,29 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 			case 435: return Read(((structure.RewardLoginStraight)value), reader);
 			case 436: return Read(((structure.RewardOverwrite)value), reader);
 			case 437: return Read(((structure.Room)value), reader);
-			case 438: return _438(value, reader);
+			case 438: return ReadRoomChangeType(value, reader);
 			case 439: return Read(((structure.RoomInfo)value), reader);
 			case 440: return Read(((structure.Server)value), reader);
-			case 441: return _441(value, reader);
+			case 441: return ReadServerEnvironment(value, reader);
 			case 442: return Read(((structure.SingleBoard)value), reader);
 			case 443: return Read(((structure.SingleChallenge)value), reader);
-			case 444: return _444(value, reader);
+			case 444: return ReadSingleChallengeState(value, reader);
 			case 445: return Read(((structure.Stick)value), reader);
 			case 446: return Read(((structure.SyncGame)value), reader);
-			case 447: return _447(value, reader);
+			case 447: return ReadSyncGameBattleResult(value, reader);
 			case 448: return Read(((structure.SyncHeroInfo)value), reader);
 			case 449: return Read(((structure.Target)value), reader);
-			// Reply is nested in TweetInfo and is read only through this index.
 			case 450: return Read(((structure.TeslaCoilFieldInfo)value), reader);
 			case 451: return Read(((structure.TeslaCoilInfo)value), reader);
 			case 452: return Read(((structure.TeslaCoilSkillStatus)value), reader);
 			case 453: return Read(((structure.TicketInfo)value), reader);
 			case 454: return Read(((structure.TimeReward)value), reader);
-			case 455: return _455(value, reader);
-			case 456: return _456(value, reader);
-			case 457: return _457(value, reader);
-			case 458: return _458(value, reader);
+			case 455: return ReadTimeRewardObtainBy(value, reader);
+			case 456: return ReadTimeRewardState(value, reader);
+			case 457: return ReadTimeRewardType(value, reader);
+			case 458: return ReadTutorialId(value, reader);
 			case 459: return Read(((structure.TweetInfo)value), reader);
+			// Reply is nested in TweetInfo and is read only through this index.
 			case 460: return Read(((structure.TweetInfo.Reply)value), reader);
 			case 461: return Read(((structure.User)value), reader);
 			case 462: return Read(((structure.UserFollow)value), reader);
