@@ -3,7 +3,7 @@ using System;
 public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	private static void Write(structure.BattleReplayPlayer obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.BattleReplayPlayer)) ThrowUnexpectedSubtype(typeof(structure.BattleReplayPlayer), actualType);
+		if(actualType != typeof(structure.BattleReplayPlayer)) ThrowUnexpectedSubtype(typeof(structure.BattleReplayPlayer), actualType);
 		int userId = obj.userId;
 		if(userId != default(int)) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -151,12 +151,12 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 					if(obj == null) { obj = new structure.BattleReplayPlayer(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					System.Collections.Generic.List<structure.HeroMedalInfo> medalList = obj.medalList;
 					if(medalList == null) medalList = new System.Collections.Generic.List<structure.HeroMedalInfo>();
-					int tagmedalList = reader.FieldNumber;
+					int medalListTag = reader.FieldNumber;
 					do {
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 						medalList.Add(Read((structure.HeroMedalInfo)null, reader));
 						ProtoBuf.ProtoReader.EndSubItem(token, reader);
-					} while (reader.TryReadFieldHeader(tagmedalList));
+					} while (reader.TryReadFieldHeader(medalListTag));
 					continue;
 				default:
 					if(obj == null) { obj = new structure.BattleReplayPlayer(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -180,7 +180,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.BattleRoomAudience obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.BattleRoomAudience)) ThrowUnexpectedSubtype(typeof(structure.BattleRoomAudience), actualType);
+		if(actualType != typeof(structure.BattleRoomAudience)) ThrowUnexpectedSubtype(typeof(structure.BattleRoomAudience), actualType);
 		int userId = obj.userId;
 		if(userId != default(int)) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
@@ -249,7 +249,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.BattleRoomPlayer obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.BattleRoomPlayer)) ThrowUnexpectedSubtype(typeof(structure.BattleRoomPlayer), actualType);
+		if(actualType != typeof(structure.BattleRoomPlayer)) ThrowUnexpectedSubtype(typeof(structure.BattleRoomPlayer), actualType);
 		int index = obj.index;
 		if(index != default(int)) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -399,7 +399,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.BattleRoomStatus obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.BattleRoomStatus)) ThrowUnexpectedSubtype(typeof(structure.BattleRoomStatus), actualType);
+		if(actualType != typeof(structure.BattleRoomStatus)) ThrowUnexpectedSubtype(typeof(structure.BattleRoomStatus), actualType);
 		int hostIndex = obj.hostIndex;
 		if(hostIndex != default(int)) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -466,23 +466,23 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 					if(obj == null) { obj = new structure.BattleRoomStatus(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					System.Collections.Generic.List<structure.BattleRoomPlayer> players = obj.players;
 					if(players == null) players = new System.Collections.Generic.List<structure.BattleRoomPlayer>();
-					int tagplayers = reader.FieldNumber;
+					int playersTag = reader.FieldNumber;
 					do {
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 						players.Add(Read((structure.BattleRoomPlayer)null, reader));
 						ProtoBuf.ProtoReader.EndSubItem(token, reader);
-					} while (reader.TryReadFieldHeader(tagplayers));
+					} while (reader.TryReadFieldHeader(playersTag));
 					continue;
 				case 11:
 					if(obj == null) { obj = new structure.BattleRoomStatus(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					System.Collections.Generic.List<structure.BattleRoomAudience> audiences = obj.audiences;
 					if(audiences == null) audiences = new System.Collections.Generic.List<structure.BattleRoomAudience>();
-					int tagaudiences = reader.FieldNumber;
+					int audiencesTag = reader.FieldNumber;
 					do {
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 						audiences.Add(Read((structure.BattleRoomAudience)null, reader));
 						ProtoBuf.ProtoReader.EndSubItem(token, reader);
-					} while (reader.TryReadFieldHeader(tagaudiences));
+					} while (reader.TryReadFieldHeader(audiencesTag));
 					continue;
 				case 20:
 					if(obj == null) { obj = new structure.BattleRoomStatus(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -517,7 +517,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.BattleScore obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.BattleScore)) ThrowUnexpectedSubtype(typeof(structure.BattleScore), actualType);
+		if(actualType != typeof(structure.BattleScore)) ThrowUnexpectedSubtype(typeof(structure.BattleScore), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static structure.BattleScore Read(structure.BattleScore obj, ProtoBuf.ProtoReader reader) {
@@ -531,7 +531,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.BattleScoreSystem obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.BattleScoreSystem)) ThrowUnexpectedSubtype(typeof(structure.BattleScoreSystem), actualType);
+		if(actualType != typeof(structure.BattleScoreSystem)) ThrowUnexpectedSubtype(typeof(structure.BattleScoreSystem), actualType);
 		int heroId = obj.heroId;
 		if(heroId != default(int)) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -749,7 +749,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.BattleScoreTotal obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.BattleScoreTotal)) ThrowUnexpectedSubtype(typeof(structure.BattleScoreTotal), actualType);
+		if(actualType != typeof(structure.BattleScoreTotal)) ThrowUnexpectedSubtype(typeof(structure.BattleScoreTotal), actualType);
 		int heroId = obj.heroId;
 		if(heroId != default(int)) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);

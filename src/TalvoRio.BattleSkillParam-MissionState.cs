@@ -3,7 +3,7 @@ using System;
 public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	private static void Write(structure.BattleSkillParam obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.BattleSkillParam)) ThrowUnexpectedSubtype(typeof(structure.BattleSkillParam), actualType);
+		if(actualType != typeof(structure.BattleSkillParam)) ThrowUnexpectedSubtype(typeof(structure.BattleSkillParam), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static structure.BattleSkillParam Read(structure.BattleSkillParam obj, ProtoBuf.ProtoReader reader) {
@@ -47,7 +47,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.CardGacha obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.CardGacha)) ThrowUnexpectedSubtype(typeof(structure.CardGacha), actualType);
+		if(actualType != typeof(structure.CardGacha)) ThrowUnexpectedSubtype(typeof(structure.CardGacha), actualType);
 		int gachaId = obj.gachaId;
 		if(gachaId != default(int)) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -139,7 +139,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.CardInfo obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.CardInfo)) ThrowUnexpectedSubtype(typeof(structure.CardInfo), actualType);
+		if(actualType != typeof(structure.CardInfo)) ThrowUnexpectedSubtype(typeof(structure.CardInfo), actualType);
 		int cardId = obj.cardId;
 		if(cardId != default(int)) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -207,7 +207,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.DeckInfo obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.DeckInfo)) ThrowUnexpectedSubtype(typeof(structure.DeckInfo), actualType);
+		if(actualType != typeof(structure.DeckInfo)) ThrowUnexpectedSubtype(typeof(structure.DeckInfo), actualType);
 		int index = obj.index;
 		if(index != default(int)) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -285,7 +285,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.ErrorReport obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.ErrorReport)) ThrowUnexpectedSubtype(typeof(structure.ErrorReport), actualType);
+		if(actualType != typeof(structure.ErrorReport)) ThrowUnexpectedSubtype(typeof(structure.ErrorReport), actualType);
 		string text = obj.text;
 		if(text != null && text != "") {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
@@ -383,7 +383,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.EventLog obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.EventLog)) ThrowUnexpectedSubtype(typeof(structure.EventLog), actualType);
+		if(actualType != typeof(structure.EventLog)) ThrowUnexpectedSubtype(typeof(structure.EventLog), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static structure.EventLog Read(structure.EventLog obj, ProtoBuf.ProtoReader reader) {
@@ -406,7 +406,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.FriendDeckInfo obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.FriendDeckInfo)) ThrowUnexpectedSubtype(typeof(structure.FriendDeckInfo), actualType);
+		if(actualType != typeof(structure.FriendDeckInfo)) ThrowUnexpectedSubtype(typeof(structure.FriendDeckInfo), actualType);
 		structure.User user = obj.user;
 		if(user != null) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
@@ -463,7 +463,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.FriendInformation obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.FriendInformation)) ThrowUnexpectedSubtype(typeof(structure.FriendInformation), actualType);
+		if(actualType != typeof(structure.FriendInformation)) ThrowUnexpectedSubtype(typeof(structure.FriendInformation), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static structure.FriendInformation Read(structure.FriendInformation obj, ProtoBuf.ProtoReader reader) {
@@ -486,7 +486,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.GameRule obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.GameRule)) ThrowUnexpectedSubtype(typeof(structure.GameRule), actualType);
+		if(actualType != typeof(structure.GameRule)) ThrowUnexpectedSubtype(typeof(structure.GameRule), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static structure.GameRule Read(structure.GameRule obj, ProtoBuf.ProtoReader reader) {
@@ -500,7 +500,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.Guild obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.Guild)) ThrowUnexpectedSubtype(typeof(structure.Guild), actualType);
+		if(actualType != typeof(structure.Guild)) ThrowUnexpectedSubtype(typeof(structure.Guild), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static structure.Guild Read(structure.Guild obj, ProtoBuf.ProtoReader reader) {
@@ -532,7 +532,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.GuildTweetInfo obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.GuildTweetInfo)) ThrowUnexpectedSubtype(typeof(structure.GuildTweetInfo), actualType);
+		if(actualType != typeof(structure.GuildTweetInfo)) ThrowUnexpectedSubtype(typeof(structure.GuildTweetInfo), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static structure.GuildTweetInfo Read(structure.GuildTweetInfo obj, ProtoBuf.ProtoReader reader) {
@@ -546,7 +546,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.GuildTweetInfo.GuildTweetReply obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.GuildTweetInfo.GuildTweetReply)) ThrowUnexpectedSubtype(typeof(structure.GuildTweetInfo.GuildTweetReply), actualType);
+		if(actualType != typeof(structure.GuildTweetInfo.GuildTweetReply)) ThrowUnexpectedSubtype(typeof(structure.GuildTweetInfo.GuildTweetReply), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static structure.GuildTweetInfo.GuildTweetReply Read(structure.GuildTweetInfo.GuildTweetReply obj, ProtoBuf.ProtoReader reader) {
@@ -560,7 +560,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.GuildUserMessage obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.GuildUserMessage)) ThrowUnexpectedSubtype(typeof(structure.GuildUserMessage), actualType);
+		if(actualType != typeof(structure.GuildUserMessage)) ThrowUnexpectedSubtype(typeof(structure.GuildUserMessage), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static structure.GuildUserMessage Read(structure.GuildUserMessage obj, ProtoBuf.ProtoReader reader) {
@@ -587,7 +587,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.HeroGacha obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.HeroGacha)) ThrowUnexpectedSubtype(typeof(structure.HeroGacha), actualType);
+		if(actualType != typeof(structure.HeroGacha)) ThrowUnexpectedSubtype(typeof(structure.HeroGacha), actualType);
 		int gachaId = obj.gachaId;
 		if(gachaId != default(int)) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -669,7 +669,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.HeroInfo obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.HeroInfo)) ThrowUnexpectedSubtype(typeof(structure.HeroInfo), actualType);
+		if(actualType != typeof(structure.HeroInfo)) ThrowUnexpectedSubtype(typeof(structure.HeroInfo), actualType);
 		int heroId = obj.heroId;
 		if(heroId != default(int)) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -757,12 +757,12 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 					if(obj == null) { obj = new structure.HeroInfo(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					System.Collections.Generic.List<structure.HeroMedalInfo> medalList = obj.medalList;
 					if(medalList == null) medalList = new System.Collections.Generic.List<structure.HeroMedalInfo>();
-					int tagmedalList = reader.FieldNumber;
+					int medalListTag = reader.FieldNumber;
 					do {
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 						medalList.Add(Read((structure.HeroMedalInfo)null, reader));
 						ProtoBuf.ProtoReader.EndSubItem(token, reader);
-					} while (reader.TryReadFieldHeader(tagmedalList));
+					} while (reader.TryReadFieldHeader(medalListTag));
 					continue;
 				default:
 					if(obj == null) { obj = new structure.HeroInfo(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -775,7 +775,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.HeroMedalInfo obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.HeroMedalInfo)) ThrowUnexpectedSubtype(typeof(structure.HeroMedalInfo), actualType);
+		if(actualType != typeof(structure.HeroMedalInfo)) ThrowUnexpectedSubtype(typeof(structure.HeroMedalInfo), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static structure.HeroMedalInfo Read(structure.HeroMedalInfo obj, ProtoBuf.ProtoReader reader) {
@@ -798,7 +798,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.LandInfo obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.LandInfo)) ThrowUnexpectedSubtype(typeof(structure.LandInfo), actualType);
+		if(actualType != typeof(structure.LandInfo)) ThrowUnexpectedSubtype(typeof(structure.LandInfo), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static structure.LandInfo Read(structure.LandInfo obj, ProtoBuf.ProtoReader reader) {
@@ -812,7 +812,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.LimitedPurchase obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.LimitedPurchase)) ThrowUnexpectedSubtype(typeof(structure.LimitedPurchase), actualType);
+		if(actualType != typeof(structure.LimitedPurchase)) ThrowUnexpectedSubtype(typeof(structure.LimitedPurchase), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static structure.LimitedPurchase Read(structure.LimitedPurchase obj, ProtoBuf.ProtoReader reader) {
@@ -835,7 +835,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.Mission obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.Mission)) ThrowUnexpectedSubtype(typeof(structure.Mission), actualType);
+		if(actualType != typeof(structure.Mission)) ThrowUnexpectedSubtype(typeof(structure.Mission), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static structure.Mission Read(structure.Mission obj, ProtoBuf.ProtoReader reader) {

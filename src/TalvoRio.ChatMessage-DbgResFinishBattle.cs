@@ -3,7 +3,7 @@ using System;
 public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	private static void Write(common.ChatMessage obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(common.ChatMessage)) ThrowUnexpectedSubtype(typeof(common.ChatMessage), actualType);
+		if(actualType != typeof(common.ChatMessage)) ThrowUnexpectedSubtype(typeof(common.ChatMessage), actualType);
 		int userId = obj.userId;
 		if(userId != default(int)) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -88,7 +88,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(common.CompetitionBattle obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(common.CompetitionBattle)) ThrowUnexpectedSubtype(typeof(common.CompetitionBattle), actualType);
+		if(actualType != typeof(common.CompetitionBattle)) ThrowUnexpectedSubtype(typeof(common.CompetitionBattle), actualType);
 		int roomId = obj.roomId;
 		if(roomId != default(int)) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -116,7 +116,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(common.CompetitionRoom obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(common.CompetitionRoom)) ThrowUnexpectedSubtype(typeof(common.CompetitionRoom), actualType);
+		if(actualType != typeof(common.CompetitionRoom)) ThrowUnexpectedSubtype(typeof(common.CompetitionRoom), actualType);
 		int roomId = obj.roomId;
 		if(roomId != default(int)) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -281,7 +281,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(datagram.GameData obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(datagram.GameData)) ThrowUnexpectedSubtype(typeof(datagram.GameData), actualType);
+		if(actualType != typeof(datagram.GameData)) ThrowUnexpectedSubtype(typeof(datagram.GameData), actualType);
 		datagram.Header header = obj.header;
 		if(header != null) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
@@ -335,7 +335,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(datagram.Header obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(datagram.Header)) ThrowUnexpectedSubtype(typeof(datagram.Header), actualType);
+		if(actualType != typeof(datagram.Header)) ThrowUnexpectedSubtype(typeof(datagram.Header), actualType);
 		long unixTimeStamp = obj.unixTimeStamp;
 		if(unixTimeStamp != default(long)) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Fixed64, writer);
@@ -459,7 +459,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.DbgReqAddCardEnergy obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.DbgReqAddCardEnergy)) ThrowUnexpectedSubtype(typeof(message.DbgReqAddCardEnergy), actualType);
+		if(actualType != typeof(message.DbgReqAddCardEnergy)) ThrowUnexpectedSubtype(typeof(message.DbgReqAddCardEnergy), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.DbgReqAddCardEnergy Read(message.DbgReqAddCardEnergy obj, ProtoBuf.ProtoReader reader) {
@@ -473,7 +473,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.DbgReqCardLvMax obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.DbgReqCardLvMax)) ThrowUnexpectedSubtype(typeof(message.DbgReqCardLvMax), actualType);
+		if(actualType != typeof(message.DbgReqCardLvMax)) ThrowUnexpectedSubtype(typeof(message.DbgReqCardLvMax), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.DbgReqCardLvMax Read(message.DbgReqCardLvMax obj, ProtoBuf.ProtoReader reader) {
@@ -487,7 +487,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.DbgReqCardRankMax obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.DbgReqCardRankMax)) ThrowUnexpectedSubtype(typeof(message.DbgReqCardRankMax), actualType);
+		if(actualType != typeof(message.DbgReqCardRankMax)) ThrowUnexpectedSubtype(typeof(message.DbgReqCardRankMax), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.DbgReqCardRankMax Read(message.DbgReqCardRankMax obj, ProtoBuf.ProtoReader reader) {
@@ -501,7 +501,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.DbgReqClearAllUserMedal obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.DbgReqClearAllUserMedal)) ThrowUnexpectedSubtype(typeof(message.DbgReqClearAllUserMedal), actualType);
+		if(actualType != typeof(message.DbgReqClearAllUserMedal)) ThrowUnexpectedSubtype(typeof(message.DbgReqClearAllUserMedal), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.DbgReqClearAllUserMedal Read(message.DbgReqClearAllUserMedal obj, ProtoBuf.ProtoReader reader) {
@@ -515,7 +515,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.DbgReqClearTutorial obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.DbgReqClearTutorial)) ThrowUnexpectedSubtype(typeof(message.DbgReqClearTutorial), actualType);
+		if(actualType != typeof(message.DbgReqClearTutorial)) ThrowUnexpectedSubtype(typeof(message.DbgReqClearTutorial), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.DbgReqClearTutorial Read(message.DbgReqClearTutorial obj, ProtoBuf.ProtoReader reader) {
@@ -529,7 +529,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.DbgReqCreateRoom obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.DbgReqCreateRoom)) ThrowUnexpectedSubtype(typeof(message.DbgReqCreateRoom), actualType);
+		if(actualType != typeof(message.DbgReqCreateRoom)) ThrowUnexpectedSubtype(typeof(message.DbgReqCreateRoom), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.DbgReqCreateRoom Read(message.DbgReqCreateRoom obj, ProtoBuf.ProtoReader reader) {
@@ -543,7 +543,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.DbgReqFinishBattle obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.DbgReqFinishBattle)) ThrowUnexpectedSubtype(typeof(message.DbgReqFinishBattle), actualType);
+		if(actualType != typeof(message.DbgReqFinishBattle)) ThrowUnexpectedSubtype(typeof(message.DbgReqFinishBattle), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.DbgReqFinishBattle Read(message.DbgReqFinishBattle obj, ProtoBuf.ProtoReader reader) {
@@ -557,7 +557,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.DbgReqFinishBattle.Card obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.DbgReqFinishBattle.Card)) ThrowUnexpectedSubtype(typeof(message.DbgReqFinishBattle.Card), actualType);
+		if(actualType != typeof(message.DbgReqFinishBattle.Card)) ThrowUnexpectedSubtype(typeof(message.DbgReqFinishBattle.Card), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.DbgReqFinishBattle.Card Read(message.DbgReqFinishBattle.Card obj, ProtoBuf.ProtoReader reader) {
@@ -571,7 +571,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.DbgReqGetEventLogs obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.DbgReqGetEventLogs)) ThrowUnexpectedSubtype(typeof(message.DbgReqGetEventLogs), actualType);
+		if(actualType != typeof(message.DbgReqGetEventLogs)) ThrowUnexpectedSubtype(typeof(message.DbgReqGetEventLogs), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.DbgReqGetEventLogs Read(message.DbgReqGetEventLogs obj, ProtoBuf.ProtoReader reader) {
@@ -585,7 +585,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.DbgReqGetHighlight obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.DbgReqGetHighlight)) ThrowUnexpectedSubtype(typeof(message.DbgReqGetHighlight), actualType);
+		if(actualType != typeof(message.DbgReqGetHighlight)) ThrowUnexpectedSubtype(typeof(message.DbgReqGetHighlight), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.DbgReqGetHighlight Read(message.DbgReqGetHighlight obj, ProtoBuf.ProtoReader reader) {
@@ -599,7 +599,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.DbgReqGetReplayInfoByBattleId obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.DbgReqGetReplayInfoByBattleId)) ThrowUnexpectedSubtype(typeof(message.DbgReqGetReplayInfoByBattleId), actualType);
+		if(actualType != typeof(message.DbgReqGetReplayInfoByBattleId)) ThrowUnexpectedSubtype(typeof(message.DbgReqGetReplayInfoByBattleId), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.DbgReqGetReplayInfoByBattleId Read(message.DbgReqGetReplayInfoByBattleId obj, ProtoBuf.ProtoReader reader) {
@@ -613,7 +613,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.DbgReqPutReplayData obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.DbgReqPutReplayData)) ThrowUnexpectedSubtype(typeof(message.DbgReqPutReplayData), actualType);
+		if(actualType != typeof(message.DbgReqPutReplayData)) ThrowUnexpectedSubtype(typeof(message.DbgReqPutReplayData), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.DbgReqPutReplayData Read(message.DbgReqPutReplayData obj, ProtoBuf.ProtoReader reader) {
@@ -627,7 +627,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.DbgReqRankChange obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.DbgReqRankChange)) ThrowUnexpectedSubtype(typeof(message.DbgReqRankChange), actualType);
+		if(actualType != typeof(message.DbgReqRankChange)) ThrowUnexpectedSubtype(typeof(message.DbgReqRankChange), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.DbgReqRankChange Read(message.DbgReqRankChange obj, ProtoBuf.ProtoReader reader) {
@@ -641,7 +641,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.DbgReqSetAllUserMedal obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.DbgReqSetAllUserMedal)) ThrowUnexpectedSubtype(typeof(message.DbgReqSetAllUserMedal), actualType);
+		if(actualType != typeof(message.DbgReqSetAllUserMedal)) ThrowUnexpectedSubtype(typeof(message.DbgReqSetAllUserMedal), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.DbgReqSetAllUserMedal Read(message.DbgReqSetAllUserMedal obj, ProtoBuf.ProtoReader reader) {
@@ -655,7 +655,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.DbgReqTweet obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.DbgReqTweet)) ThrowUnexpectedSubtype(typeof(message.DbgReqTweet), actualType);
+		if(actualType != typeof(message.DbgReqTweet)) ThrowUnexpectedSubtype(typeof(message.DbgReqTweet), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.DbgReqTweet Read(message.DbgReqTweet obj, ProtoBuf.ProtoReader reader) {
@@ -669,7 +669,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.DbgReqUnlockAllCard obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.DbgReqUnlockAllCard)) ThrowUnexpectedSubtype(typeof(message.DbgReqUnlockAllCard), actualType);
+		if(actualType != typeof(message.DbgReqUnlockAllCard)) ThrowUnexpectedSubtype(typeof(message.DbgReqUnlockAllCard), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.DbgReqUnlockAllCard Read(message.DbgReqUnlockAllCard obj, ProtoBuf.ProtoReader reader) {
@@ -683,7 +683,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.DbgReqUnlockAllHero obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.DbgReqUnlockAllHero)) ThrowUnexpectedSubtype(typeof(message.DbgReqUnlockAllHero), actualType);
+		if(actualType != typeof(message.DbgReqUnlockAllHero)) ThrowUnexpectedSubtype(typeof(message.DbgReqUnlockAllHero), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.DbgReqUnlockAllHero Read(message.DbgReqUnlockAllHero obj, ProtoBuf.ProtoReader reader) {
@@ -697,7 +697,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.DbgResAddCardEnergy obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.DbgResAddCardEnergy)) ThrowUnexpectedSubtype(typeof(message.DbgResAddCardEnergy), actualType);
+		if(actualType != typeof(message.DbgResAddCardEnergy)) ThrowUnexpectedSubtype(typeof(message.DbgResAddCardEnergy), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.DbgResAddCardEnergy Read(message.DbgResAddCardEnergy obj, ProtoBuf.ProtoReader reader) {
@@ -711,7 +711,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.DbgResCardLvMax obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.DbgResCardLvMax)) ThrowUnexpectedSubtype(typeof(message.DbgResCardLvMax), actualType);
+		if(actualType != typeof(message.DbgResCardLvMax)) ThrowUnexpectedSubtype(typeof(message.DbgResCardLvMax), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.DbgResCardLvMax Read(message.DbgResCardLvMax obj, ProtoBuf.ProtoReader reader) {
@@ -725,7 +725,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.DbgResCardRankMax obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.DbgResCardRankMax)) ThrowUnexpectedSubtype(typeof(message.DbgResCardRankMax), actualType);
+		if(actualType != typeof(message.DbgResCardRankMax)) ThrowUnexpectedSubtype(typeof(message.DbgResCardRankMax), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.DbgResCardRankMax Read(message.DbgResCardRankMax obj, ProtoBuf.ProtoReader reader) {
@@ -739,7 +739,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.DbgResClearAllUserMedal obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.DbgResClearAllUserMedal)) ThrowUnexpectedSubtype(typeof(message.DbgResClearAllUserMedal), actualType);
+		if(actualType != typeof(message.DbgResClearAllUserMedal)) ThrowUnexpectedSubtype(typeof(message.DbgResClearAllUserMedal), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.DbgResClearAllUserMedal Read(message.DbgResClearAllUserMedal obj, ProtoBuf.ProtoReader reader) {
@@ -753,7 +753,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.DbgResClearTutorial obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.DbgResClearTutorial)) ThrowUnexpectedSubtype(typeof(message.DbgResClearTutorial), actualType);
+		if(actualType != typeof(message.DbgResClearTutorial)) ThrowUnexpectedSubtype(typeof(message.DbgResClearTutorial), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.DbgResClearTutorial Read(message.DbgResClearTutorial obj, ProtoBuf.ProtoReader reader) {
@@ -767,7 +767,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.DbgResCreateRoom obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.DbgResCreateRoom)) ThrowUnexpectedSubtype(typeof(message.DbgResCreateRoom), actualType);
+		if(actualType != typeof(message.DbgResCreateRoom)) ThrowUnexpectedSubtype(typeof(message.DbgResCreateRoom), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.DbgResCreateRoom Read(message.DbgResCreateRoom obj, ProtoBuf.ProtoReader reader) {
@@ -781,7 +781,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.DbgResFinishBattle obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.DbgResFinishBattle)) ThrowUnexpectedSubtype(typeof(message.DbgResFinishBattle), actualType);
+		if(actualType != typeof(message.DbgResFinishBattle)) ThrowUnexpectedSubtype(typeof(message.DbgResFinishBattle), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.DbgResFinishBattle Read(message.DbgResFinishBattle obj, ProtoBuf.ProtoReader reader) {

@@ -3,7 +3,7 @@ using System;
 public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	private static void Write(message.DbgResGetEventLogs obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.DbgResGetEventLogs)) ThrowUnexpectedSubtype(typeof(message.DbgResGetEventLogs), actualType);
+		if(actualType != typeof(message.DbgResGetEventLogs)) ThrowUnexpectedSubtype(typeof(message.DbgResGetEventLogs), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.DbgResGetEventLogs Read(message.DbgResGetEventLogs obj, ProtoBuf.ProtoReader reader) {
@@ -17,7 +17,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.DbgResGetHighlight obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.DbgResGetHighlight)) ThrowUnexpectedSubtype(typeof(message.DbgResGetHighlight), actualType);
+		if(actualType != typeof(message.DbgResGetHighlight)) ThrowUnexpectedSubtype(typeof(message.DbgResGetHighlight), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.DbgResGetHighlight Read(message.DbgResGetHighlight obj, ProtoBuf.ProtoReader reader) {
@@ -31,7 +31,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.DbgResGetHighlight.RoomInfo obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.DbgResGetHighlight.RoomInfo)) ThrowUnexpectedSubtype(typeof(message.DbgResGetHighlight.RoomInfo), actualType);
+		if(actualType != typeof(message.DbgResGetHighlight.RoomInfo)) ThrowUnexpectedSubtype(typeof(message.DbgResGetHighlight.RoomInfo), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.DbgResGetHighlight.RoomInfo Read(message.DbgResGetHighlight.RoomInfo obj, ProtoBuf.ProtoReader reader) {
@@ -45,7 +45,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.DbgResGetReplayInfoByBattleId obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.DbgResGetReplayInfoByBattleId)) ThrowUnexpectedSubtype(typeof(message.DbgResGetReplayInfoByBattleId), actualType);
+		if(actualType != typeof(message.DbgResGetReplayInfoByBattleId)) ThrowUnexpectedSubtype(typeof(message.DbgResGetReplayInfoByBattleId), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.DbgResGetReplayInfoByBattleId Read(message.DbgResGetReplayInfoByBattleId obj, ProtoBuf.ProtoReader reader) {
@@ -59,7 +59,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.DbgResPutReplayData obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.DbgResPutReplayData)) ThrowUnexpectedSubtype(typeof(message.DbgResPutReplayData), actualType);
+		if(actualType != typeof(message.DbgResPutReplayData)) ThrowUnexpectedSubtype(typeof(message.DbgResPutReplayData), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.DbgResPutReplayData Read(message.DbgResPutReplayData obj, ProtoBuf.ProtoReader reader) {
@@ -73,7 +73,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.DbgResRankChange obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.DbgResRankChange)) ThrowUnexpectedSubtype(typeof(message.DbgResRankChange), actualType);
+		if(actualType != typeof(message.DbgResRankChange)) ThrowUnexpectedSubtype(typeof(message.DbgResRankChange), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.DbgResRankChange Read(message.DbgResRankChange obj, ProtoBuf.ProtoReader reader) {
@@ -87,7 +87,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.DbgResSetAllUserMedal obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.DbgResSetAllUserMedal)) ThrowUnexpectedSubtype(typeof(message.DbgResSetAllUserMedal), actualType);
+		if(actualType != typeof(message.DbgResSetAllUserMedal)) ThrowUnexpectedSubtype(typeof(message.DbgResSetAllUserMedal), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.DbgResSetAllUserMedal Read(message.DbgResSetAllUserMedal obj, ProtoBuf.ProtoReader reader) {
@@ -101,7 +101,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.DbgResTweet obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.DbgResTweet)) ThrowUnexpectedSubtype(typeof(message.DbgResTweet), actualType);
+		if(actualType != typeof(message.DbgResTweet)) ThrowUnexpectedSubtype(typeof(message.DbgResTweet), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.DbgResTweet Read(message.DbgResTweet obj, ProtoBuf.ProtoReader reader) {
@@ -115,7 +115,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.DbgResUnlockAllCard obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.DbgResUnlockAllCard)) ThrowUnexpectedSubtype(typeof(message.DbgResUnlockAllCard), actualType);
+		if(actualType != typeof(message.DbgResUnlockAllCard)) ThrowUnexpectedSubtype(typeof(message.DbgResUnlockAllCard), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.DbgResUnlockAllCard Read(message.DbgResUnlockAllCard obj, ProtoBuf.ProtoReader reader) {
@@ -129,7 +129,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.DbgResUnlockAllHero obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.DbgResUnlockAllHero)) ThrowUnexpectedSubtype(typeof(message.DbgResUnlockAllHero), actualType);
+		if(actualType != typeof(message.DbgResUnlockAllHero)) ThrowUnexpectedSubtype(typeof(message.DbgResUnlockAllHero), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.DbgResUnlockAllHero Read(message.DbgResUnlockAllHero obj, ProtoBuf.ProtoReader reader) {
@@ -143,7 +143,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.HspItemInfo obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.HspItemInfo)) ThrowUnexpectedSubtype(typeof(message.HspItemInfo), actualType);
+		if(actualType != typeof(message.HspItemInfo)) ThrowUnexpectedSubtype(typeof(message.HspItemInfo), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.HspItemInfo Read(message.HspItemInfo obj, ProtoBuf.ProtoReader reader) {
@@ -157,7 +157,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.MltAction obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.MltAction)) ThrowUnexpectedSubtype(typeof(message.MltAction), actualType);
+		if(actualType != typeof(message.MltAction)) ThrowUnexpectedSubtype(typeof(message.MltAction), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.MltAction Read(message.MltAction obj, ProtoBuf.ProtoReader reader) {
@@ -171,7 +171,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.MltCaptureLand obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.MltCaptureLand)) ThrowUnexpectedSubtype(typeof(message.MltCaptureLand), actualType);
+		if(actualType != typeof(message.MltCaptureLand)) ThrowUnexpectedSubtype(typeof(message.MltCaptureLand), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.MltCaptureLand Read(message.MltCaptureLand obj, ProtoBuf.ProtoReader reader) {
@@ -185,7 +185,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.MltChat obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.MltChat)) ThrowUnexpectedSubtype(typeof(message.MltChat), actualType);
+		if(actualType != typeof(message.MltChat)) ThrowUnexpectedSubtype(typeof(message.MltChat), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.MltChat Read(message.MltChat obj, ProtoBuf.ProtoReader reader) {
@@ -199,7 +199,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.MltCheckArrivalTime obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.MltCheckArrivalTime)) ThrowUnexpectedSubtype(typeof(message.MltCheckArrivalTime), actualType);
+		if(actualType != typeof(message.MltCheckArrivalTime)) ThrowUnexpectedSubtype(typeof(message.MltCheckArrivalTime), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.MltCheckArrivalTime Read(message.MltCheckArrivalTime obj, ProtoBuf.ProtoReader reader) {
@@ -213,7 +213,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.MltDamage obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.MltDamage)) ThrowUnexpectedSubtype(typeof(message.MltDamage), actualType);
+		if(actualType != typeof(message.MltDamage)) ThrowUnexpectedSubtype(typeof(message.MltDamage), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.MltDamage Read(message.MltDamage obj, ProtoBuf.ProtoReader reader) {
@@ -227,7 +227,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.MltDead obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.MltDead)) ThrowUnexpectedSubtype(typeof(message.MltDead), actualType);
+		if(actualType != typeof(message.MltDead)) ThrowUnexpectedSubtype(typeof(message.MltDead), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.MltDead Read(message.MltDead obj, ProtoBuf.ProtoReader reader) {
@@ -241,7 +241,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.MltHeartbeat obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.MltHeartbeat)) ThrowUnexpectedSubtype(typeof(message.MltHeartbeat), actualType);
+		if(actualType != typeof(message.MltHeartbeat)) ThrowUnexpectedSubtype(typeof(message.MltHeartbeat), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.MltHeartbeat Read(message.MltHeartbeat obj, ProtoBuf.ProtoReader reader) {
@@ -255,7 +255,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.MltPos obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.MltPos)) ThrowUnexpectedSubtype(typeof(message.MltPos), actualType);
+		if(actualType != typeof(message.MltPos)) ThrowUnexpectedSubtype(typeof(message.MltPos), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.MltPos Read(message.MltPos obj, ProtoBuf.ProtoReader reader) {
@@ -269,7 +269,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.MltPosSkillRangeObject obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.MltPosSkillRangeObject)) ThrowUnexpectedSubtype(typeof(message.MltPosSkillRangeObject), actualType);
+		if(actualType != typeof(message.MltPosSkillRangeObject)) ThrowUnexpectedSubtype(typeof(message.MltPosSkillRangeObject), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.MltPosSkillRangeObject Read(message.MltPosSkillRangeObject obj, ProtoBuf.ProtoReader reader) {
@@ -283,7 +283,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.MltSyncBattleScore obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.MltSyncBattleScore)) ThrowUnexpectedSubtype(typeof(message.MltSyncBattleScore), actualType);
+		if(actualType != typeof(message.MltSyncBattleScore)) ThrowUnexpectedSubtype(typeof(message.MltSyncBattleScore), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.MltSyncBattleScore Read(message.MltSyncBattleScore obj, ProtoBuf.ProtoReader reader) {
@@ -297,7 +297,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.MltSyncHero obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.MltSyncHero)) ThrowUnexpectedSubtype(typeof(message.MltSyncHero), actualType);
+		if(actualType != typeof(message.MltSyncHero)) ThrowUnexpectedSubtype(typeof(message.MltSyncHero), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.MltSyncHero Read(message.MltSyncHero obj, ProtoBuf.ProtoReader reader) {
@@ -311,7 +311,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.MltSyncLand obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.MltSyncLand)) ThrowUnexpectedSubtype(typeof(message.MltSyncLand), actualType);
+		if(actualType != typeof(message.MltSyncLand)) ThrowUnexpectedSubtype(typeof(message.MltSyncLand), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.MltSyncLand Read(message.MltSyncLand obj, ProtoBuf.ProtoReader reader) {
@@ -325,7 +325,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.MltSyncPlayer obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.MltSyncPlayer)) ThrowUnexpectedSubtype(typeof(message.MltSyncPlayer), actualType);
+		if(actualType != typeof(message.MltSyncPlayer)) ThrowUnexpectedSubtype(typeof(message.MltSyncPlayer), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.MltSyncPlayer Read(message.MltSyncPlayer obj, ProtoBuf.ProtoReader reader) {
@@ -339,7 +339,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.NtfFindHost obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.NtfFindHost)) ThrowUnexpectedSubtype(typeof(message.NtfFindHost), actualType);
+		if(actualType != typeof(message.NtfFindHost)) ThrowUnexpectedSubtype(typeof(message.NtfFindHost), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.NtfFindHost Read(message.NtfFindHost obj, ProtoBuf.ProtoReader reader) {
@@ -353,7 +353,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.NtfReceiveArrivalTime obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.NtfReceiveArrivalTime)) ThrowUnexpectedSubtype(typeof(message.NtfReceiveArrivalTime), actualType);
+		if(actualType != typeof(message.NtfReceiveArrivalTime)) ThrowUnexpectedSubtype(typeof(message.NtfReceiveArrivalTime), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.NtfReceiveArrivalTime Read(message.NtfReceiveArrivalTime obj, ProtoBuf.ProtoReader reader) {
@@ -367,7 +367,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.NtfReceived obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.NtfReceived)) ThrowUnexpectedSubtype(typeof(message.NtfReceived), actualType);
+		if(actualType != typeof(message.NtfReceived)) ThrowUnexpectedSubtype(typeof(message.NtfReceived), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.NtfReceived Read(message.NtfReceived obj, ProtoBuf.ProtoReader reader) {
@@ -381,7 +381,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.PshAddPlayer obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.PshAddPlayer)) ThrowUnexpectedSubtype(typeof(message.PshAddPlayer), actualType);
+		if(actualType != typeof(message.PshAddPlayer)) ThrowUnexpectedSubtype(typeof(message.PshAddPlayer), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.PshAddPlayer Read(message.PshAddPlayer obj, ProtoBuf.ProtoReader reader) {
@@ -395,7 +395,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.PshAllReceivedGameEnd obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.PshAllReceivedGameEnd)) ThrowUnexpectedSubtype(typeof(message.PshAllReceivedGameEnd), actualType);
+		if(actualType != typeof(message.PshAllReceivedGameEnd)) ThrowUnexpectedSubtype(typeof(message.PshAllReceivedGameEnd), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.PshAllReceivedGameEnd Read(message.PshAllReceivedGameEnd obj, ProtoBuf.ProtoReader reader) {
@@ -409,7 +409,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.PshAnnounce obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.PshAnnounce)) ThrowUnexpectedSubtype(typeof(message.PshAnnounce), actualType);
+		if(actualType != typeof(message.PshAnnounce)) ThrowUnexpectedSubtype(typeof(message.PshAnnounce), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.PshAnnounce Read(message.PshAnnounce obj, ProtoBuf.ProtoReader reader) {
@@ -423,7 +423,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.PshArenaRoom obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.PshArenaRoom)) ThrowUnexpectedSubtype(typeof(message.PshArenaRoom), actualType);
+		if(actualType != typeof(message.PshArenaRoom)) ThrowUnexpectedSubtype(typeof(message.PshArenaRoom), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.PshArenaRoom Read(message.PshArenaRoom obj, ProtoBuf.ProtoReader reader) {
@@ -446,7 +446,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.PshChangeHost obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.PshChangeHost)) ThrowUnexpectedSubtype(typeof(message.PshChangeHost), actualType);
+		if(actualType != typeof(message.PshChangeHost)) ThrowUnexpectedSubtype(typeof(message.PshChangeHost), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.PshChangeHost Read(message.PshChangeHost obj, ProtoBuf.ProtoReader reader) {
@@ -460,7 +460,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.PshCustomRoom obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.PshCustomRoom)) ThrowUnexpectedSubtype(typeof(message.PshCustomRoom), actualType);
+		if(actualType != typeof(message.PshCustomRoom)) ThrowUnexpectedSubtype(typeof(message.PshCustomRoom), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.PshCustomRoom Read(message.PshCustomRoom obj, ProtoBuf.ProtoReader reader) {
@@ -483,7 +483,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.PshFindHost obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.PshFindHost)) ThrowUnexpectedSubtype(typeof(message.PshFindHost), actualType);
+		if(actualType != typeof(message.PshFindHost)) ThrowUnexpectedSubtype(typeof(message.PshFindHost), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.PshFindHost Read(message.PshFindHost obj, ProtoBuf.ProtoReader reader) {
@@ -497,7 +497,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.PshGameCountdown obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.PshGameCountdown)) ThrowUnexpectedSubtype(typeof(message.PshGameCountdown), actualType);
+		if(actualType != typeof(message.PshGameCountdown)) ThrowUnexpectedSubtype(typeof(message.PshGameCountdown), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.PshGameCountdown Read(message.PshGameCountdown obj, ProtoBuf.ProtoReader reader) {
@@ -511,7 +511,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.PshGameEnd obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.PshGameEnd)) ThrowUnexpectedSubtype(typeof(message.PshGameEnd), actualType);
+		if(actualType != typeof(message.PshGameEnd)) ThrowUnexpectedSubtype(typeof(message.PshGameEnd), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.PshGameEnd Read(message.PshGameEnd obj, ProtoBuf.ProtoReader reader) {
@@ -525,7 +525,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.PshGameLost obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.PshGameLost)) ThrowUnexpectedSubtype(typeof(message.PshGameLost), actualType);
+		if(actualType != typeof(message.PshGameLost)) ThrowUnexpectedSubtype(typeof(message.PshGameLost), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.PshGameLost Read(message.PshGameLost obj, ProtoBuf.ProtoReader reader) {
@@ -539,7 +539,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.PshGameReady obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.PshGameReady)) ThrowUnexpectedSubtype(typeof(message.PshGameReady), actualType);
+		if(actualType != typeof(message.PshGameReady)) ThrowUnexpectedSubtype(typeof(message.PshGameReady), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.PshGameReady Read(message.PshGameReady obj, ProtoBuf.ProtoReader reader) {
@@ -553,7 +553,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.PshGameStart obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.PshGameStart)) ThrowUnexpectedSubtype(typeof(message.PshGameStart), actualType);
+		if(actualType != typeof(message.PshGameStart)) ThrowUnexpectedSubtype(typeof(message.PshGameStart), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.PshGameStart Read(message.PshGameStart obj, ProtoBuf.ProtoReader reader) {
@@ -567,7 +567,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.PshGameTeamAppearance obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.PshGameTeamAppearance)) ThrowUnexpectedSubtype(typeof(message.PshGameTeamAppearance), actualType);
+		if(actualType != typeof(message.PshGameTeamAppearance)) ThrowUnexpectedSubtype(typeof(message.PshGameTeamAppearance), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.PshGameTeamAppearance Read(message.PshGameTeamAppearance obj, ProtoBuf.ProtoReader reader) {
@@ -581,7 +581,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.PshHostTimeOut obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.PshHostTimeOut)) ThrowUnexpectedSubtype(typeof(message.PshHostTimeOut), actualType);
+		if(actualType != typeof(message.PshHostTimeOut)) ThrowUnexpectedSubtype(typeof(message.PshHostTimeOut), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.PshHostTimeOut Read(message.PshHostTimeOut obj, ProtoBuf.ProtoReader reader) {
@@ -595,7 +595,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.PshLobbyRoom obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.PshLobbyRoom)) ThrowUnexpectedSubtype(typeof(message.PshLobbyRoom), actualType);
+		if(actualType != typeof(message.PshLobbyRoom)) ThrowUnexpectedSubtype(typeof(message.PshLobbyRoom), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.PshLobbyRoom Read(message.PshLobbyRoom obj, ProtoBuf.ProtoReader reader) {
@@ -609,7 +609,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.PshPlayerTimeOut obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.PshPlayerTimeOut)) ThrowUnexpectedSubtype(typeof(message.PshPlayerTimeOut), actualType);
+		if(actualType != typeof(message.PshPlayerTimeOut)) ThrowUnexpectedSubtype(typeof(message.PshPlayerTimeOut), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.PshPlayerTimeOut Read(message.PshPlayerTimeOut obj, ProtoBuf.ProtoReader reader) {
@@ -623,7 +623,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.PshRankMatch obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.PshRankMatch)) ThrowUnexpectedSubtype(typeof(message.PshRankMatch), actualType);
+		if(actualType != typeof(message.PshRankMatch)) ThrowUnexpectedSubtype(typeof(message.PshRankMatch), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.PshRankMatch Read(message.PshRankMatch obj, ProtoBuf.ProtoReader reader) {
@@ -646,7 +646,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.PshRemovePlayer obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.PshRemovePlayer)) ThrowUnexpectedSubtype(typeof(message.PshRemovePlayer), actualType);
+		if(actualType != typeof(message.PshRemovePlayer)) ThrowUnexpectedSubtype(typeof(message.PshRemovePlayer), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.PshRemovePlayer Read(message.PshRemovePlayer obj, ProtoBuf.ProtoReader reader) {
@@ -660,7 +660,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.PshRequestSyncGame obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.PshRequestSyncGame)) ThrowUnexpectedSubtype(typeof(message.PshRequestSyncGame), actualType);
+		if(actualType != typeof(message.PshRequestSyncGame)) ThrowUnexpectedSubtype(typeof(message.PshRequestSyncGame), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.PshRequestSyncGame Read(message.PshRequestSyncGame obj, ProtoBuf.ProtoReader reader) {
@@ -674,7 +674,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.PshRequestSyncHero obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.PshRequestSyncHero)) ThrowUnexpectedSubtype(typeof(message.PshRequestSyncHero), actualType);
+		if(actualType != typeof(message.PshRequestSyncHero)) ThrowUnexpectedSubtype(typeof(message.PshRequestSyncHero), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.PshRequestSyncHero Read(message.PshRequestSyncHero obj, ProtoBuf.ProtoReader reader) {
@@ -688,7 +688,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.PshSyncGame obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.PshSyncGame)) ThrowUnexpectedSubtype(typeof(message.PshSyncGame), actualType);
+		if(actualType != typeof(message.PshSyncGame)) ThrowUnexpectedSubtype(typeof(message.PshSyncGame), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.PshSyncGame Read(message.PshSyncGame obj, ProtoBuf.ProtoReader reader) {
@@ -702,7 +702,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.PshSyncLastKill obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.PshSyncLastKill)) ThrowUnexpectedSubtype(typeof(message.PshSyncLastKill), actualType);
+		if(actualType != typeof(message.PshSyncLastKill)) ThrowUnexpectedSubtype(typeof(message.PshSyncLastKill), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.PshSyncLastKill Read(message.PshSyncLastKill obj, ProtoBuf.ProtoReader reader) {
@@ -716,7 +716,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.PshTimeOut obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.PshTimeOut)) ThrowUnexpectedSubtype(typeof(message.PshTimeOut), actualType);
+		if(actualType != typeof(message.PshTimeOut)) ThrowUnexpectedSubtype(typeof(message.PshTimeOut), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.PshTimeOut Read(message.PshTimeOut obj, ProtoBuf.ProtoReader reader) {
@@ -730,7 +730,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqAltPlayer obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqAltPlayer)) ThrowUnexpectedSubtype(typeof(message.ReqAltPlayer), actualType);
+		if(actualType != typeof(message.ReqAltPlayer)) ThrowUnexpectedSubtype(typeof(message.ReqAltPlayer), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqAltPlayer Read(message.ReqAltPlayer obj, ProtoBuf.ProtoReader reader) {

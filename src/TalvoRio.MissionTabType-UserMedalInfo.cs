@@ -21,7 +21,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.P2P obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.P2P)) ThrowUnexpectedSubtype(typeof(structure.P2P), actualType);
+		if(actualType != typeof(structure.P2P)) ThrowUnexpectedSubtype(typeof(structure.P2P), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static structure.P2P Read(structure.P2P obj, ProtoBuf.ProtoReader reader) {
@@ -35,7 +35,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.PacketArrivalTimeReport obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.PacketArrivalTimeReport)) ThrowUnexpectedSubtype(typeof(structure.PacketArrivalTimeReport), actualType);
+		if(actualType != typeof(structure.PacketArrivalTimeReport)) ThrowUnexpectedSubtype(typeof(structure.PacketArrivalTimeReport), actualType);
 		int userId = obj.userId;
 		if(userId != default(int)) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -193,7 +193,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.Player obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.Player)) ThrowUnexpectedSubtype(typeof(structure.Player), actualType);
+		if(actualType != typeof(structure.Player)) ThrowUnexpectedSubtype(typeof(structure.Player), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static structure.Player Read(structure.Player obj, ProtoBuf.ProtoReader reader) {
@@ -216,7 +216,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.Position obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.Position)) ThrowUnexpectedSubtype(typeof(structure.Position), actualType);
+		if(actualType != typeof(structure.Position)) ThrowUnexpectedSubtype(typeof(structure.Position), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static structure.Position Read(structure.Position obj, ProtoBuf.ProtoReader reader) {
@@ -230,7 +230,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.Profile obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.Profile)) ThrowUnexpectedSubtype(typeof(structure.Profile), actualType);
+		if(actualType != typeof(structure.Profile)) ThrowUnexpectedSubtype(typeof(structure.Profile), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static structure.Profile Read(structure.Profile obj, ProtoBuf.ProtoReader reader) {
@@ -244,7 +244,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.RankingInfo obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.RankingInfo)) ThrowUnexpectedSubtype(typeof(structure.RankingInfo), actualType);
+		if(actualType != typeof(structure.RankingInfo)) ThrowUnexpectedSubtype(typeof(structure.RankingInfo), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static structure.RankingInfo Read(structure.RankingInfo obj, ProtoBuf.ProtoReader reader) {
@@ -258,7 +258,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.RewardBox obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.RewardBox)) ThrowUnexpectedSubtype(typeof(structure.RewardBox), actualType);
+		if(actualType != typeof(structure.RewardBox)) ThrowUnexpectedSubtype(typeof(structure.RewardBox), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static structure.RewardBox Read(structure.RewardBox obj, ProtoBuf.ProtoReader reader) {
@@ -272,7 +272,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.RewardLogin obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.RewardLogin)) ThrowUnexpectedSubtype(typeof(structure.RewardLogin), actualType);
+		if(actualType != typeof(structure.RewardLogin)) ThrowUnexpectedSubtype(typeof(structure.RewardLogin), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static structure.RewardLogin Read(structure.RewardLogin obj, ProtoBuf.ProtoReader reader) {
@@ -286,7 +286,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.RewardLoginStraight obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.RewardLoginStraight)) ThrowUnexpectedSubtype(typeof(structure.RewardLoginStraight), actualType);
+		if(actualType != typeof(structure.RewardLoginStraight)) ThrowUnexpectedSubtype(typeof(structure.RewardLoginStraight), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static structure.RewardLoginStraight Read(structure.RewardLoginStraight obj, ProtoBuf.ProtoReader reader) {
@@ -300,7 +300,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.RewardOverwrite obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.RewardOverwrite)) ThrowUnexpectedSubtype(typeof(structure.RewardOverwrite), actualType);
+		if(actualType != typeof(structure.RewardOverwrite)) ThrowUnexpectedSubtype(typeof(structure.RewardOverwrite), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static structure.RewardOverwrite Read(structure.RewardOverwrite obj, ProtoBuf.ProtoReader reader) {
@@ -314,7 +314,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.Room obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.Room)) ThrowUnexpectedSubtype(typeof(structure.Room), actualType);
+		if(actualType != typeof(structure.Room)) ThrowUnexpectedSubtype(typeof(structure.Room), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static structure.Room Read(structure.Room obj, ProtoBuf.ProtoReader reader) {
@@ -337,7 +337,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.RoomInfo obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.RoomInfo)) ThrowUnexpectedSubtype(typeof(structure.RoomInfo), actualType);
+		if(actualType != typeof(structure.RoomInfo)) ThrowUnexpectedSubtype(typeof(structure.RoomInfo), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static structure.RoomInfo Read(structure.RoomInfo obj, ProtoBuf.ProtoReader reader) {
@@ -351,7 +351,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.Server obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.Server)) ThrowUnexpectedSubtype(typeof(structure.Server), actualType);
+		if(actualType != typeof(structure.Server)) ThrowUnexpectedSubtype(typeof(structure.Server), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static structure.Server Read(structure.Server obj, ProtoBuf.ProtoReader reader) {
@@ -382,7 +382,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.SingleBoard obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.SingleBoard)) ThrowUnexpectedSubtype(typeof(structure.SingleBoard), actualType);
+		if(actualType != typeof(structure.SingleBoard)) ThrowUnexpectedSubtype(typeof(structure.SingleBoard), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static structure.SingleBoard Read(structure.SingleBoard obj, ProtoBuf.ProtoReader reader) {
@@ -396,7 +396,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.SingleChallenge obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.SingleChallenge)) ThrowUnexpectedSubtype(typeof(structure.SingleChallenge), actualType);
+		if(actualType != typeof(structure.SingleChallenge)) ThrowUnexpectedSubtype(typeof(structure.SingleChallenge), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static structure.SingleChallenge Read(structure.SingleChallenge obj, ProtoBuf.ProtoReader reader) {
@@ -419,7 +419,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.Stick obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.Stick)) ThrowUnexpectedSubtype(typeof(structure.Stick), actualType);
+		if(actualType != typeof(structure.Stick)) ThrowUnexpectedSubtype(typeof(structure.Stick), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static structure.Stick Read(structure.Stick obj, ProtoBuf.ProtoReader reader) {
@@ -433,7 +433,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.SyncGame obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.SyncGame)) ThrowUnexpectedSubtype(typeof(structure.SyncGame), actualType);
+		if(actualType != typeof(structure.SyncGame)) ThrowUnexpectedSubtype(typeof(structure.SyncGame), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static structure.SyncGame Read(structure.SyncGame obj, ProtoBuf.ProtoReader reader) {
@@ -460,7 +460,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.SyncHeroInfo obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.SyncHeroInfo)) ThrowUnexpectedSubtype(typeof(structure.SyncHeroInfo), actualType);
+		if(actualType != typeof(structure.SyncHeroInfo)) ThrowUnexpectedSubtype(typeof(structure.SyncHeroInfo), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static structure.SyncHeroInfo Read(structure.SyncHeroInfo obj, ProtoBuf.ProtoReader reader) {
@@ -474,7 +474,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.Target obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.Target)) ThrowUnexpectedSubtype(typeof(structure.Target), actualType);
+		if(actualType != typeof(structure.Target)) ThrowUnexpectedSubtype(typeof(structure.Target), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static structure.Target Read(structure.Target obj, ProtoBuf.ProtoReader reader) {
@@ -488,7 +488,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.TeslaCoilFieldInfo obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.TeslaCoilFieldInfo)) ThrowUnexpectedSubtype(typeof(structure.TeslaCoilFieldInfo), actualType);
+		if(actualType != typeof(structure.TeslaCoilFieldInfo)) ThrowUnexpectedSubtype(typeof(structure.TeslaCoilFieldInfo), actualType);
 		int id = obj.id;
 		if(id != default(int)) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -556,7 +556,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.TeslaCoilInfo obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.TeslaCoilInfo)) ThrowUnexpectedSubtype(typeof(structure.TeslaCoilInfo), actualType);
+		if(actualType != typeof(structure.TeslaCoilInfo)) ThrowUnexpectedSubtype(typeof(structure.TeslaCoilInfo), actualType);
 		int id = obj.id;
 		if(id != default(int)) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -607,7 +607,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.TeslaCoilSkillStatus obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.TeslaCoilSkillStatus)) ThrowUnexpectedSubtype(typeof(structure.TeslaCoilSkillStatus), actualType);
+		if(actualType != typeof(structure.TeslaCoilSkillStatus)) ThrowUnexpectedSubtype(typeof(structure.TeslaCoilSkillStatus), actualType);
 		System.Collections.Generic.List<structure.TeslaCoilFieldInfo> fieldInfoList = obj.fieldInfoList;
 		if(fieldInfoList != null) {
 			foreach(structure.TeslaCoilFieldInfo fieldInfoListItem in fieldInfoList) {
@@ -636,23 +636,23 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 					if(obj == null) { obj = new structure.TeslaCoilSkillStatus(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					System.Collections.Generic.List<structure.TeslaCoilFieldInfo> fieldInfoList = obj.fieldInfoList;
 					if(fieldInfoList == null) fieldInfoList = new System.Collections.Generic.List<structure.TeslaCoilFieldInfo>();
-					int tagfieldInfoList = reader.FieldNumber;
+					int fieldInfoListTag = reader.FieldNumber;
 					do {
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 						fieldInfoList.Add(Read((structure.TeslaCoilFieldInfo)null, reader));
 						ProtoBuf.ProtoReader.EndSubItem(token, reader);
-					} while (reader.TryReadFieldHeader(tagfieldInfoList));
+					} while (reader.TryReadFieldHeader(fieldInfoListTag));
 					continue;
 				case 2:
 					if(obj == null) { obj = new structure.TeslaCoilSkillStatus(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					System.Collections.Generic.List<structure.TeslaCoilInfo> coilInfoList = obj.coilInfoList;
 					if(coilInfoList == null) coilInfoList = new System.Collections.Generic.List<structure.TeslaCoilInfo>();
-					int tagcoilInfoList = reader.FieldNumber;
+					int coilInfoListTag = reader.FieldNumber;
 					do {
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 						coilInfoList.Add(Read((structure.TeslaCoilInfo)null, reader));
 						ProtoBuf.ProtoReader.EndSubItem(token, reader);
-					} while (reader.TryReadFieldHeader(tagcoilInfoList));
+					} while (reader.TryReadFieldHeader(coilInfoListTag));
 					continue;
 				default:
 					if(obj == null) { obj = new structure.TeslaCoilSkillStatus(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -665,7 +665,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.TicketInfo obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.TicketInfo)) ThrowUnexpectedSubtype(typeof(structure.TicketInfo), actualType);
+		if(actualType != typeof(structure.TicketInfo)) ThrowUnexpectedSubtype(typeof(structure.TicketInfo), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static structure.TicketInfo Read(structure.TicketInfo obj, ProtoBuf.ProtoReader reader) {
@@ -679,7 +679,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.TimeReward obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.TimeReward)) ThrowUnexpectedSubtype(typeof(structure.TimeReward), actualType);
+		if(actualType != typeof(structure.TimeReward)) ThrowUnexpectedSubtype(typeof(structure.TimeReward), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static structure.TimeReward Read(structure.TimeReward obj, ProtoBuf.ProtoReader reader) {
@@ -729,7 +729,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.TweetInfo obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.TweetInfo)) ThrowUnexpectedSubtype(typeof(structure.TweetInfo), actualType);
+		if(actualType != typeof(structure.TweetInfo)) ThrowUnexpectedSubtype(typeof(structure.TweetInfo), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static structure.TweetInfo Read(structure.TweetInfo obj, ProtoBuf.ProtoReader reader) {
@@ -743,7 +743,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.TweetInfo.Reply obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.TweetInfo.Reply)) ThrowUnexpectedSubtype(typeof(structure.TweetInfo.Reply), actualType);
+		if(actualType != typeof(structure.TweetInfo.Reply)) ThrowUnexpectedSubtype(typeof(structure.TweetInfo.Reply), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static structure.TweetInfo.Reply Read(structure.TweetInfo.Reply obj, ProtoBuf.ProtoReader reader) {
@@ -757,7 +757,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.User obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.User)) ThrowUnexpectedSubtype(typeof(structure.User), actualType);
+		if(actualType != typeof(structure.User)) ThrowUnexpectedSubtype(typeof(structure.User), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static structure.User Read(structure.User obj, ProtoBuf.ProtoReader reader) {
@@ -771,7 +771,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.UserFollow obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.UserFollow)) ThrowUnexpectedSubtype(typeof(structure.UserFollow), actualType);
+		if(actualType != typeof(structure.UserFollow)) ThrowUnexpectedSubtype(typeof(structure.UserFollow), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static structure.UserFollow Read(structure.UserFollow obj, ProtoBuf.ProtoReader reader) {
@@ -785,7 +785,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.UserFollowProfile obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.UserFollowProfile)) ThrowUnexpectedSubtype(typeof(structure.UserFollowProfile), actualType);
+		if(actualType != typeof(structure.UserFollowProfile)) ThrowUnexpectedSubtype(typeof(structure.UserFollowProfile), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static structure.UserFollowProfile Read(structure.UserFollowProfile obj, ProtoBuf.ProtoReader reader) {
@@ -799,7 +799,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.UserMedalInfo obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.UserMedalInfo)) ThrowUnexpectedSubtype(typeof(structure.UserMedalInfo), actualType);
+		if(actualType != typeof(structure.UserMedalInfo)) ThrowUnexpectedSubtype(typeof(structure.UserMedalInfo), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static structure.UserMedalInfo Read(structure.UserMedalInfo obj, ProtoBuf.ProtoReader reader) {

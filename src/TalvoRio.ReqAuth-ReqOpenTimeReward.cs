@@ -3,7 +3,7 @@ using System;
 public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	private static void Write(message.ReqAuth obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqAuth)) ThrowUnexpectedSubtype(typeof(message.ReqAuth), actualType);
+		if(actualType != typeof(message.ReqAuth)) ThrowUnexpectedSubtype(typeof(message.ReqAuth), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqAuth Read(message.ReqAuth obj, ProtoBuf.ProtoReader reader) {
@@ -26,7 +26,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqBadReputationTweetUser obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqBadReputationTweetUser)) ThrowUnexpectedSubtype(typeof(message.ReqBadReputationTweetUser), actualType);
+		if(actualType != typeof(message.ReqBadReputationTweetUser)) ThrowUnexpectedSubtype(typeof(message.ReqBadReputationTweetUser), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqBadReputationTweetUser Read(message.ReqBadReputationTweetUser obj, ProtoBuf.ProtoReader reader) {
@@ -40,7 +40,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqBuyPrimeByBitMoney obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqBuyPrimeByBitMoney)) ThrowUnexpectedSubtype(typeof(message.ReqBuyPrimeByBitMoney), actualType);
+		if(actualType != typeof(message.ReqBuyPrimeByBitMoney)) ThrowUnexpectedSubtype(typeof(message.ReqBuyPrimeByBitMoney), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqBuyPrimeByBitMoney Read(message.ReqBuyPrimeByBitMoney obj, ProtoBuf.ProtoReader reader) {
@@ -54,7 +54,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqCancelJoinGuild obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqCancelJoinGuild)) ThrowUnexpectedSubtype(typeof(message.ReqCancelJoinGuild), actualType);
+		if(actualType != typeof(message.ReqCancelJoinGuild)) ThrowUnexpectedSubtype(typeof(message.ReqCancelJoinGuild), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqCancelJoinGuild Read(message.ReqCancelJoinGuild obj, ProtoBuf.ProtoReader reader) {
@@ -68,7 +68,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqChangeCustomUserState obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqChangeCustomUserState)) ThrowUnexpectedSubtype(typeof(message.ReqChangeCustomUserState), actualType);
+		if(actualType != typeof(message.ReqChangeCustomUserState)) ThrowUnexpectedSubtype(typeof(message.ReqChangeCustomUserState), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqChangeCustomUserState Read(message.ReqChangeCustomUserState obj, ProtoBuf.ProtoReader reader) {
@@ -82,7 +82,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqChangeFavoriteFollow obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqChangeFavoriteFollow)) ThrowUnexpectedSubtype(typeof(message.ReqChangeFavoriteFollow), actualType);
+		if(actualType != typeof(message.ReqChangeFavoriteFollow)) ThrowUnexpectedSubtype(typeof(message.ReqChangeFavoriteFollow), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqChangeFavoriteFollow Read(message.ReqChangeFavoriteFollow obj, ProtoBuf.ProtoReader reader) {
@@ -96,7 +96,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqChangeHostComplete obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqChangeHostComplete)) ThrowUnexpectedSubtype(typeof(message.ReqChangeHostComplete), actualType);
+		if(actualType != typeof(message.ReqChangeHostComplete)) ThrowUnexpectedSubtype(typeof(message.ReqChangeHostComplete), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqChangeHostComplete Read(message.ReqChangeHostComplete obj, ProtoBuf.ProtoReader reader) {
@@ -110,7 +110,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqChargeItem obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqChargeItem)) ThrowUnexpectedSubtype(typeof(message.ReqChargeItem), actualType);
+		if(actualType != typeof(message.ReqChargeItem)) ThrowUnexpectedSubtype(typeof(message.ReqChargeItem), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqChargeItem Read(message.ReqChargeItem obj, ProtoBuf.ProtoReader reader) {
@@ -124,7 +124,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqCheckLimitedPurchase obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqCheckLimitedPurchase)) ThrowUnexpectedSubtype(typeof(message.ReqCheckLimitedPurchase), actualType);
+		if(actualType != typeof(message.ReqCheckLimitedPurchase)) ThrowUnexpectedSubtype(typeof(message.ReqCheckLimitedPurchase), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqCheckLimitedPurchase Read(message.ReqCheckLimitedPurchase obj, ProtoBuf.ProtoReader reader) {
@@ -138,7 +138,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqCheckPrime obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqCheckPrime)) ThrowUnexpectedSubtype(typeof(message.ReqCheckPrime), actualType);
+		if(actualType != typeof(message.ReqCheckPrime)) ThrowUnexpectedSubtype(typeof(message.ReqCheckPrime), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqCheckPrime Read(message.ReqCheckPrime obj, ProtoBuf.ProtoReader reader) {
@@ -152,7 +152,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqCheckRoomAlive obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqCheckRoomAlive)) ThrowUnexpectedSubtype(typeof(message.ReqCheckRoomAlive), actualType);
+		if(actualType != typeof(message.ReqCheckRoomAlive)) ThrowUnexpectedSubtype(typeof(message.ReqCheckRoomAlive), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqCheckRoomAlive Read(message.ReqCheckRoomAlive obj, ProtoBuf.ProtoReader reader) {
@@ -166,7 +166,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqCloseGuild obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqCloseGuild)) ThrowUnexpectedSubtype(typeof(message.ReqCloseGuild), actualType);
+		if(actualType != typeof(message.ReqCloseGuild)) ThrowUnexpectedSubtype(typeof(message.ReqCloseGuild), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqCloseGuild Read(message.ReqCloseGuild obj, ProtoBuf.ProtoReader reader) {
@@ -180,7 +180,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqCreateArenaRoom obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqCreateArenaRoom)) ThrowUnexpectedSubtype(typeof(message.ReqCreateArenaRoom), actualType);
+		if(actualType != typeof(message.ReqCreateArenaRoom)) ThrowUnexpectedSubtype(typeof(message.ReqCreateArenaRoom), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqCreateArenaRoom Read(message.ReqCreateArenaRoom obj, ProtoBuf.ProtoReader reader) {
@@ -194,7 +194,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqCreateCompetition obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqCreateCompetition)) ThrowUnexpectedSubtype(typeof(message.ReqCreateCompetition), actualType);
+		if(actualType != typeof(message.ReqCreateCompetition)) ThrowUnexpectedSubtype(typeof(message.ReqCreateCompetition), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqCreateCompetition Read(message.ReqCreateCompetition obj, ProtoBuf.ProtoReader reader) {
@@ -208,7 +208,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqCreateCustomRoom obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqCreateCustomRoom)) ThrowUnexpectedSubtype(typeof(message.ReqCreateCustomRoom), actualType);
+		if(actualType != typeof(message.ReqCreateCustomRoom)) ThrowUnexpectedSubtype(typeof(message.ReqCreateCustomRoom), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqCreateCustomRoom Read(message.ReqCreateCustomRoom obj, ProtoBuf.ProtoReader reader) {
@@ -222,7 +222,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqCreateCustomRoomAsAudience obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqCreateCustomRoomAsAudience)) ThrowUnexpectedSubtype(typeof(message.ReqCreateCustomRoomAsAudience), actualType);
+		if(actualType != typeof(message.ReqCreateCustomRoomAsAudience)) ThrowUnexpectedSubtype(typeof(message.ReqCreateCustomRoomAsAudience), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqCreateCustomRoomAsAudience Read(message.ReqCreateCustomRoomAsAudience obj, ProtoBuf.ProtoReader reader) {
@@ -236,7 +236,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqCreateGuild obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqCreateGuild)) ThrowUnexpectedSubtype(typeof(message.ReqCreateGuild), actualType);
+		if(actualType != typeof(message.ReqCreateGuild)) ThrowUnexpectedSubtype(typeof(message.ReqCreateGuild), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqCreateGuild Read(message.ReqCreateGuild obj, ProtoBuf.ProtoReader reader) {
@@ -250,7 +250,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqCreateUser obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqCreateUser)) ThrowUnexpectedSubtype(typeof(message.ReqCreateUser), actualType);
+		if(actualType != typeof(message.ReqCreateUser)) ThrowUnexpectedSubtype(typeof(message.ReqCreateUser), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqCreateUser Read(message.ReqCreateUser obj, ProtoBuf.ProtoReader reader) {
@@ -264,7 +264,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqDeleteArenaRoom obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqDeleteArenaRoom)) ThrowUnexpectedSubtype(typeof(message.ReqDeleteArenaRoom), actualType);
+		if(actualType != typeof(message.ReqDeleteArenaRoom)) ThrowUnexpectedSubtype(typeof(message.ReqDeleteArenaRoom), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqDeleteArenaRoom Read(message.ReqDeleteArenaRoom obj, ProtoBuf.ProtoReader reader) {
@@ -278,7 +278,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqDeleteCustomRoom obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqDeleteCustomRoom)) ThrowUnexpectedSubtype(typeof(message.ReqDeleteCustomRoom), actualType);
+		if(actualType != typeof(message.ReqDeleteCustomRoom)) ThrowUnexpectedSubtype(typeof(message.ReqDeleteCustomRoom), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqDeleteCustomRoom Read(message.ReqDeleteCustomRoom obj, ProtoBuf.ProtoReader reader) {
@@ -292,7 +292,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqEditCompetitionComment obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqEditCompetitionComment)) ThrowUnexpectedSubtype(typeof(message.ReqEditCompetitionComment), actualType);
+		if(actualType != typeof(message.ReqEditCompetitionComment)) ThrowUnexpectedSubtype(typeof(message.ReqEditCompetitionComment), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqEditCompetitionComment Read(message.ReqEditCompetitionComment obj, ProtoBuf.ProtoReader reader) {
@@ -306,7 +306,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqEditGuild obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqEditGuild)) ThrowUnexpectedSubtype(typeof(message.ReqEditGuild), actualType);
+		if(actualType != typeof(message.ReqEditGuild)) ThrowUnexpectedSubtype(typeof(message.ReqEditGuild), actualType);
 		string name = obj.name;
 		if(name != null && name != "") {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
@@ -351,7 +351,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqHeartbeat obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqHeartbeat)) ThrowUnexpectedSubtype(typeof(message.ReqHeartbeat), actualType);
+		if(actualType != typeof(message.ReqHeartbeat)) ThrowUnexpectedSubtype(typeof(message.ReqHeartbeat), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqHeartbeat Read(message.ReqHeartbeat obj, ProtoBuf.ProtoReader reader) {
@@ -365,7 +365,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqInviteArenaRoom obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqInviteArenaRoom)) ThrowUnexpectedSubtype(typeof(message.ReqInviteArenaRoom), actualType);
+		if(actualType != typeof(message.ReqInviteArenaRoom)) ThrowUnexpectedSubtype(typeof(message.ReqInviteArenaRoom), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqInviteArenaRoom Read(message.ReqInviteArenaRoom obj, ProtoBuf.ProtoReader reader) {
@@ -379,7 +379,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqInviteArenaRoomGuild obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqInviteArenaRoomGuild)) ThrowUnexpectedSubtype(typeof(message.ReqInviteArenaRoomGuild), actualType);
+		if(actualType != typeof(message.ReqInviteArenaRoomGuild)) ThrowUnexpectedSubtype(typeof(message.ReqInviteArenaRoomGuild), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqInviteArenaRoomGuild Read(message.ReqInviteArenaRoomGuild obj, ProtoBuf.ProtoReader reader) {
@@ -393,7 +393,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqInviteCustomRoom obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqInviteCustomRoom)) ThrowUnexpectedSubtype(typeof(message.ReqInviteCustomRoom), actualType);
+		if(actualType != typeof(message.ReqInviteCustomRoom)) ThrowUnexpectedSubtype(typeof(message.ReqInviteCustomRoom), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqInviteCustomRoom Read(message.ReqInviteCustomRoom obj, ProtoBuf.ProtoReader reader) {
@@ -407,7 +407,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqInviteCustomRoomGuild obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqInviteCustomRoomGuild)) ThrowUnexpectedSubtype(typeof(message.ReqInviteCustomRoomGuild), actualType);
+		if(actualType != typeof(message.ReqInviteCustomRoomGuild)) ThrowUnexpectedSubtype(typeof(message.ReqInviteCustomRoomGuild), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqInviteCustomRoomGuild Read(message.ReqInviteCustomRoomGuild obj, ProtoBuf.ProtoReader reader) {
@@ -421,7 +421,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqJoinArenaRoom obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqJoinArenaRoom)) ThrowUnexpectedSubtype(typeof(message.ReqJoinArenaRoom), actualType);
+		if(actualType != typeof(message.ReqJoinArenaRoom)) ThrowUnexpectedSubtype(typeof(message.ReqJoinArenaRoom), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqJoinArenaRoom Read(message.ReqJoinArenaRoom obj, ProtoBuf.ProtoReader reader) {
@@ -435,7 +435,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqJoinCompetition obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqJoinCompetition)) ThrowUnexpectedSubtype(typeof(message.ReqJoinCompetition), actualType);
+		if(actualType != typeof(message.ReqJoinCompetition)) ThrowUnexpectedSubtype(typeof(message.ReqJoinCompetition), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqJoinCompetition Read(message.ReqJoinCompetition obj, ProtoBuf.ProtoReader reader) {
@@ -449,7 +449,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqJoinCustomRoom obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqJoinCustomRoom)) ThrowUnexpectedSubtype(typeof(message.ReqJoinCustomRoom), actualType);
+		if(actualType != typeof(message.ReqJoinCustomRoom)) ThrowUnexpectedSubtype(typeof(message.ReqJoinCustomRoom), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqJoinCustomRoom Read(message.ReqJoinCustomRoom obj, ProtoBuf.ProtoReader reader) {
@@ -463,7 +463,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqJoinCustomRoomAsAudience obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqJoinCustomRoomAsAudience)) ThrowUnexpectedSubtype(typeof(message.ReqJoinCustomRoomAsAudience), actualType);
+		if(actualType != typeof(message.ReqJoinCustomRoomAsAudience)) ThrowUnexpectedSubtype(typeof(message.ReqJoinCustomRoomAsAudience), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqJoinCustomRoomAsAudience Read(message.ReqJoinCustomRoomAsAudience obj, ProtoBuf.ProtoReader reader) {
@@ -477,7 +477,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqJoinGame obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqJoinGame)) ThrowUnexpectedSubtype(typeof(message.ReqJoinGame), actualType);
+		if(actualType != typeof(message.ReqJoinGame)) ThrowUnexpectedSubtype(typeof(message.ReqJoinGame), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqJoinGame Read(message.ReqJoinGame obj, ProtoBuf.ProtoReader reader) {
@@ -491,7 +491,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqJoinGameAudience obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqJoinGameAudience)) ThrowUnexpectedSubtype(typeof(message.ReqJoinGameAudience), actualType);
+		if(actualType != typeof(message.ReqJoinGameAudience)) ThrowUnexpectedSubtype(typeof(message.ReqJoinGameAudience), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqJoinGameAudience Read(message.ReqJoinGameAudience obj, ProtoBuf.ProtoReader reader) {
@@ -505,7 +505,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqJoinGuild obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqJoinGuild)) ThrowUnexpectedSubtype(typeof(message.ReqJoinGuild), actualType);
+		if(actualType != typeof(message.ReqJoinGuild)) ThrowUnexpectedSubtype(typeof(message.ReqJoinGuild), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqJoinGuild Read(message.ReqJoinGuild obj, ProtoBuf.ProtoReader reader) {
@@ -519,7 +519,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqJoinRankMatching obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqJoinRankMatching)) ThrowUnexpectedSubtype(typeof(message.ReqJoinRankMatching), actualType);
+		if(actualType != typeof(message.ReqJoinRankMatching)) ThrowUnexpectedSubtype(typeof(message.ReqJoinRankMatching), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqJoinRankMatching Read(message.ReqJoinRankMatching obj, ProtoBuf.ProtoReader reader) {
@@ -533,7 +533,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqLeavCompetitionRoom obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqLeavCompetitionRoom)) ThrowUnexpectedSubtype(typeof(message.ReqLeavCompetitionRoom), actualType);
+		if(actualType != typeof(message.ReqLeavCompetitionRoom)) ThrowUnexpectedSubtype(typeof(message.ReqLeavCompetitionRoom), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqLeavCompetitionRoom Read(message.ReqLeavCompetitionRoom obj, ProtoBuf.ProtoReader reader) {
@@ -547,7 +547,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqLeaveArenaRoom obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqLeaveArenaRoom)) ThrowUnexpectedSubtype(typeof(message.ReqLeaveArenaRoom), actualType);
+		if(actualType != typeof(message.ReqLeaveArenaRoom)) ThrowUnexpectedSubtype(typeof(message.ReqLeaveArenaRoom), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqLeaveArenaRoom Read(message.ReqLeaveArenaRoom obj, ProtoBuf.ProtoReader reader) {
@@ -561,7 +561,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqLeaveCustomRoom obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqLeaveCustomRoom)) ThrowUnexpectedSubtype(typeof(message.ReqLeaveCustomRoom), actualType);
+		if(actualType != typeof(message.ReqLeaveCustomRoom)) ThrowUnexpectedSubtype(typeof(message.ReqLeaveCustomRoom), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqLeaveCustomRoom Read(message.ReqLeaveCustomRoom obj, ProtoBuf.ProtoReader reader) {
@@ -575,7 +575,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqLeaveCustomRoomAsAudience obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqLeaveCustomRoomAsAudience)) ThrowUnexpectedSubtype(typeof(message.ReqLeaveCustomRoomAsAudience), actualType);
+		if(actualType != typeof(message.ReqLeaveCustomRoomAsAudience)) ThrowUnexpectedSubtype(typeof(message.ReqLeaveCustomRoomAsAudience), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqLeaveCustomRoomAsAudience Read(message.ReqLeaveCustomRoomAsAudience obj, ProtoBuf.ProtoReader reader) {
@@ -589,7 +589,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqLeaveGuild obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqLeaveGuild)) ThrowUnexpectedSubtype(typeof(message.ReqLeaveGuild), actualType);
+		if(actualType != typeof(message.ReqLeaveGuild)) ThrowUnexpectedSubtype(typeof(message.ReqLeaveGuild), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqLeaveGuild Read(message.ReqLeaveGuild obj, ProtoBuf.ProtoReader reader) {
@@ -603,7 +603,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqLeaveRankMatching obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqLeaveRankMatching)) ThrowUnexpectedSubtype(typeof(message.ReqLeaveRankMatching), actualType);
+		if(actualType != typeof(message.ReqLeaveRankMatching)) ThrowUnexpectedSubtype(typeof(message.ReqLeaveRankMatching), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqLeaveRankMatching Read(message.ReqLeaveRankMatching obj, ProtoBuf.ProtoReader reader) {
@@ -617,7 +617,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqLeavGuild obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqLeavGuild)) ThrowUnexpectedSubtype(typeof(message.ReqLeavGuild), actualType);
+		if(actualType != typeof(message.ReqLeavGuild)) ThrowUnexpectedSubtype(typeof(message.ReqLeavGuild), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqLeavGuild Read(message.ReqLeavGuild obj, ProtoBuf.ProtoReader reader) {
@@ -631,7 +631,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqLogin obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqLogin)) ThrowUnexpectedSubtype(typeof(message.ReqLogin), actualType);
+		if(actualType != typeof(message.ReqLogin)) ThrowUnexpectedSubtype(typeof(message.ReqLogin), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqLogin Read(message.ReqLogin obj, ProtoBuf.ProtoReader reader) {
@@ -645,7 +645,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqLogin.DeviceInfo obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqLogin.DeviceInfo)) ThrowUnexpectedSubtype(typeof(message.ReqLogin.DeviceInfo), actualType);
+		if(actualType != typeof(message.ReqLogin.DeviceInfo)) ThrowUnexpectedSubtype(typeof(message.ReqLogin.DeviceInfo), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqLogin.DeviceInfo Read(message.ReqLogin.DeviceInfo obj, ProtoBuf.ProtoReader reader) {
@@ -659,7 +659,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqLoginGame obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqLoginGame)) ThrowUnexpectedSubtype(typeof(message.ReqLoginGame), actualType);
+		if(actualType != typeof(message.ReqLoginGame)) ThrowUnexpectedSubtype(typeof(message.ReqLoginGame), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqLoginGame Read(message.ReqLoginGame obj, ProtoBuf.ProtoReader reader) {
@@ -673,7 +673,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqLogoutGame obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqLogoutGame)) ThrowUnexpectedSubtype(typeof(message.ReqLogoutGame), actualType);
+		if(actualType != typeof(message.ReqLogoutGame)) ThrowUnexpectedSubtype(typeof(message.ReqLogoutGame), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqLogoutGame Read(message.ReqLogoutGame obj, ProtoBuf.ProtoReader reader) {
@@ -687,7 +687,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqNotUsedApi1231 obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqNotUsedApi1231)) ThrowUnexpectedSubtype(typeof(message.ReqNotUsedApi1231), actualType);
+		if(actualType != typeof(message.ReqNotUsedApi1231)) ThrowUnexpectedSubtype(typeof(message.ReqNotUsedApi1231), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqNotUsedApi1231 Read(message.ReqNotUsedApi1231 obj, ProtoBuf.ProtoReader reader) {
@@ -701,7 +701,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqOpenRewardBox obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqOpenRewardBox)) ThrowUnexpectedSubtype(typeof(message.ReqOpenRewardBox), actualType);
+		if(actualType != typeof(message.ReqOpenRewardBox)) ThrowUnexpectedSubtype(typeof(message.ReqOpenRewardBox), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqOpenRewardBox Read(message.ReqOpenRewardBox obj, ProtoBuf.ProtoReader reader) {
@@ -715,7 +715,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqOpenTimeReward obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqOpenTimeReward)) ThrowUnexpectedSubtype(typeof(message.ReqOpenTimeReward), actualType);
+		if(actualType != typeof(message.ReqOpenTimeReward)) ThrowUnexpectedSubtype(typeof(message.ReqOpenTimeReward), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqOpenTimeReward Read(message.ReqOpenTimeReward obj, ProtoBuf.ProtoReader reader) {

@@ -3,7 +3,7 @@ using System;
 public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	private static void Write(message.ReqPlayCardGacha obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqPlayCardGacha)) ThrowUnexpectedSubtype(typeof(message.ReqPlayCardGacha), actualType);
+		if(actualType != typeof(message.ReqPlayCardGacha)) ThrowUnexpectedSubtype(typeof(message.ReqPlayCardGacha), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqPlayCardGacha Read(message.ReqPlayCardGacha obj, ProtoBuf.ProtoReader reader) {
@@ -17,7 +17,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqPlayerReturn obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqPlayerReturn)) ThrowUnexpectedSubtype(typeof(message.ReqPlayerReturn), actualType);
+		if(actualType != typeof(message.ReqPlayerReturn)) ThrowUnexpectedSubtype(typeof(message.ReqPlayerReturn), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqPlayerReturn Read(message.ReqPlayerReturn obj, ProtoBuf.ProtoReader reader) {
@@ -31,7 +31,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqPlayHeroGacha obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqPlayHeroGacha)) ThrowUnexpectedSubtype(typeof(message.ReqPlayHeroGacha), actualType);
+		if(actualType != typeof(message.ReqPlayHeroGacha)) ThrowUnexpectedSubtype(typeof(message.ReqPlayHeroGacha), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqPlayHeroGacha Read(message.ReqPlayHeroGacha obj, ProtoBuf.ProtoReader reader) {
@@ -45,7 +45,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqReceivedGameEnd obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqReceivedGameEnd)) ThrowUnexpectedSubtype(typeof(message.ReqReceivedGameEnd), actualType);
+		if(actualType != typeof(message.ReqReceivedGameEnd)) ThrowUnexpectedSubtype(typeof(message.ReqReceivedGameEnd), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqReceivedGameEnd Read(message.ReqReceivedGameEnd obj, ProtoBuf.ProtoReader reader) {
@@ -59,7 +59,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqRegistHonor obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqRegistHonor)) ThrowUnexpectedSubtype(typeof(message.ReqRegistHonor), actualType);
+		if(actualType != typeof(message.ReqRegistHonor)) ThrowUnexpectedSubtype(typeof(message.ReqRegistHonor), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqRegistHonor Read(message.ReqRegistHonor obj, ProtoBuf.ProtoReader reader) {
@@ -73,7 +73,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqReinforceCard obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqReinforceCard)) ThrowUnexpectedSubtype(typeof(message.ReqReinforceCard), actualType);
+		if(actualType != typeof(message.ReqReinforceCard)) ThrowUnexpectedSubtype(typeof(message.ReqReinforceCard), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqReinforceCard Read(message.ReqReinforceCard obj, ProtoBuf.ProtoReader reader) {
@@ -87,7 +87,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqRemoveFollow obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqRemoveFollow)) ThrowUnexpectedSubtype(typeof(message.ReqRemoveFollow), actualType);
+		if(actualType != typeof(message.ReqRemoveFollow)) ThrowUnexpectedSubtype(typeof(message.ReqRemoveFollow), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqRemoveFollow Read(message.ReqRemoveFollow obj, ProtoBuf.ProtoReader reader) {
@@ -101,7 +101,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqReserveLoginReward obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqReserveLoginReward)) ThrowUnexpectedSubtype(typeof(message.ReqReserveLoginReward), actualType);
+		if(actualType != typeof(message.ReqReserveLoginReward)) ThrowUnexpectedSubtype(typeof(message.ReqReserveLoginReward), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqReserveLoginReward Read(message.ReqReserveLoginReward obj, ProtoBuf.ProtoReader reader) {
@@ -115,7 +115,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqRestoreSubscription obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqRestoreSubscription)) ThrowUnexpectedSubtype(typeof(message.ReqRestoreSubscription), actualType);
+		if(actualType != typeof(message.ReqRestoreSubscription)) ThrowUnexpectedSubtype(typeof(message.ReqRestoreSubscription), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqRestoreSubscription Read(message.ReqRestoreSubscription obj, ProtoBuf.ProtoReader reader) {
@@ -129,7 +129,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqSearchGuild obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqSearchGuild)) ThrowUnexpectedSubtype(typeof(message.ReqSearchGuild), actualType);
+		if(actualType != typeof(message.ReqSearchGuild)) ThrowUnexpectedSubtype(typeof(message.ReqSearchGuild), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqSearchGuild Read(message.ReqSearchGuild obj, ProtoBuf.ProtoReader reader) {
@@ -152,7 +152,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqSearchUser obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqSearchUser)) ThrowUnexpectedSubtype(typeof(message.ReqSearchUser), actualType);
+		if(actualType != typeof(message.ReqSearchUser)) ThrowUnexpectedSubtype(typeof(message.ReqSearchUser), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqSearchUser Read(message.ReqSearchUser obj, ProtoBuf.ProtoReader reader) {
@@ -166,7 +166,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqSendChat obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqSendChat)) ThrowUnexpectedSubtype(typeof(message.ReqSendChat), actualType);
+		if(actualType != typeof(message.ReqSendChat)) ThrowUnexpectedSubtype(typeof(message.ReqSendChat), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqSendChat Read(message.ReqSendChat obj, ProtoBuf.ProtoReader reader) {
@@ -180,7 +180,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqSendErrorReport obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqSendErrorReport)) ThrowUnexpectedSubtype(typeof(message.ReqSendErrorReport), actualType);
+		if(actualType != typeof(message.ReqSendErrorReport)) ThrowUnexpectedSubtype(typeof(message.ReqSendErrorReport), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqSendErrorReport Read(message.ReqSendErrorReport obj, ProtoBuf.ProtoReader reader) {
@@ -194,7 +194,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqSendPacketArrivalTimeReport obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqSendPacketArrivalTimeReport)) ThrowUnexpectedSubtype(typeof(message.ReqSendPacketArrivalTimeReport), actualType);
+		if(actualType != typeof(message.ReqSendPacketArrivalTimeReport)) ThrowUnexpectedSubtype(typeof(message.ReqSendPacketArrivalTimeReport), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqSendPacketArrivalTimeReport Read(message.ReqSendPacketArrivalTimeReport obj, ProtoBuf.ProtoReader reader) {
@@ -208,7 +208,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqSetDeckList obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqSetDeckList)) ThrowUnexpectedSubtype(typeof(message.ReqSetDeckList), actualType);
+		if(actualType != typeof(message.ReqSetDeckList)) ThrowUnexpectedSubtype(typeof(message.ReqSetDeckList), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqSetDeckList Read(message.ReqSetDeckList obj, ProtoBuf.ProtoReader reader) {
@@ -222,7 +222,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqSetGuildUserMessage obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqSetGuildUserMessage)) ThrowUnexpectedSubtype(typeof(message.ReqSetGuildUserMessage), actualType);
+		if(actualType != typeof(message.ReqSetGuildUserMessage)) ThrowUnexpectedSubtype(typeof(message.ReqSetGuildUserMessage), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqSetGuildUserMessage Read(message.ReqSetGuildUserMessage obj, ProtoBuf.ProtoReader reader) {
@@ -236,7 +236,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqSetHeroList obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqSetHeroList)) ThrowUnexpectedSubtype(typeof(message.ReqSetHeroList), actualType);
+		if(actualType != typeof(message.ReqSetHeroList)) ThrowUnexpectedSubtype(typeof(message.ReqSetHeroList), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqSetHeroList Read(message.ReqSetHeroList obj, ProtoBuf.ProtoReader reader) {
@@ -250,7 +250,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqSetHeroList.Variation obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqSetHeroList.Variation)) ThrowUnexpectedSubtype(typeof(message.ReqSetHeroList.Variation), actualType);
+		if(actualType != typeof(message.ReqSetHeroList.Variation)) ThrowUnexpectedSubtype(typeof(message.ReqSetHeroList.Variation), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqSetHeroList.Variation Read(message.ReqSetHeroList.Variation obj, ProtoBuf.ProtoReader reader) {
@@ -264,7 +264,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqSetHeroMedal obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqSetHeroMedal)) ThrowUnexpectedSubtype(typeof(message.ReqSetHeroMedal), actualType);
+		if(actualType != typeof(message.ReqSetHeroMedal)) ThrowUnexpectedSubtype(typeof(message.ReqSetHeroMedal), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqSetHeroMedal Read(message.ReqSetHeroMedal obj, ProtoBuf.ProtoReader reader) {
@@ -278,7 +278,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqSetMainGuild obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqSetMainGuild)) ThrowUnexpectedSubtype(typeof(message.ReqSetMainGuild), actualType);
+		if(actualType != typeof(message.ReqSetMainGuild)) ThrowUnexpectedSubtype(typeof(message.ReqSetMainGuild), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqSetMainGuild Read(message.ReqSetMainGuild obj, ProtoBuf.ProtoReader reader) {
@@ -292,7 +292,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqSetReviewFlg obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqSetReviewFlg)) ThrowUnexpectedSubtype(typeof(message.ReqSetReviewFlg), actualType);
+		if(actualType != typeof(message.ReqSetReviewFlg)) ThrowUnexpectedSubtype(typeof(message.ReqSetReviewFlg), actualType);
 		int version = obj.version;
 		if(version != default(int)) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -320,7 +320,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqSetTutorial obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqSetTutorial)) ThrowUnexpectedSubtype(typeof(message.ReqSetTutorial), actualType);
+		if(actualType != typeof(message.ReqSetTutorial)) ThrowUnexpectedSubtype(typeof(message.ReqSetTutorial), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqSetTutorial Read(message.ReqSetTutorial obj, ProtoBuf.ProtoReader reader) {
@@ -334,7 +334,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqStartBattle obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqStartBattle)) ThrowUnexpectedSubtype(typeof(message.ReqStartBattle), actualType);
+		if(actualType != typeof(message.ReqStartBattle)) ThrowUnexpectedSubtype(typeof(message.ReqStartBattle), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqStartBattle Read(message.ReqStartBattle obj, ProtoBuf.ProtoReader reader) {
@@ -348,7 +348,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqStartSingleBattle obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqStartSingleBattle)) ThrowUnexpectedSubtype(typeof(message.ReqStartSingleBattle), actualType);
+		if(actualType != typeof(message.ReqStartSingleBattle)) ThrowUnexpectedSubtype(typeof(message.ReqStartSingleBattle), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqStartSingleBattle Read(message.ReqStartSingleBattle obj, ProtoBuf.ProtoReader reader) {
@@ -362,7 +362,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqStartTimeReward obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqStartTimeReward)) ThrowUnexpectedSubtype(typeof(message.ReqStartTimeReward), actualType);
+		if(actualType != typeof(message.ReqStartTimeReward)) ThrowUnexpectedSubtype(typeof(message.ReqStartTimeReward), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqStartTimeReward Read(message.ReqStartTimeReward obj, ProtoBuf.ProtoReader reader) {
@@ -376,7 +376,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqSubScriptionRestore obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqSubScriptionRestore)) ThrowUnexpectedSubtype(typeof(message.ReqSubScriptionRestore), actualType);
+		if(actualType != typeof(message.ReqSubScriptionRestore)) ThrowUnexpectedSubtype(typeof(message.ReqSubScriptionRestore), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqSubScriptionRestore Read(message.ReqSubScriptionRestore obj, ProtoBuf.ProtoReader reader) {
@@ -390,7 +390,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqTakeMissionReward obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqTakeMissionReward)) ThrowUnexpectedSubtype(typeof(message.ReqTakeMissionReward), actualType);
+		if(actualType != typeof(message.ReqTakeMissionReward)) ThrowUnexpectedSubtype(typeof(message.ReqTakeMissionReward), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqTakeMissionReward Read(message.ReqTakeMissionReward obj, ProtoBuf.ProtoReader reader) {
@@ -404,7 +404,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqTerminateRankMatching obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqTerminateRankMatching)) ThrowUnexpectedSubtype(typeof(message.ReqTerminateRankMatching), actualType);
+		if(actualType != typeof(message.ReqTerminateRankMatching)) ThrowUnexpectedSubtype(typeof(message.ReqTerminateRankMatching), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqTerminateRankMatching Read(message.ReqTerminateRankMatching obj, ProtoBuf.ProtoReader reader) {
@@ -418,7 +418,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqTransferAccount obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqTransferAccount)) ThrowUnexpectedSubtype(typeof(message.ReqTransferAccount), actualType);
+		if(actualType != typeof(message.ReqTransferAccount)) ThrowUnexpectedSubtype(typeof(message.ReqTransferAccount), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqTransferAccount Read(message.ReqTransferAccount obj, ProtoBuf.ProtoReader reader) {
@@ -432,7 +432,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqTransferCodeIssue obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqTransferCodeIssue)) ThrowUnexpectedSubtype(typeof(message.ReqTransferCodeIssue), actualType);
+		if(actualType != typeof(message.ReqTransferCodeIssue)) ThrowUnexpectedSubtype(typeof(message.ReqTransferCodeIssue), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqTransferCodeIssue Read(message.ReqTransferCodeIssue obj, ProtoBuf.ProtoReader reader) {
@@ -446,7 +446,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqTweet obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqTweet)) ThrowUnexpectedSubtype(typeof(message.ReqTweet), actualType);
+		if(actualType != typeof(message.ReqTweet)) ThrowUnexpectedSubtype(typeof(message.ReqTweet), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqTweet Read(message.ReqTweet obj, ProtoBuf.ProtoReader reader) {
@@ -460,7 +460,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqUpdateProfile obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqUpdateProfile)) ThrowUnexpectedSubtype(typeof(message.ReqUpdateProfile), actualType);
+		if(actualType != typeof(message.ReqUpdateProfile)) ThrowUnexpectedSubtype(typeof(message.ReqUpdateProfile), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqUpdateProfile Read(message.ReqUpdateProfile obj, ProtoBuf.ProtoReader reader) {
@@ -474,7 +474,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ReqUser obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ReqUser)) ThrowUnexpectedSubtype(typeof(message.ReqUser), actualType);
+		if(actualType != typeof(message.ReqUser)) ThrowUnexpectedSubtype(typeof(message.ReqUser), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ReqUser Read(message.ReqUser obj, ProtoBuf.ProtoReader reader) {
@@ -488,7 +488,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResAltPlayer obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResAltPlayer)) ThrowUnexpectedSubtype(typeof(message.ResAltPlayer), actualType);
+		if(actualType != typeof(message.ResAltPlayer)) ThrowUnexpectedSubtype(typeof(message.ResAltPlayer), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResAltPlayer Read(message.ResAltPlayer obj, ProtoBuf.ProtoReader reader) {
@@ -502,7 +502,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResAuth obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResAuth)) ThrowUnexpectedSubtype(typeof(message.ResAuth), actualType);
+		if(actualType != typeof(message.ResAuth)) ThrowUnexpectedSubtype(typeof(message.ResAuth), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResAuth Read(message.ResAuth obj, ProtoBuf.ProtoReader reader) {
@@ -516,7 +516,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResBadReputationTweetUser obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResBadReputationTweetUser)) ThrowUnexpectedSubtype(typeof(message.ResBadReputationTweetUser), actualType);
+		if(actualType != typeof(message.ResBadReputationTweetUser)) ThrowUnexpectedSubtype(typeof(message.ResBadReputationTweetUser), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResBadReputationTweetUser Read(message.ResBadReputationTweetUser obj, ProtoBuf.ProtoReader reader) {
@@ -530,7 +530,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResBuyPrimeByBitMoney obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResBuyPrimeByBitMoney)) ThrowUnexpectedSubtype(typeof(message.ResBuyPrimeByBitMoney), actualType);
+		if(actualType != typeof(message.ResBuyPrimeByBitMoney)) ThrowUnexpectedSubtype(typeof(message.ResBuyPrimeByBitMoney), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResBuyPrimeByBitMoney Read(message.ResBuyPrimeByBitMoney obj, ProtoBuf.ProtoReader reader) {
@@ -544,7 +544,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResCancelJoinGuild obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResCancelJoinGuild)) ThrowUnexpectedSubtype(typeof(message.ResCancelJoinGuild), actualType);
+		if(actualType != typeof(message.ResCancelJoinGuild)) ThrowUnexpectedSubtype(typeof(message.ResCancelJoinGuild), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResCancelJoinGuild Read(message.ResCancelJoinGuild obj, ProtoBuf.ProtoReader reader) {
@@ -558,7 +558,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResChangeCustomUserState obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResChangeCustomUserState)) ThrowUnexpectedSubtype(typeof(message.ResChangeCustomUserState), actualType);
+		if(actualType != typeof(message.ResChangeCustomUserState)) ThrowUnexpectedSubtype(typeof(message.ResChangeCustomUserState), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResChangeCustomUserState Read(message.ResChangeCustomUserState obj, ProtoBuf.ProtoReader reader) {
@@ -572,7 +572,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResChangeFavoriteFollow obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResChangeFavoriteFollow)) ThrowUnexpectedSubtype(typeof(message.ResChangeFavoriteFollow), actualType);
+		if(actualType != typeof(message.ResChangeFavoriteFollow)) ThrowUnexpectedSubtype(typeof(message.ResChangeFavoriteFollow), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResChangeFavoriteFollow Read(message.ResChangeFavoriteFollow obj, ProtoBuf.ProtoReader reader) {
@@ -586,7 +586,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResChangeHostComplete obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResChangeHostComplete)) ThrowUnexpectedSubtype(typeof(message.ResChangeHostComplete), actualType);
+		if(actualType != typeof(message.ResChangeHostComplete)) ThrowUnexpectedSubtype(typeof(message.ResChangeHostComplete), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResChangeHostComplete Read(message.ResChangeHostComplete obj, ProtoBuf.ProtoReader reader) {
@@ -600,7 +600,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResChargeItem obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResChargeItem)) ThrowUnexpectedSubtype(typeof(message.ResChargeItem), actualType);
+		if(actualType != typeof(message.ResChargeItem)) ThrowUnexpectedSubtype(typeof(message.ResChargeItem), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResChargeItem Read(message.ResChargeItem obj, ProtoBuf.ProtoReader reader) {
@@ -614,7 +614,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResCheckLimitedPurchase obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResCheckLimitedPurchase)) ThrowUnexpectedSubtype(typeof(message.ResCheckLimitedPurchase), actualType);
+		if(actualType != typeof(message.ResCheckLimitedPurchase)) ThrowUnexpectedSubtype(typeof(message.ResCheckLimitedPurchase), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResCheckLimitedPurchase Read(message.ResCheckLimitedPurchase obj, ProtoBuf.ProtoReader reader) {
@@ -628,7 +628,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResCheckPrime obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResCheckPrime)) ThrowUnexpectedSubtype(typeof(message.ResCheckPrime), actualType);
+		if(actualType != typeof(message.ResCheckPrime)) ThrowUnexpectedSubtype(typeof(message.ResCheckPrime), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResCheckPrime Read(message.ResCheckPrime obj, ProtoBuf.ProtoReader reader) {
@@ -642,7 +642,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResCheckRoomAlive obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResCheckRoomAlive)) ThrowUnexpectedSubtype(typeof(message.ResCheckRoomAlive), actualType);
+		if(actualType != typeof(message.ResCheckRoomAlive)) ThrowUnexpectedSubtype(typeof(message.ResCheckRoomAlive), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResCheckRoomAlive Read(message.ResCheckRoomAlive obj, ProtoBuf.ProtoReader reader) {
@@ -665,7 +665,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResCloseGuild obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResCloseGuild)) ThrowUnexpectedSubtype(typeof(message.ResCloseGuild), actualType);
+		if(actualType != typeof(message.ResCloseGuild)) ThrowUnexpectedSubtype(typeof(message.ResCloseGuild), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResCloseGuild Read(message.ResCloseGuild obj, ProtoBuf.ProtoReader reader) {
@@ -679,7 +679,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResCreateArenaRoom obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResCreateArenaRoom)) ThrowUnexpectedSubtype(typeof(message.ResCreateArenaRoom), actualType);
+		if(actualType != typeof(message.ResCreateArenaRoom)) ThrowUnexpectedSubtype(typeof(message.ResCreateArenaRoom), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResCreateArenaRoom Read(message.ResCreateArenaRoom obj, ProtoBuf.ProtoReader reader) {
@@ -693,7 +693,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResCreateCompetition obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResCreateCompetition)) ThrowUnexpectedSubtype(typeof(message.ResCreateCompetition), actualType);
+		if(actualType != typeof(message.ResCreateCompetition)) ThrowUnexpectedSubtype(typeof(message.ResCreateCompetition), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResCreateCompetition Read(message.ResCreateCompetition obj, ProtoBuf.ProtoReader reader) {
@@ -707,7 +707,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResCreateCustomRoom obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResCreateCustomRoom)) ThrowUnexpectedSubtype(typeof(message.ResCreateCustomRoom), actualType);
+		if(actualType != typeof(message.ResCreateCustomRoom)) ThrowUnexpectedSubtype(typeof(message.ResCreateCustomRoom), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResCreateCustomRoom Read(message.ResCreateCustomRoom obj, ProtoBuf.ProtoReader reader) {
@@ -721,7 +721,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResCreateCustomRoomAsAudience obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResCreateCustomRoomAsAudience)) ThrowUnexpectedSubtype(typeof(message.ResCreateCustomRoomAsAudience), actualType);
+		if(actualType != typeof(message.ResCreateCustomRoomAsAudience)) ThrowUnexpectedSubtype(typeof(message.ResCreateCustomRoomAsAudience), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResCreateCustomRoomAsAudience Read(message.ResCreateCustomRoomAsAudience obj, ProtoBuf.ProtoReader reader) {

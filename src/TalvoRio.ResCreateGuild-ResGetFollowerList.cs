@@ -3,7 +3,7 @@ using System;
 public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	private static void Write(message.ResCreateGuild obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResCreateGuild)) ThrowUnexpectedSubtype(typeof(message.ResCreateGuild), actualType);
+		if(actualType != typeof(message.ResCreateGuild)) ThrowUnexpectedSubtype(typeof(message.ResCreateGuild), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResCreateGuild Read(message.ResCreateGuild obj, ProtoBuf.ProtoReader reader) {
@@ -17,7 +17,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResCreateUser obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResCreateUser)) ThrowUnexpectedSubtype(typeof(message.ResCreateUser), actualType);
+		if(actualType != typeof(message.ResCreateUser)) ThrowUnexpectedSubtype(typeof(message.ResCreateUser), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResCreateUser Read(message.ResCreateUser obj, ProtoBuf.ProtoReader reader) {
@@ -31,7 +31,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResDeleteArenaRoom obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResDeleteArenaRoom)) ThrowUnexpectedSubtype(typeof(message.ResDeleteArenaRoom), actualType);
+		if(actualType != typeof(message.ResDeleteArenaRoom)) ThrowUnexpectedSubtype(typeof(message.ResDeleteArenaRoom), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResDeleteArenaRoom Read(message.ResDeleteArenaRoom obj, ProtoBuf.ProtoReader reader) {
@@ -45,7 +45,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResDeleteCustomRoom obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResDeleteCustomRoom)) ThrowUnexpectedSubtype(typeof(message.ResDeleteCustomRoom), actualType);
+		if(actualType != typeof(message.ResDeleteCustomRoom)) ThrowUnexpectedSubtype(typeof(message.ResDeleteCustomRoom), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResDeleteCustomRoom Read(message.ResDeleteCustomRoom obj, ProtoBuf.ProtoReader reader) {
@@ -59,7 +59,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResEditCompetitionComment obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResEditCompetitionComment)) ThrowUnexpectedSubtype(typeof(message.ResEditCompetitionComment), actualType);
+		if(actualType != typeof(message.ResEditCompetitionComment)) ThrowUnexpectedSubtype(typeof(message.ResEditCompetitionComment), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResEditCompetitionComment Read(message.ResEditCompetitionComment obj, ProtoBuf.ProtoReader reader) {
@@ -73,7 +73,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResEditGuild obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResEditGuild)) ThrowUnexpectedSubtype(typeof(message.ResEditGuild), actualType);
+		if(actualType != typeof(message.ResEditGuild)) ThrowUnexpectedSubtype(typeof(message.ResEditGuild), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResEditGuild Read(message.ResEditGuild obj, ProtoBuf.ProtoReader reader) {
@@ -87,7 +87,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResFinishArenaRoom obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResFinishArenaRoom)) ThrowUnexpectedSubtype(typeof(message.ResFinishArenaRoom), actualType);
+		if(actualType != typeof(message.ResFinishArenaRoom)) ThrowUnexpectedSubtype(typeof(message.ResFinishArenaRoom), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResFinishArenaRoom Read(message.ResFinishArenaRoom obj, ProtoBuf.ProtoReader reader) {
@@ -101,7 +101,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResFinishBattle obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResFinishBattle)) ThrowUnexpectedSubtype(typeof(message.ResFinishBattle), actualType);
+		if(actualType != typeof(message.ResFinishBattle)) ThrowUnexpectedSubtype(typeof(message.ResFinishBattle), actualType);
 		structure.User user = obj.user;
 		if(user != null) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
@@ -176,23 +176,23 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 					if(obj == null) { obj = new message.ResFinishBattle(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					System.Collections.Generic.List<structure.TimeReward> newTimeReward = obj.newTimeReward;
 					if(newTimeReward == null) newTimeReward = new System.Collections.Generic.List<structure.TimeReward>();
-					int tagnewTimeReward = reader.FieldNumber;
+					int newTimeRewardTag = reader.FieldNumber;
 					do {
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 						newTimeReward.Add(Read((structure.TimeReward)null, reader));
 						ProtoBuf.ProtoReader.EndSubItem(token, reader);
-					} while (reader.TryReadFieldHeader(tagnewTimeReward));
+					} while (reader.TryReadFieldHeader(newTimeRewardTag));
 					continue;
 				case 3:
 					if(obj == null) { obj = new message.ResFinishBattle(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					System.Collections.Generic.List<structure.Mission> missionResults = obj.missionResults;
 					if(missionResults == null) missionResults = new System.Collections.Generic.List<structure.Mission>();
-					int tagmissionResults = reader.FieldNumber;
+					int missionResultsTag = reader.FieldNumber;
 					do {
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 						missionResults.Add(Read((structure.Mission)null, reader));
 						ProtoBuf.ProtoReader.EndSubItem(token, reader);
-					} while (reader.TryReadFieldHeader(tagmissionResults));
+					} while (reader.TryReadFieldHeader(missionResultsTag));
 					continue;
 				case 4:
 					if(obj == null) { obj = new message.ResFinishBattle(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -252,7 +252,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResFinishCustomRoom obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResFinishCustomRoom)) ThrowUnexpectedSubtype(typeof(message.ResFinishCustomRoom), actualType);
+		if(actualType != typeof(message.ResFinishCustomRoom)) ThrowUnexpectedSubtype(typeof(message.ResFinishCustomRoom), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResFinishCustomRoom Read(message.ResFinishCustomRoom obj, ProtoBuf.ProtoReader reader) {
@@ -266,7 +266,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResFinishHeroChallenge obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResFinishHeroChallenge)) ThrowUnexpectedSubtype(typeof(message.ResFinishHeroChallenge), actualType);
+		if(actualType != typeof(message.ResFinishHeroChallenge)) ThrowUnexpectedSubtype(typeof(message.ResFinishHeroChallenge), actualType);
 		bool bingo = obj.bingo;
 		if(bingo != false) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -318,7 +318,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResFinishSingleBattle obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResFinishSingleBattle)) ThrowUnexpectedSubtype(typeof(message.ResFinishSingleBattle), actualType);
+		if(actualType != typeof(message.ResFinishSingleBattle)) ThrowUnexpectedSubtype(typeof(message.ResFinishSingleBattle), actualType);
 		structure.User user = obj.user;
 		if(user != null) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
@@ -385,7 +385,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResFinishTutorialBattle obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResFinishTutorialBattle)) ThrowUnexpectedSubtype(typeof(message.ResFinishTutorialBattle), actualType);
+		if(actualType != typeof(message.ResFinishTutorialBattle)) ThrowUnexpectedSubtype(typeof(message.ResFinishTutorialBattle), actualType);
 		structure.User user = obj.user;
 		if(user != null) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
@@ -418,12 +418,12 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 					if(obj == null) { obj = new message.ResFinishTutorialBattle(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					System.Collections.Generic.List<structure.TimeReward> newTimeReward = obj.newTimeReward;
 					if(newTimeReward == null) newTimeReward = new System.Collections.Generic.List<structure.TimeReward>();
-					int tagnewTimeReward = reader.FieldNumber;
+					int newTimeRewardTag = reader.FieldNumber;
 					do {
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 						newTimeReward.Add(Read((structure.TimeReward)null, reader));
 						ProtoBuf.ProtoReader.EndSubItem(token, reader);
-					} while (reader.TryReadFieldHeader(tagnewTimeReward));
+					} while (reader.TryReadFieldHeader(newTimeRewardTag));
 					continue;
 				default:
 					if(obj == null) { obj = new message.ResFinishTutorialBattle(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -436,7 +436,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResFollow obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResFollow)) ThrowUnexpectedSubtype(typeof(message.ResFollow), actualType);
+		if(actualType != typeof(message.ResFollow)) ThrowUnexpectedSubtype(typeof(message.ResFollow), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResFollow Read(message.ResFollow obj, ProtoBuf.ProtoReader reader) {
@@ -450,7 +450,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResForceLeaveGuild obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResForceLeaveGuild)) ThrowUnexpectedSubtype(typeof(message.ResForceLeaveGuild), actualType);
+		if(actualType != typeof(message.ResForceLeaveGuild)) ThrowUnexpectedSubtype(typeof(message.ResForceLeaveGuild), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResForceLeaveGuild Read(message.ResForceLeaveGuild obj, ProtoBuf.ProtoReader reader) {
@@ -464,7 +464,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResForceLeavGuild obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResForceLeavGuild)) ThrowUnexpectedSubtype(typeof(message.ResForceLeavGuild), actualType);
+		if(actualType != typeof(message.ResForceLeavGuild)) ThrowUnexpectedSubtype(typeof(message.ResForceLeavGuild), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResForceLeavGuild Read(message.ResForceLeavGuild obj, ProtoBuf.ProtoReader reader) {
@@ -478,7 +478,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResFriendInvite obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResFriendInvite)) ThrowUnexpectedSubtype(typeof(message.ResFriendInvite), actualType);
+		if(actualType != typeof(message.ResFriendInvite)) ThrowUnexpectedSubtype(typeof(message.ResFriendInvite), actualType);
 		structure.User followUser = obj.followUser;
 		if(followUser != null) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
@@ -522,7 +522,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResGameRule obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResGameRule)) ThrowUnexpectedSubtype(typeof(message.ResGameRule), actualType);
+		if(actualType != typeof(message.ResGameRule)) ThrowUnexpectedSubtype(typeof(message.ResGameRule), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResGameRule Read(message.ResGameRule obj, ProtoBuf.ProtoReader reader) {
@@ -536,7 +536,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResGetBattleRanking obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResGetBattleRanking)) ThrowUnexpectedSubtype(typeof(message.ResGetBattleRanking), actualType);
+		if(actualType != typeof(message.ResGetBattleRanking)) ThrowUnexpectedSubtype(typeof(message.ResGetBattleRanking), actualType);
 		structure.RankingInfo rankingInfo = obj.rankingInfo;
 		if(rankingInfo != null) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
@@ -567,7 +567,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResGetBattleRankingList obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResGetBattleRankingList)) ThrowUnexpectedSubtype(typeof(message.ResGetBattleRankingList), actualType);
+		if(actualType != typeof(message.ResGetBattleRankingList)) ThrowUnexpectedSubtype(typeof(message.ResGetBattleRankingList), actualType);
 		System.Collections.Generic.List<structure.RankingInfo> rankingInfo = obj.rankingInfo;
 		if(rankingInfo != null) {
 			foreach(structure.RankingInfo rankingInfoItem in rankingInfo) {
@@ -587,12 +587,12 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 					if(obj == null) { obj = new message.ResGetBattleRankingList(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					System.Collections.Generic.List<structure.RankingInfo> rankingInfo = obj.rankingInfo;
 					if(rankingInfo == null) rankingInfo = new System.Collections.Generic.List<structure.RankingInfo>();
-					int tagrankingInfo = reader.FieldNumber;
+					int rankingInfoTag = reader.FieldNumber;
 					do {
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 						rankingInfo.Add(Read((structure.RankingInfo)null, reader));
 						ProtoBuf.ProtoReader.EndSubItem(token, reader);
-					} while (reader.TryReadFieldHeader(tagrankingInfo));
+					} while (reader.TryReadFieldHeader(rankingInfoTag));
 					continue;
 				default:
 					if(obj == null) { obj = new message.ResGetBattleRankingList(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -605,7 +605,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResGetBattleScore obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResGetBattleScore)) ThrowUnexpectedSubtype(typeof(message.ResGetBattleScore), actualType);
+		if(actualType != typeof(message.ResGetBattleScore)) ThrowUnexpectedSubtype(typeof(message.ResGetBattleScore), actualType);
 		System.Collections.Generic.List<structure.BattleScore> battleScores = obj.battleScores;
 		if(battleScores != null) {
 			foreach(structure.BattleScore battleScoresItem in battleScores) {
@@ -634,23 +634,23 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 					if(obj == null) { obj = new message.ResGetBattleScore(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					System.Collections.Generic.List<structure.BattleScore> battleScores = obj.battleScores;
 					if(battleScores == null) battleScores = new System.Collections.Generic.List<structure.BattleScore>();
-					int tagbattleScores = reader.FieldNumber;
+					int battleScoresTag = reader.FieldNumber;
 					do {
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 						battleScores.Add(Read((structure.BattleScore)null, reader));
 						ProtoBuf.ProtoReader.EndSubItem(token, reader);
-					} while (reader.TryReadFieldHeader(tagbattleScores));
+					} while (reader.TryReadFieldHeader(battleScoresTag));
 					continue;
 				case 2:
 					if(obj == null) { obj = new message.ResGetBattleScore(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					System.Collections.Generic.List<structure.BattleScoreSystem> systemScores = obj.systemScores;
 					if(systemScores == null) systemScores = new System.Collections.Generic.List<structure.BattleScoreSystem>();
-					int tagsystemScores = reader.FieldNumber;
+					int systemScoresTag = reader.FieldNumber;
 					do {
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 						systemScores.Add(Read((structure.BattleScoreSystem)null, reader));
 						ProtoBuf.ProtoReader.EndSubItem(token, reader);
-					} while (reader.TryReadFieldHeader(tagsystemScores));
+					} while (reader.TryReadFieldHeader(systemScoresTag));
 					continue;
 				default:
 					if(obj == null) { obj = new message.ResGetBattleScore(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -663,7 +663,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResGetBattleScoreTotal obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResGetBattleScoreTotal)) ThrowUnexpectedSubtype(typeof(message.ResGetBattleScoreTotal), actualType);
+		if(actualType != typeof(message.ResGetBattleScoreTotal)) ThrowUnexpectedSubtype(typeof(message.ResGetBattleScoreTotal), actualType);
 		System.Collections.Generic.List<structure.BattleScoreTotal> battleScoreTotals = obj.battleScoreTotals;
 		if(battleScoreTotals != null) {
 			foreach(structure.BattleScoreTotal battleScoreTotalsItem in battleScoreTotals) {
@@ -683,12 +683,12 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 					if(obj == null) { obj = new message.ResGetBattleScoreTotal(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					System.Collections.Generic.List<structure.BattleScoreTotal> battleScoreTotals = obj.battleScoreTotals;
 					if(battleScoreTotals == null) battleScoreTotals = new System.Collections.Generic.List<structure.BattleScoreTotal>();
-					int tagbattleScoreTotals = reader.FieldNumber;
+					int battleScoreTotalsTag = reader.FieldNumber;
 					do {
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 						battleScoreTotals.Add(Read((structure.BattleScoreTotal)null, reader));
 						ProtoBuf.ProtoReader.EndSubItem(token, reader);
-					} while (reader.TryReadFieldHeader(tagbattleScoreTotals));
+					} while (reader.TryReadFieldHeader(battleScoreTotalsTag));
 					continue;
 				default:
 					if(obj == null) { obj = new message.ResGetBattleScoreTotal(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -701,7 +701,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResGetCardGachaList obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResGetCardGachaList)) ThrowUnexpectedSubtype(typeof(message.ResGetCardGachaList), actualType);
+		if(actualType != typeof(message.ResGetCardGachaList)) ThrowUnexpectedSubtype(typeof(message.ResGetCardGachaList), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResGetCardGachaList Read(message.ResGetCardGachaList obj, ProtoBuf.ProtoReader reader) {
@@ -715,7 +715,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResGetCardList obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResGetCardList)) ThrowUnexpectedSubtype(typeof(message.ResGetCardList), actualType);
+		if(actualType != typeof(message.ResGetCardList)) ThrowUnexpectedSubtype(typeof(message.ResGetCardList), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResGetCardList Read(message.ResGetCardList obj, ProtoBuf.ProtoReader reader) {
@@ -729,7 +729,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResGetDeckList obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResGetDeckList)) ThrowUnexpectedSubtype(typeof(message.ResGetDeckList), actualType);
+		if(actualType != typeof(message.ResGetDeckList)) ThrowUnexpectedSubtype(typeof(message.ResGetDeckList), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResGetDeckList Read(message.ResGetDeckList obj, ProtoBuf.ProtoReader reader) {
@@ -743,7 +743,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResGetFollowerList obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResGetFollowerList)) ThrowUnexpectedSubtype(typeof(message.ResGetFollowerList), actualType);
+		if(actualType != typeof(message.ResGetFollowerList)) ThrowUnexpectedSubtype(typeof(message.ResGetFollowerList), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResGetFollowerList Read(message.ResGetFollowerList obj, ProtoBuf.ProtoReader reader) {

@@ -3,7 +3,7 @@ using System;
 public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	private static void Write(message.ResGetFollowList obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResGetFollowList)) ThrowUnexpectedSubtype(typeof(message.ResGetFollowList), actualType);
+		if(actualType != typeof(message.ResGetFollowList)) ThrowUnexpectedSubtype(typeof(message.ResGetFollowList), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResGetFollowList Read(message.ResGetFollowList obj, ProtoBuf.ProtoReader reader) {
@@ -17,7 +17,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResGetFriendBattleRankingList obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResGetFriendBattleRankingList)) ThrowUnexpectedSubtype(typeof(message.ResGetFriendBattleRankingList), actualType);
+		if(actualType != typeof(message.ResGetFriendBattleRankingList)) ThrowUnexpectedSubtype(typeof(message.ResGetFriendBattleRankingList), actualType);
 		System.Collections.Generic.List<structure.RankingInfo> rankingInfo = obj.rankingInfo;
 		if(rankingInfo != null) {
 			foreach(structure.RankingInfo rankingInfoItem in rankingInfo) {
@@ -37,12 +37,12 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 					if(obj == null) { obj = new message.ResGetFriendBattleRankingList(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					System.Collections.Generic.List<structure.RankingInfo> rankingInfo = obj.rankingInfo;
 					if(rankingInfo == null) rankingInfo = new System.Collections.Generic.List<structure.RankingInfo>();
-					int tagrankingInfo = reader.FieldNumber;
+					int rankingInfoTag = reader.FieldNumber;
 					do {
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 						rankingInfo.Add(Read((structure.RankingInfo)null, reader));
 						ProtoBuf.ProtoReader.EndSubItem(token, reader);
-					} while (reader.TryReadFieldHeader(tagrankingInfo));
+					} while (reader.TryReadFieldHeader(rankingInfoTag));
 					continue;
 				default:
 					if(obj == null) { obj = new message.ResGetFriendBattleRankingList(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -55,7 +55,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResGetFriendDeck obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResGetFriendDeck)) ThrowUnexpectedSubtype(typeof(message.ResGetFriendDeck), actualType);
+		if(actualType != typeof(message.ResGetFriendDeck)) ThrowUnexpectedSubtype(typeof(message.ResGetFriendDeck), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResGetFriendDeck Read(message.ResGetFriendDeck obj, ProtoBuf.ProtoReader reader) {
@@ -69,7 +69,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResGetGuildInfo obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResGetGuildInfo)) ThrowUnexpectedSubtype(typeof(message.ResGetGuildInfo), actualType);
+		if(actualType != typeof(message.ResGetGuildInfo)) ThrowUnexpectedSubtype(typeof(message.ResGetGuildInfo), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResGetGuildInfo Read(message.ResGetGuildInfo obj, ProtoBuf.ProtoReader reader) {
@@ -83,7 +83,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResGetGuildJoinRequest obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResGetGuildJoinRequest)) ThrowUnexpectedSubtype(typeof(message.ResGetGuildJoinRequest), actualType);
+		if(actualType != typeof(message.ResGetGuildJoinRequest)) ThrowUnexpectedSubtype(typeof(message.ResGetGuildJoinRequest), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResGetGuildJoinRequest Read(message.ResGetGuildJoinRequest obj, ProtoBuf.ProtoReader reader) {
@@ -97,7 +97,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResGetGuildList obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResGetGuildList)) ThrowUnexpectedSubtype(typeof(message.ResGetGuildList), actualType);
+		if(actualType != typeof(message.ResGetGuildList)) ThrowUnexpectedSubtype(typeof(message.ResGetGuildList), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResGetGuildList Read(message.ResGetGuildList obj, ProtoBuf.ProtoReader reader) {
@@ -111,7 +111,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResGetGuildTweet obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResGetGuildTweet)) ThrowUnexpectedSubtype(typeof(message.ResGetGuildTweet), actualType);
+		if(actualType != typeof(message.ResGetGuildTweet)) ThrowUnexpectedSubtype(typeof(message.ResGetGuildTweet), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResGetGuildTweet Read(message.ResGetGuildTweet obj, ProtoBuf.ProtoReader reader) {
@@ -125,7 +125,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResGetHeroGachaList obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResGetHeroGachaList)) ThrowUnexpectedSubtype(typeof(message.ResGetHeroGachaList), actualType);
+		if(actualType != typeof(message.ResGetHeroGachaList)) ThrowUnexpectedSubtype(typeof(message.ResGetHeroGachaList), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResGetHeroGachaList Read(message.ResGetHeroGachaList obj, ProtoBuf.ProtoReader reader) {
@@ -139,7 +139,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResGetHeroList obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResGetHeroList)) ThrowUnexpectedSubtype(typeof(message.ResGetHeroList), actualType);
+		if(actualType != typeof(message.ResGetHeroList)) ThrowUnexpectedSubtype(typeof(message.ResGetHeroList), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResGetHeroList Read(message.ResGetHeroList obj, ProtoBuf.ProtoReader reader) {
@@ -153,7 +153,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResGetHeroMedal obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResGetHeroMedal)) ThrowUnexpectedSubtype(typeof(message.ResGetHeroMedal), actualType);
+		if(actualType != typeof(message.ResGetHeroMedal)) ThrowUnexpectedSubtype(typeof(message.ResGetHeroMedal), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResGetHeroMedal Read(message.ResGetHeroMedal obj, ProtoBuf.ProtoReader reader) {
@@ -167,7 +167,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResGetHighlight obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResGetHighlight)) ThrowUnexpectedSubtype(typeof(message.ResGetHighlight), actualType);
+		if(actualType != typeof(message.ResGetHighlight)) ThrowUnexpectedSubtype(typeof(message.ResGetHighlight), actualType);
 		System.Collections.Generic.List<structure.RoomInfo> arenaRoom = obj.arenaRoom;
 		if(arenaRoom != null) {
 			foreach(structure.RoomInfo arenaRoomItem in arenaRoom) {
@@ -381,7 +381,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResGetRecommendGuild obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResGetRecommendGuild)) ThrowUnexpectedSubtype(typeof(message.ResGetRecommendGuild), actualType);
+		if(actualType != typeof(message.ResGetRecommendGuild)) ThrowUnexpectedSubtype(typeof(message.ResGetRecommendGuild), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResGetRecommendGuild Read(message.ResGetRecommendGuild obj, ProtoBuf.ProtoReader reader) {
@@ -395,7 +395,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResGetRecommendUser obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResGetRecommendUser)) ThrowUnexpectedSubtype(typeof(message.ResGetRecommendUser), actualType);
+		if(actualType != typeof(message.ResGetRecommendUser)) ThrowUnexpectedSubtype(typeof(message.ResGetRecommendUser), actualType);
 		System.Collections.Generic.List<message.ResGetRecommendUser.RecommendUser> recommendUser = obj.recommendUser;
 		if(recommendUser != null) {
 			foreach(message.ResGetRecommendUser.RecommendUser recommendUserItem in recommendUser) {
@@ -415,12 +415,12 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 					if(obj == null) { obj = new message.ResGetRecommendUser(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					System.Collections.Generic.List<message.ResGetRecommendUser.RecommendUser> recommendUser = obj.recommendUser;
 					if(recommendUser == null) recommendUser = new System.Collections.Generic.List<message.ResGetRecommendUser.RecommendUser>();
-					int tagrecommendUser = reader.FieldNumber;
+					int recommendUserTag = reader.FieldNumber;
 					do {
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 						recommendUser.Add(Read((message.ResGetRecommendUser.RecommendUser)null, reader));
 						ProtoBuf.ProtoReader.EndSubItem(token, reader);
-					} while (reader.TryReadFieldHeader(tagrecommendUser));
+					} while (reader.TryReadFieldHeader(recommendUserTag));
 					continue;
 				default:
 					if(obj == null) { obj = new message.ResGetRecommendUser(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -433,7 +433,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResGetRecommendUser.RecommendUser obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResGetRecommendUser.RecommendUser)) ThrowUnexpectedSubtype(typeof(message.ResGetRecommendUser.RecommendUser), actualType);
+		if(actualType != typeof(message.ResGetRecommendUser.RecommendUser)) ThrowUnexpectedSubtype(typeof(message.ResGetRecommendUser.RecommendUser), actualType);
 		int recommendType = obj.recommendType;
 		if(recommendType != default(int)) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -487,7 +487,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResGetReplay obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResGetReplay)) ThrowUnexpectedSubtype(typeof(message.ResGetReplay), actualType);
+		if(actualType != typeof(message.ResGetReplay)) ThrowUnexpectedSubtype(typeof(message.ResGetReplay), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResGetReplay Read(message.ResGetReplay obj, ProtoBuf.ProtoReader reader) {
@@ -501,7 +501,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResGetReplayData obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResGetReplayData)) ThrowUnexpectedSubtype(typeof(message.ResGetReplayData), actualType);
+		if(actualType != typeof(message.ResGetReplayData)) ThrowUnexpectedSubtype(typeof(message.ResGetReplayData), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResGetReplayData Read(message.ResGetReplayData obj, ProtoBuf.ProtoReader reader) {
@@ -515,7 +515,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResGetRewardBox obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResGetRewardBox)) ThrowUnexpectedSubtype(typeof(message.ResGetRewardBox), actualType);
+		if(actualType != typeof(message.ResGetRewardBox)) ThrowUnexpectedSubtype(typeof(message.ResGetRewardBox), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResGetRewardBox Read(message.ResGetRewardBox obj, ProtoBuf.ProtoReader reader) {
@@ -529,7 +529,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResGetSingleBoardList obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResGetSingleBoardList)) ThrowUnexpectedSubtype(typeof(message.ResGetSingleBoardList), actualType);
+		if(actualType != typeof(message.ResGetSingleBoardList)) ThrowUnexpectedSubtype(typeof(message.ResGetSingleBoardList), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResGetSingleBoardList Read(message.ResGetSingleBoardList obj, ProtoBuf.ProtoReader reader) {
@@ -543,7 +543,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResGetTicket obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResGetTicket)) ThrowUnexpectedSubtype(typeof(message.ResGetTicket), actualType);
+		if(actualType != typeof(message.ResGetTicket)) ThrowUnexpectedSubtype(typeof(message.ResGetTicket), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResGetTicket Read(message.ResGetTicket obj, ProtoBuf.ProtoReader reader) {
@@ -557,7 +557,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResGetTimeReward obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResGetTimeReward)) ThrowUnexpectedSubtype(typeof(message.ResGetTimeReward), actualType);
+		if(actualType != typeof(message.ResGetTimeReward)) ThrowUnexpectedSubtype(typeof(message.ResGetTimeReward), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResGetTimeReward Read(message.ResGetTimeReward obj, ProtoBuf.ProtoReader reader) {
@@ -571,7 +571,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResGetTutorial obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResGetTutorial)) ThrowUnexpectedSubtype(typeof(message.ResGetTutorial), actualType);
+		if(actualType != typeof(message.ResGetTutorial)) ThrowUnexpectedSubtype(typeof(message.ResGetTutorial), actualType);
 		System.Collections.Generic.List<int> tutorialId = obj.tutorialId;
 		if(tutorialId != null) {
 			foreach(int tutorialIdItem in tutorialId) {
@@ -583,7 +583,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResSearchGuild obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResSearchGuild)) ThrowUnexpectedSubtype(typeof(message.ResSearchGuild), actualType);
+		if(actualType != typeof(message.ResSearchGuild)) ThrowUnexpectedSubtype(typeof(message.ResSearchGuild), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResSearchGuild Read(message.ResSearchGuild obj, ProtoBuf.ProtoReader reader) {
@@ -597,7 +597,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResSearchUser obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResSearchUser)) ThrowUnexpectedSubtype(typeof(message.ResSearchUser), actualType);
+		if(actualType != typeof(message.ResSearchUser)) ThrowUnexpectedSubtype(typeof(message.ResSearchUser), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResSearchUser Read(message.ResSearchUser obj, ProtoBuf.ProtoReader reader) {
@@ -611,7 +611,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResSendChat obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResSendChat)) ThrowUnexpectedSubtype(typeof(message.ResSendChat), actualType);
+		if(actualType != typeof(message.ResSendChat)) ThrowUnexpectedSubtype(typeof(message.ResSendChat), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResSendChat Read(message.ResSendChat obj, ProtoBuf.ProtoReader reader) {
@@ -625,7 +625,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResSendErrorReport obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResSendErrorReport)) ThrowUnexpectedSubtype(typeof(message.ResSendErrorReport), actualType);
+		if(actualType != typeof(message.ResSendErrorReport)) ThrowUnexpectedSubtype(typeof(message.ResSendErrorReport), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResSendErrorReport Read(message.ResSendErrorReport obj, ProtoBuf.ProtoReader reader) {
@@ -639,7 +639,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResSendPacketArrivalTimeReport obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResSendPacketArrivalTimeReport)) ThrowUnexpectedSubtype(typeof(message.ResSendPacketArrivalTimeReport), actualType);
+		if(actualType != typeof(message.ResSendPacketArrivalTimeReport)) ThrowUnexpectedSubtype(typeof(message.ResSendPacketArrivalTimeReport), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResSendPacketArrivalTimeReport Read(message.ResSendPacketArrivalTimeReport obj, ProtoBuf.ProtoReader reader) {
@@ -653,7 +653,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResSetDeckList obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResSetDeckList)) ThrowUnexpectedSubtype(typeof(message.ResSetDeckList), actualType);
+		if(actualType != typeof(message.ResSetDeckList)) ThrowUnexpectedSubtype(typeof(message.ResSetDeckList), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResSetDeckList Read(message.ResSetDeckList obj, ProtoBuf.ProtoReader reader) {
@@ -667,7 +667,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResSetGuildUserMessage obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResSetGuildUserMessage)) ThrowUnexpectedSubtype(typeof(message.ResSetGuildUserMessage), actualType);
+		if(actualType != typeof(message.ResSetGuildUserMessage)) ThrowUnexpectedSubtype(typeof(message.ResSetGuildUserMessage), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResSetGuildUserMessage Read(message.ResSetGuildUserMessage obj, ProtoBuf.ProtoReader reader) {
@@ -681,7 +681,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResSetHeroList obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResSetHeroList)) ThrowUnexpectedSubtype(typeof(message.ResSetHeroList), actualType);
+		if(actualType != typeof(message.ResSetHeroList)) ThrowUnexpectedSubtype(typeof(message.ResSetHeroList), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResSetHeroList Read(message.ResSetHeroList obj, ProtoBuf.ProtoReader reader) {
@@ -695,7 +695,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResSetHeroMedal obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResSetHeroMedal)) ThrowUnexpectedSubtype(typeof(message.ResSetHeroMedal), actualType);
+		if(actualType != typeof(message.ResSetHeroMedal)) ThrowUnexpectedSubtype(typeof(message.ResSetHeroMedal), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResSetHeroMedal Read(message.ResSetHeroMedal obj, ProtoBuf.ProtoReader reader) {
@@ -709,7 +709,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResSetMainGuild obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResSetMainGuild)) ThrowUnexpectedSubtype(typeof(message.ResSetMainGuild), actualType);
+		if(actualType != typeof(message.ResSetMainGuild)) ThrowUnexpectedSubtype(typeof(message.ResSetMainGuild), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResSetMainGuild Read(message.ResSetMainGuild obj, ProtoBuf.ProtoReader reader) {
@@ -723,7 +723,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResSetReviewFlg obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResSetReviewFlg)) ThrowUnexpectedSubtype(typeof(message.ResSetReviewFlg), actualType);
+		if(actualType != typeof(message.ResSetReviewFlg)) ThrowUnexpectedSubtype(typeof(message.ResSetReviewFlg), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResSetReviewFlg Read(message.ResSetReviewFlg obj, ProtoBuf.ProtoReader reader) {
@@ -737,7 +737,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResSetTutorial obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResSetTutorial)) ThrowUnexpectedSubtype(typeof(message.ResSetTutorial), actualType);
+		if(actualType != typeof(message.ResSetTutorial)) ThrowUnexpectedSubtype(typeof(message.ResSetTutorial), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResSetTutorial Read(message.ResSetTutorial obj, ProtoBuf.ProtoReader reader) {

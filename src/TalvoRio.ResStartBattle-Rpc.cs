@@ -3,7 +3,7 @@ using System;
 public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	private static void Write(message.ResStartBattle obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResStartBattle)) ThrowUnexpectedSubtype(typeof(message.ResStartBattle), actualType);
+		if(actualType != typeof(message.ResStartBattle)) ThrowUnexpectedSubtype(typeof(message.ResStartBattle), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResStartBattle Read(message.ResStartBattle obj, ProtoBuf.ProtoReader reader) {
@@ -17,7 +17,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResStartSingleBattle obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResStartSingleBattle)) ThrowUnexpectedSubtype(typeof(message.ResStartSingleBattle), actualType);
+		if(actualType != typeof(message.ResStartSingleBattle)) ThrowUnexpectedSubtype(typeof(message.ResStartSingleBattle), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResStartSingleBattle Read(message.ResStartSingleBattle obj, ProtoBuf.ProtoReader reader) {
@@ -31,7 +31,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResStartTimeReward obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResStartTimeReward)) ThrowUnexpectedSubtype(typeof(message.ResStartTimeReward), actualType);
+		if(actualType != typeof(message.ResStartTimeReward)) ThrowUnexpectedSubtype(typeof(message.ResStartTimeReward), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResStartTimeReward Read(message.ResStartTimeReward obj, ProtoBuf.ProtoReader reader) {
@@ -45,7 +45,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResSubScriptionRestore obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResSubScriptionRestore)) ThrowUnexpectedSubtype(typeof(message.ResSubScriptionRestore), actualType);
+		if(actualType != typeof(message.ResSubScriptionRestore)) ThrowUnexpectedSubtype(typeof(message.ResSubScriptionRestore), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResSubScriptionRestore Read(message.ResSubScriptionRestore obj, ProtoBuf.ProtoReader reader) {
@@ -59,7 +59,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResTakeMissionReward obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResTakeMissionReward)) ThrowUnexpectedSubtype(typeof(message.ResTakeMissionReward), actualType);
+		if(actualType != typeof(message.ResTakeMissionReward)) ThrowUnexpectedSubtype(typeof(message.ResTakeMissionReward), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResTakeMissionReward Read(message.ResTakeMissionReward obj, ProtoBuf.ProtoReader reader) {
@@ -73,7 +73,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResTerminateRankMatching obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResTerminateRankMatching)) ThrowUnexpectedSubtype(typeof(message.ResTerminateRankMatching), actualType);
+		if(actualType != typeof(message.ResTerminateRankMatching)) ThrowUnexpectedSubtype(typeof(message.ResTerminateRankMatching), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResTerminateRankMatching Read(message.ResTerminateRankMatching obj, ProtoBuf.ProtoReader reader) {
@@ -87,7 +87,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResTransferAccount obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResTransferAccount)) ThrowUnexpectedSubtype(typeof(message.ResTransferAccount), actualType);
+		if(actualType != typeof(message.ResTransferAccount)) ThrowUnexpectedSubtype(typeof(message.ResTransferAccount), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResTransferAccount Read(message.ResTransferAccount obj, ProtoBuf.ProtoReader reader) {
@@ -101,7 +101,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResTransferCodeIssue obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResTransferCodeIssue)) ThrowUnexpectedSubtype(typeof(message.ResTransferCodeIssue), actualType);
+		if(actualType != typeof(message.ResTransferCodeIssue)) ThrowUnexpectedSubtype(typeof(message.ResTransferCodeIssue), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResTransferCodeIssue Read(message.ResTransferCodeIssue obj, ProtoBuf.ProtoReader reader) {
@@ -115,7 +115,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResTweet obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResTweet)) ThrowUnexpectedSubtype(typeof(message.ResTweet), actualType);
+		if(actualType != typeof(message.ResTweet)) ThrowUnexpectedSubtype(typeof(message.ResTweet), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResTweet Read(message.ResTweet obj, ProtoBuf.ProtoReader reader) {
@@ -129,7 +129,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResUpdateProfile obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResUpdateProfile)) ThrowUnexpectedSubtype(typeof(message.ResUpdateProfile), actualType);
+		if(actualType != typeof(message.ResUpdateProfile)) ThrowUnexpectedSubtype(typeof(message.ResUpdateProfile), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResUpdateProfile Read(message.ResUpdateProfile obj, ProtoBuf.ProtoReader reader) {
@@ -143,7 +143,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResUser obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResUser)) ThrowUnexpectedSubtype(typeof(message.ResUser), actualType);
+		if(actualType != typeof(message.ResUser)) ThrowUnexpectedSubtype(typeof(message.ResUser), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResUser Read(message.ResUser obj, ProtoBuf.ProtoReader reader) {
@@ -157,7 +157,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(packet.GamePacket obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(packet.GamePacket)) ThrowUnexpectedSubtype(typeof(packet.GamePacket), actualType);
+		if(actualType != typeof(packet.GamePacket)) ThrowUnexpectedSubtype(typeof(packet.GamePacket), actualType);
 		packet.Session session = obj.session;
 		if(session != null) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
@@ -210,7 +210,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(packet.Rpc obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(packet.Rpc)) ThrowUnexpectedSubtype(typeof(packet.Rpc), actualType);
+		if(actualType != typeof(packet.Rpc)) ThrowUnexpectedSubtype(typeof(packet.Rpc), actualType);
 		message.ReqLogin reqLogin = obj.reqLogin;
 		if(reqLogin != null) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(101, ProtoBuf.WireType.String, writer);

@@ -3,7 +3,7 @@ using System;
 public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	private static void Write(packet.Session obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(packet.Session)) ThrowUnexpectedSubtype(typeof(packet.Session), actualType);
+		if(actualType != typeof(packet.Session)) ThrowUnexpectedSubtype(typeof(packet.Session), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static packet.Session Read(packet.Session obj, ProtoBuf.ProtoReader reader) {
@@ -28,7 +28,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.AssetBundleCRCCache obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.AssetBundleCRCCache)) ThrowUnexpectedSubtype(typeof(structure.AssetBundleCRCCache), actualType);
+		if(actualType != typeof(structure.AssetBundleCRCCache)) ThrowUnexpectedSubtype(typeof(structure.AssetBundleCRCCache), actualType);
 		string Name = obj.Name;
 		if(Name != null && Name != "") {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
@@ -66,7 +66,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.AssetBundleCRCCacheStorage obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.AssetBundleCRCCacheStorage)) ThrowUnexpectedSubtype(typeof(structure.AssetBundleCRCCacheStorage), actualType);
+		if(actualType != typeof(structure.AssetBundleCRCCacheStorage)) ThrowUnexpectedSubtype(typeof(structure.AssetBundleCRCCacheStorage), actualType);
 		System.Collections.Generic.List<structure.AssetBundleCRCCache> items = obj.items;
 		if(items != null) {
 			foreach(structure.AssetBundleCRCCache itemsItem in items) {
@@ -86,12 +86,12 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 					if(obj == null) { obj = new structure.AssetBundleCRCCacheStorage(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					System.Collections.Generic.List<structure.AssetBundleCRCCache> items = obj.items;
 					if(items == null) items = new System.Collections.Generic.List<structure.AssetBundleCRCCache>();
-					int tagitems = reader.FieldNumber;
+					int itemsTag = reader.FieldNumber;
 					do {
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 						items.Add(Read((structure.AssetBundleCRCCache)null, reader));
 						ProtoBuf.ProtoReader.EndSubItem(token, reader);
-					} while (reader.TryReadFieldHeader(tagitems));
+					} while (reader.TryReadFieldHeader(itemsTag));
 					continue;
 				default:
 					if(obj == null) { obj = new structure.AssetBundleCRCCacheStorage(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -104,7 +104,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.AssetBundleMetadata obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.AssetBundleMetadata)) ThrowUnexpectedSubtype(typeof(structure.AssetBundleMetadata), actualType);
+		if(actualType != typeof(structure.AssetBundleMetadata)) ThrowUnexpectedSubtype(typeof(structure.AssetBundleMetadata), actualType);
 		string Name = obj.Name;
 		if(Name != null && Name != "") {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
@@ -204,7 +204,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.AssetBundleMetadataStorage obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.AssetBundleMetadataStorage)) ThrowUnexpectedSubtype(typeof(structure.AssetBundleMetadataStorage), actualType);
+		if(actualType != typeof(structure.AssetBundleMetadataStorage)) ThrowUnexpectedSubtype(typeof(structure.AssetBundleMetadataStorage), actualType);
 		System.Collections.Generic.List<structure.AssetBundleMetadata> items = obj.items;
 		if(items != null) {
 			foreach(structure.AssetBundleMetadata itemsItem in items) {
@@ -224,12 +224,12 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 					if(obj == null) { obj = new structure.AssetBundleMetadataStorage(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					System.Collections.Generic.List<structure.AssetBundleMetadata> items = obj.items;
 					if(items == null) items = new System.Collections.Generic.List<structure.AssetBundleMetadata>();
-					int tagitems = reader.FieldNumber;
+					int itemsTag = reader.FieldNumber;
 					do {
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 						items.Add(Read((structure.AssetBundleMetadata)null, reader));
 						ProtoBuf.ProtoReader.EndSubItem(token, reader);
-					} while (reader.TryReadFieldHeader(tagitems));
+					} while (reader.TryReadFieldHeader(itemsTag));
 					continue;
 				default:
 					if(obj == null) { obj = new structure.AssetBundleMetadataStorage(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -251,7 +251,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.BattleBuffAttackParam obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.BattleBuffAttackParam)) ThrowUnexpectedSubtype(typeof(structure.BattleBuffAttackParam), actualType);
+		if(actualType != typeof(structure.BattleBuffAttackParam)) ThrowUnexpectedSubtype(typeof(structure.BattleBuffAttackParam), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static structure.BattleBuffAttackParam Read(structure.BattleBuffAttackParam obj, ProtoBuf.ProtoReader reader) {
@@ -265,7 +265,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.BattleBuffParam obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.BattleBuffParam)) ThrowUnexpectedSubtype(typeof(structure.BattleBuffParam), actualType);
+		if(actualType != typeof(structure.BattleBuffParam)) ThrowUnexpectedSubtype(typeof(structure.BattleBuffParam), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static structure.BattleBuffParam Read(structure.BattleBuffParam obj, ProtoBuf.ProtoReader reader) {
@@ -288,7 +288,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.BattleDeckInfo obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.BattleDeckInfo)) ThrowUnexpectedSubtype(typeof(structure.BattleDeckInfo), actualType);
+		if(actualType != typeof(structure.BattleDeckInfo)) ThrowUnexpectedSubtype(typeof(structure.BattleDeckInfo), actualType);
 		structure.CardInfo card1 = obj.card1;
 		if(card1 != null) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.String, writer);
@@ -358,7 +358,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.BattleEvent obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.BattleEvent)) ThrowUnexpectedSubtype(typeof(structure.BattleEvent), actualType);
+		if(actualType != typeof(structure.BattleEvent)) ThrowUnexpectedSubtype(typeof(structure.BattleEvent), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static structure.BattleEvent Read(structure.BattleEvent obj, ProtoBuf.ProtoReader reader) {
@@ -372,7 +372,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.BattleEvent.Header obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.BattleEvent.Header)) ThrowUnexpectedSubtype(typeof(structure.BattleEvent.Header), actualType);
+		if(actualType != typeof(structure.BattleEvent.Header)) ThrowUnexpectedSubtype(typeof(structure.BattleEvent.Header), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static structure.BattleEvent.Header Read(structure.BattleEvent.Header obj, ProtoBuf.ProtoReader reader) {
@@ -395,7 +395,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.BattleHeroInfo obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.BattleHeroInfo)) ThrowUnexpectedSubtype(typeof(structure.BattleHeroInfo), actualType);
+		if(actualType != typeof(structure.BattleHeroInfo)) ThrowUnexpectedSubtype(typeof(structure.BattleHeroInfo), actualType);
 		int heroId = obj.heroId;
 		if(heroId != default(int)) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -481,7 +481,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.BattleRegulation obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.BattleRegulation)) ThrowUnexpectedSubtype(typeof(structure.BattleRegulation), actualType);
+		if(actualType != typeof(structure.BattleRegulation)) ThrowUnexpectedSubtype(typeof(structure.BattleRegulation), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static structure.BattleRegulation Read(structure.BattleRegulation obj, ProtoBuf.ProtoReader reader) {
@@ -554,7 +554,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.BattleRegulationList obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.BattleRegulationList)) ThrowUnexpectedSubtype(typeof(structure.BattleRegulationList), actualType);
+		if(actualType != typeof(structure.BattleRegulationList)) ThrowUnexpectedSubtype(typeof(structure.BattleRegulationList), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static structure.BattleRegulationList Read(structure.BattleRegulationList obj, ProtoBuf.ProtoReader reader) {
@@ -568,7 +568,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.BattleReplayData obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.BattleReplayData)) ThrowUnexpectedSubtype(typeof(structure.BattleReplayData), actualType);
+		if(actualType != typeof(structure.BattleReplayData)) ThrowUnexpectedSubtype(typeof(structure.BattleReplayData), actualType);
 		structure.BattleReplayHeader header = obj.header;
 		if(header != null) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
@@ -609,7 +609,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.BattleReplayDataList obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.BattleReplayDataList)) ThrowUnexpectedSubtype(typeof(structure.BattleReplayDataList), actualType);
+		if(actualType != typeof(structure.BattleReplayDataList)) ThrowUnexpectedSubtype(typeof(structure.BattleReplayDataList), actualType);
 		System.Collections.Generic.List<structure.BattleReplayData> list = obj.list;
 		if(list != null) {
 			foreach(structure.BattleReplayData listItem in list) {
@@ -629,12 +629,12 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 					if(obj == null) { obj = new structure.BattleReplayDataList(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					System.Collections.Generic.List<structure.BattleReplayData> list = obj.list;
 					if(list == null) list = new System.Collections.Generic.List<structure.BattleReplayData>();
-					int taglist = reader.FieldNumber;
+					int listTag = reader.FieldNumber;
 					do {
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 						list.Add(Read((structure.BattleReplayData)null, reader));
 						ProtoBuf.ProtoReader.EndSubItem(token, reader);
-					} while (reader.TryReadFieldHeader(taglist));
+					} while (reader.TryReadFieldHeader(listTag));
 					continue;
 				default:
 					if(obj == null) { obj = new structure.BattleReplayDataList(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -647,7 +647,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.BattleReplayHeader obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.BattleReplayHeader)) ThrowUnexpectedSubtype(typeof(structure.BattleReplayHeader), actualType);
+		if(actualType != typeof(structure.BattleReplayHeader)) ThrowUnexpectedSubtype(typeof(structure.BattleReplayHeader), actualType);
 		int timeDiff = obj.timeDiff;
 		if(timeDiff != default(int)) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -725,7 +725,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(structure.BattleReplayInfo obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(structure.BattleReplayInfo)) ThrowUnexpectedSubtype(typeof(structure.BattleReplayInfo), actualType);
+		if(actualType != typeof(structure.BattleReplayInfo)) ThrowUnexpectedSubtype(typeof(structure.BattleReplayInfo), actualType);
 		string battleId = obj.battleId;
 		if(battleId != null && battleId != "") {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
@@ -837,12 +837,12 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 					if(obj == null) { obj = new structure.BattleReplayInfo(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					System.Collections.Generic.List<structure.BattleReplayPlayer> players = obj.players;
 					if(players == null) players = new System.Collections.Generic.List<structure.BattleReplayPlayer>();
-					int tagplayers = reader.FieldNumber;
+					int playersTag = reader.FieldNumber;
 					do {
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 						players.Add(Read((structure.BattleReplayPlayer)null, reader));
 						ProtoBuf.ProtoReader.EndSubItem(token, reader);
-					} while (reader.TryReadFieldHeader(tagplayers));
+					} while (reader.TryReadFieldHeader(playersTag));
 					continue;
 				case 7:
 					if(obj == null) { obj = new structure.BattleReplayInfo(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
