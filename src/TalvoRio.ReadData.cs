@@ -38,24 +38,24 @@ public sealed partial class TalvoRio : TypeModel
                         // Starting from the existing slot value makes a repeated occurrence of
                         // this field merge into the sub-message that is already there, as protobuf
                         // merge rules require, instead of discarding it. When the slot is empty,
-                        // tmp is null and the nested Read creates a new instance.
-                        message.ReqJoinGame tmp = obj.reqJoinGame;
+                        // reqJoinGame is null and the nested Read creates a new instance.
+                        message.ReqJoinGame reqJoinGame = obj.reqJoinGame;
                         // The field is a length-prefixed sub-message. The token returned here
                         // marks where it ends. It must be handed back to EndSubItem, with the
                         // nested Read between the two calls and no other reads.
-                        var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        // The overload is chosen by the static type of tmp, so each slot's type
-                        // must have its own Read overload in this partial class. Changing a slot's
-                        // declared type silently picks a different overload.
-                        tmp = Read(tmp, reader);
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        // The overload is chosen by the static type of reqJoinGame, so each slot's
+                        // type must have its own Read overload in this partial class. Changing a
+                        // slot's declared type silently picks a different overload.
+                        reqJoinGame = Read(reqJoinGame, reader);
                         // This checks that the nested read stopped exactly at the sub-item's end
                         // and restores the outer limit. Skipping it would leave the reader bounded
                         // by the inner length, and the outer loop would stop too early.
-                        ProtoBuf.ProtoReader.EndSubItem(tok, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         // A null result leaves the slot as it was. Because the nested Read always
                         // returns an instance, in practice this assigns either the merged object
                         // or a newly built one.
-                        if (!(tmp is null)) obj.reqJoinGame = tmp;
+                        if (!(reqJoinGame is null)) obj.reqJoinGame = reqJoinGame;
                         // continue goes straight to the next header. Each known field is fully
                         // handled inside its own case and never falls through to the default path.
                         continue;
@@ -63,151 +63,151 @@ public sealed partial class TalvoRio : TypeModel
                 case 10102:
                     {
                         if (obj is null) { obj = new datagram.Data(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                        message.ResJoinGame tmp = obj.resJoinGame;
-                        var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        tmp = Read(tmp, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(tok, reader);
-                        if (!(tmp is null)) obj.resJoinGame = tmp;
+                        message.ResJoinGame resJoinGame = obj.resJoinGame;
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        resJoinGame = Read(resJoinGame, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        if (!(resJoinGame is null)) obj.resJoinGame = resJoinGame;
                         continue;
                     }
                 case 10103:
                     {
                         if (obj is null) { obj = new datagram.Data(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                        message.ReqAltPlayer tmp = obj.reqAltPlayer;
-                        var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        tmp = Read(tmp, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(tok, reader);
-                        if (!(tmp is null)) obj.reqAltPlayer = tmp;
+                        message.ReqAltPlayer reqAltPlayer = obj.reqAltPlayer;
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        reqAltPlayer = Read(reqAltPlayer, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        if (!(reqAltPlayer is null)) obj.reqAltPlayer = reqAltPlayer;
                         continue;
                     }
                 case 10104:
                     {
                         if (obj is null) { obj = new datagram.Data(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                        message.ResAltPlayer tmp = obj.resAltPlayer;
-                        var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        tmp = Read(tmp, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(tok, reader);
-                        if (!(tmp is null)) obj.resAltPlayer = tmp;
+                        message.ResAltPlayer resAltPlayer = obj.resAltPlayer;
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        resAltPlayer = Read(resAltPlayer, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        if (!(resAltPlayer is null)) obj.resAltPlayer = resAltPlayer;
                         continue;
                     }
                 case 10105:
                     {
                         if (obj is null) { obj = new datagram.Data(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                        message.ReqChangeHostComplete tmp = obj.reqChangeHostComplete;
-                        var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        tmp = Read(tmp, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(tok, reader);
-                        if (!(tmp is null)) obj.reqChangeHostComplete = tmp;
+                        message.ReqChangeHostComplete reqChangeHostComplete = obj.reqChangeHostComplete;
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        reqChangeHostComplete = Read(reqChangeHostComplete, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        if (!(reqChangeHostComplete is null)) obj.reqChangeHostComplete = reqChangeHostComplete;
                         continue;
                     }
                 case 10106:
                     {
                         if (obj is null) { obj = new datagram.Data(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                        message.ResChangeHostComplete tmp = obj.resChangeHostComplete;
-                        var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        tmp = Read(tmp, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(tok, reader);
-                        if (!(tmp is null)) obj.resChangeHostComplete = tmp;
+                        message.ResChangeHostComplete resChangeHostComplete = obj.resChangeHostComplete;
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        resChangeHostComplete = Read(resChangeHostComplete, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        if (!(resChangeHostComplete is null)) obj.resChangeHostComplete = resChangeHostComplete;
                         continue;
                     }
                 case 10107:
                     {
                         if (obj is null) { obj = new datagram.Data(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                        message.ReqJoinGameAudience tmp = obj.reqJoinGameAudience;
-                        var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        tmp = Read(tmp, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(tok, reader);
-                        if (!(tmp is null)) obj.reqJoinGameAudience = tmp;
+                        message.ReqJoinGameAudience reqJoinGameAudience = obj.reqJoinGameAudience;
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        reqJoinGameAudience = Read(reqJoinGameAudience, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        if (!(reqJoinGameAudience is null)) obj.reqJoinGameAudience = reqJoinGameAudience;
                         continue;
                     }
                 case 10108:
                     {
                         if (obj is null) { obj = new datagram.Data(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                        message.ResJoinGameAudience tmp = obj.resJoinGameAudience;
-                        var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        tmp = Read(tmp, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(tok, reader);
-                        if (!(tmp is null)) obj.resJoinGameAudience = tmp;
+                        message.ResJoinGameAudience resJoinGameAudience = obj.resJoinGameAudience;
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        resJoinGameAudience = Read(resJoinGameAudience, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        if (!(resJoinGameAudience is null)) obj.resJoinGameAudience = resJoinGameAudience;
                         continue;
                     }
                 case 10109:
                     {
                         if (obj is null) { obj = new datagram.Data(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                        message.ReqCheckRoomAlive tmp = obj.reqCheckRoomAlive;
-                        var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        tmp = Read(tmp, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(tok, reader);
-                        if (!(tmp is null)) obj.reqCheckRoomAlive = tmp;
+                        message.ReqCheckRoomAlive reqCheckRoomAlive = obj.reqCheckRoomAlive;
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        reqCheckRoomAlive = Read(reqCheckRoomAlive, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        if (!(reqCheckRoomAlive is null)) obj.reqCheckRoomAlive = reqCheckRoomAlive;
                         continue;
                     }
                 case 10110:
                     {
                         if (obj is null) { obj = new datagram.Data(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                        message.ResCheckRoomAlive tmp = obj.resCheckRoomAlive;
-                        var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        tmp = Read(tmp, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(tok, reader);
-                        if (!(tmp is null)) obj.resCheckRoomAlive = tmp;
+                        message.ResCheckRoomAlive resCheckRoomAlive = obj.resCheckRoomAlive;
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        resCheckRoomAlive = Read(resCheckRoomAlive, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        if (!(resCheckRoomAlive is null)) obj.resCheckRoomAlive = resCheckRoomAlive;
                         continue;
                     }
                 case 10201:
                     {
                         if (obj is null) { obj = new datagram.Data(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                        message.ReqGameRule tmp = obj.reqGameRule;
-                        var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        tmp = Read(tmp, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(tok, reader);
-                        if (!(tmp is null)) obj.reqGameRule = tmp;
+                        message.ReqGameRule reqGameRule = obj.reqGameRule;
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        reqGameRule = Read(reqGameRule, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        if (!(reqGameRule is null)) obj.reqGameRule = reqGameRule;
                         continue;
                     }
                 case 10202:
                     {
                         if (obj is null) { obj = new datagram.Data(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                        message.ResGameRule tmp = obj.resGameRule;
-                        var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        tmp = Read(tmp, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(tok, reader);
-                        if (!(tmp is null)) obj.resGameRule = tmp;
+                        message.ResGameRule resGameRule = obj.resGameRule;
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        resGameRule = Read(resGameRule, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        if (!(resGameRule is null)) obj.resGameRule = resGameRule;
                         continue;
                     }
                 case 10203:
                     {
                         if (obj is null) { obj = new datagram.Data(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                        message.ReqPlayerReturn tmp = obj.reqPlayerReturn;
-                        var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        tmp = Read(tmp, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(tok, reader);
-                        if (!(tmp is null)) obj.reqPlayerReturn = tmp;
+                        message.ReqPlayerReturn reqPlayerReturn = obj.reqPlayerReturn;
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        reqPlayerReturn = Read(reqPlayerReturn, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        if (!(reqPlayerReturn is null)) obj.reqPlayerReturn = reqPlayerReturn;
                         continue;
                     }
                 case 10204:
                     {
                         if (obj is null) { obj = new datagram.Data(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                        message.ResPlayerReturn tmp = obj.resPlayerReturn;
-                        var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        tmp = Read(tmp, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(tok, reader);
-                        if (!(tmp is null)) obj.resPlayerReturn = tmp;
+                        message.ResPlayerReturn resPlayerReturn = obj.resPlayerReturn;
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        resPlayerReturn = Read(resPlayerReturn, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        if (!(resPlayerReturn is null)) obj.resPlayerReturn = resPlayerReturn;
                         continue;
                     }
                 case 10205:
                     {
                         if (obj is null) { obj = new datagram.Data(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                        message.ReqReceivedGameEnd tmp = obj.reqReceivedGameEnd;
-                        var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        tmp = Read(tmp, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(tok, reader);
-                        if (!(tmp is null)) obj.reqReceivedGameEnd = tmp;
+                        message.ReqReceivedGameEnd reqReceivedGameEnd = obj.reqReceivedGameEnd;
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        reqReceivedGameEnd = Read(reqReceivedGameEnd, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        if (!(reqReceivedGameEnd is null)) obj.reqReceivedGameEnd = reqReceivedGameEnd;
                         continue;
                     }
                 case 10206:
                     {
                         if (obj is null) { obj = new datagram.Data(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                        message.ResReceivedGameEnd tmp = obj.resReceivedGameEnd;
-                        var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        tmp = Read(tmp, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(tok, reader);
-                        if (!(tmp is null)) obj.resReceivedGameEnd = tmp;
+                        message.ResReceivedGameEnd resReceivedGameEnd = obj.resReceivedGameEnd;
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        resReceivedGameEnd = Read(resReceivedGameEnd, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        if (!(resReceivedGameEnd is null)) obj.resReceivedGameEnd = resReceivedGameEnd;
                         continue;
                     }
                 // The cases repeat one pattern across blocks of numbers (10xxx, 20xxx, 30xxx,
@@ -217,151 +217,151 @@ public sealed partial class TalvoRio : TypeModel
                 case 20101:
                     {
                         if (obj is null) { obj = new datagram.Data(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                        message.PshGameCountdown tmp = obj.pshGameCountdown;
-                        var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        tmp = Read(tmp, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(tok, reader);
-                        if (!(tmp is null)) obj.pshGameCountdown = tmp;
+                        message.PshGameCountdown pshGameCountdown = obj.pshGameCountdown;
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        pshGameCountdown = Read(pshGameCountdown, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        if (!(pshGameCountdown is null)) obj.pshGameCountdown = pshGameCountdown;
                         continue;
                     }
                 case 20102:
                     {
                         if (obj is null) { obj = new datagram.Data(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                        message.PshGameStart tmp = obj.pshGameStart;
-                        var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        tmp = Read(tmp, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(tok, reader);
-                        if (!(tmp is null)) obj.pshGameStart = tmp;
+                        message.PshGameStart pshGameStart = obj.pshGameStart;
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        pshGameStart = Read(pshGameStart, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        if (!(pshGameStart is null)) obj.pshGameStart = pshGameStart;
                         continue;
                     }
                 case 20103:
                     {
                         if (obj is null) { obj = new datagram.Data(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                        message.PshGameEnd tmp = obj.pshGameEnd;
-                        var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        tmp = Read(tmp, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(tok, reader);
-                        if (!(tmp is null)) obj.pshGameEnd = tmp;
+                        message.PshGameEnd pshGameEnd = obj.pshGameEnd;
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        pshGameEnd = Read(pshGameEnd, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        if (!(pshGameEnd is null)) obj.pshGameEnd = pshGameEnd;
                         continue;
                     }
                 case 20104:
                     {
                         if (obj is null) { obj = new datagram.Data(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                        message.PshGameTeamAppearance tmp = obj.pshGameTeamAppearance;
-                        var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        tmp = Read(tmp, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(tok, reader);
-                        if (!(tmp is null)) obj.pshGameTeamAppearance = tmp;
+                        message.PshGameTeamAppearance pshGameTeamAppearance = obj.pshGameTeamAppearance;
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        pshGameTeamAppearance = Read(pshGameTeamAppearance, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        if (!(pshGameTeamAppearance is null)) obj.pshGameTeamAppearance = pshGameTeamAppearance;
                         continue;
                     }
                 case 20105:
                     {
                         if (obj is null) { obj = new datagram.Data(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                        message.PshGameReady tmp = obj.pshGameReady;
-                        var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        tmp = Read(tmp, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(tok, reader);
-                        if (!(tmp is null)) obj.pshGameReady = tmp;
+                        message.PshGameReady pshGameReady = obj.pshGameReady;
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        pshGameReady = Read(pshGameReady, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        if (!(pshGameReady is null)) obj.pshGameReady = pshGameReady;
                         continue;
                     }
                 case 20106:
                     {
                         if (obj is null) { obj = new datagram.Data(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                        message.PshAllReceivedGameEnd tmp = obj.pshAllReceivedGameEnd;
-                        var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        tmp = Read(tmp, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(tok, reader);
-                        if (!(tmp is null)) obj.pshAllReceivedGameEnd = tmp;
+                        message.PshAllReceivedGameEnd pshAllReceivedGameEnd = obj.pshAllReceivedGameEnd;
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        pshAllReceivedGameEnd = Read(pshAllReceivedGameEnd, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        if (!(pshAllReceivedGameEnd is null)) obj.pshAllReceivedGameEnd = pshAllReceivedGameEnd;
                         continue;
                     }
                 case 20201:
                     {
                         if (obj is null) { obj = new datagram.Data(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                        message.PshSyncGame tmp = obj.pshSyncGame;
-                        var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        tmp = Read(tmp, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(tok, reader);
-                        if (!(tmp is null)) obj.pshSyncGame = tmp;
+                        message.PshSyncGame pshSyncGame = obj.pshSyncGame;
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        pshSyncGame = Read(pshSyncGame, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        if (!(pshSyncGame is null)) obj.pshSyncGame = pshSyncGame;
                         continue;
                     }
                 case 20202:
                     {
                         if (obj is null) { obj = new datagram.Data(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                        message.PshSyncLastKill tmp = obj.pshSyncLastKill;
-                        var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        tmp = Read(tmp, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(tok, reader);
-                        if (!(tmp is null)) obj.pshSyncLastKill = tmp;
+                        message.PshSyncLastKill pshSyncLastKill = obj.pshSyncLastKill;
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        pshSyncLastKill = Read(pshSyncLastKill, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        if (!(pshSyncLastKill is null)) obj.pshSyncLastKill = pshSyncLastKill;
                         continue;
                     }
                 case 20203:
                     {
                         if (obj is null) { obj = new datagram.Data(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                        message.PshRequestSyncHero tmp = obj.pshRequestSyncHero;
-                        var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        tmp = Read(tmp, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(tok, reader);
-                        if (!(tmp is null)) obj.pshRequestSyncHero = tmp;
+                        message.PshRequestSyncHero pshRequestSyncHero = obj.pshRequestSyncHero;
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        pshRequestSyncHero = Read(pshRequestSyncHero, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        if (!(pshRequestSyncHero is null)) obj.pshRequestSyncHero = pshRequestSyncHero;
                         continue;
                     }
                 case 20204:
                     {
                         if (obj is null) { obj = new datagram.Data(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                        message.PshRequestSyncGame tmp = obj.pshRequestSyncGame;
-                        var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        tmp = Read(tmp, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(tok, reader);
-                        if (!(tmp is null)) obj.pshRequestSyncGame = tmp;
+                        message.PshRequestSyncGame pshRequestSyncGame = obj.pshRequestSyncGame;
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        pshRequestSyncGame = Read(pshRequestSyncGame, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        if (!(pshRequestSyncGame is null)) obj.pshRequestSyncGame = pshRequestSyncGame;
                         continue;
                     }
                 case 20301:
                     {
                         if (obj is null) { obj = new datagram.Data(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                        message.PshPlayerTimeOut tmp = obj.pshPlayerTimeOut;
-                        var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        tmp = Read(tmp, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(tok, reader);
-                        if (!(tmp is null)) obj.pshPlayerTimeOut = tmp;
+                        message.PshPlayerTimeOut pshPlayerTimeOut = obj.pshPlayerTimeOut;
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        pshPlayerTimeOut = Read(pshPlayerTimeOut, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        if (!(pshPlayerTimeOut is null)) obj.pshPlayerTimeOut = pshPlayerTimeOut;
                         continue;
                     }
                 case 20302:
                     {
                         if (obj is null) { obj = new datagram.Data(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                        message.PshTimeOut tmp = obj.pshTimeOut;
-                        var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        tmp = Read(tmp, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(tok, reader);
-                        if (!(tmp is null)) obj.pshTimeOut = tmp;
+                        message.PshTimeOut pshTimeOut = obj.pshTimeOut;
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        pshTimeOut = Read(pshTimeOut, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        if (!(pshTimeOut is null)) obj.pshTimeOut = pshTimeOut;
                         continue;
                     }
                 case 20303:
                     {
                         if (obj is null) { obj = new datagram.Data(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                        message.PshChangeHost tmp = obj.pshChangeHost;
-                        var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        tmp = Read(tmp, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(tok, reader);
-                        if (!(tmp is null)) obj.pshChangeHost = tmp;
+                        message.PshChangeHost pshChangeHost = obj.pshChangeHost;
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        pshChangeHost = Read(pshChangeHost, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        if (!(pshChangeHost is null)) obj.pshChangeHost = pshChangeHost;
                         continue;
                     }
                 case 20304:
                     {
                         if (obj is null) { obj = new datagram.Data(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                        message.PshGameLost tmp = obj.pshGameLost;
-                        var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        tmp = Read(tmp, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(tok, reader);
-                        if (!(tmp is null)) obj.pshGameLost = tmp;
+                        message.PshGameLost pshGameLost = obj.pshGameLost;
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        pshGameLost = Read(pshGameLost, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        if (!(pshGameLost is null)) obj.pshGameLost = pshGameLost;
                         continue;
                     }
                 case 20305:
                     {
                         if (obj is null) { obj = new datagram.Data(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                        message.PshHostTimeOut tmp = obj.pshHostTimeOut;
-                        var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        tmp = Read(tmp, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(tok, reader);
-                        if (!(tmp is null)) obj.pshHostTimeOut = tmp;
+                        message.PshHostTimeOut pshHostTimeOut = obj.pshHostTimeOut;
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        pshHostTimeOut = Read(pshHostTimeOut, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        if (!(pshHostTimeOut is null)) obj.pshHostTimeOut = pshHostTimeOut;
                         continue;
                     }
                 // Same merge-into-slot pattern. These numbers are also above 16383 after shifting
@@ -369,121 +369,121 @@ public sealed partial class TalvoRio : TypeModel
                 case 30101:
                     {
                         if (obj is null) { obj = new datagram.Data(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                        message.NtfReceived tmp = obj.ntfReceived;
-                        var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        tmp = Read(tmp, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(tok, reader);
-                        if (!(tmp is null)) obj.ntfReceived = tmp;
+                        message.NtfReceived ntfReceived = obj.ntfReceived;
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        ntfReceived = Read(ntfReceived, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        if (!(ntfReceived is null)) obj.ntfReceived = ntfReceived;
                         continue;
                     }
                 case 30102:
                     {
                         if (obj is null) { obj = new datagram.Data(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                        message.NtfReceiveArrivalTime tmp = obj.ntfReceiveArrivalTime;
-                        var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        tmp = Read(tmp, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(tok, reader);
-                        if (!(tmp is null)) obj.ntfReceiveArrivalTime = tmp;
+                        message.NtfReceiveArrivalTime ntfReceiveArrivalTime = obj.ntfReceiveArrivalTime;
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        ntfReceiveArrivalTime = Read(ntfReceiveArrivalTime, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        if (!(ntfReceiveArrivalTime is null)) obj.ntfReceiveArrivalTime = ntfReceiveArrivalTime;
                         continue;
                     }
                 case 40101:
                     {
                         if (obj is null) { obj = new datagram.Data(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                        message.MltHeartbeat tmp = obj.mltHeartbeat;
-                        var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        tmp = Read(tmp, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(tok, reader);
-                        if (!(tmp is null)) obj.mltHeartbeat = tmp;
+                        message.MltHeartbeat mltHeartbeat = obj.mltHeartbeat;
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        mltHeartbeat = Read(mltHeartbeat, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        if (!(mltHeartbeat is null)) obj.mltHeartbeat = mltHeartbeat;
                         continue;
                     }
                 case 40102:
                     {
                         if (obj is null) { obj = new datagram.Data(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                        message.MltChat tmp = obj.mltChat;
-                        var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        tmp = Read(tmp, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(tok, reader);
-                        if (!(tmp is null)) obj.mltChat = tmp;
+                        message.MltChat mltChat = obj.mltChat;
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        mltChat = Read(mltChat, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        if (!(mltChat is null)) obj.mltChat = mltChat;
                         continue;
                     }
                 case 40103:
                     {
                         if (obj is null) { obj = new datagram.Data(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                        message.MltPos tmp = obj.mltPos;
-                        var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        tmp = Read(tmp, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(tok, reader);
-                        if (!(tmp is null)) obj.mltPos = tmp;
+                        message.MltPos mltPos = obj.mltPos;
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        mltPos = Read(mltPos, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        if (!(mltPos is null)) obj.mltPos = mltPos;
                         continue;
                     }
                 case 40104:
                     {
                         if (obj is null) { obj = new datagram.Data(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                        message.MltDamage tmp = obj.mltDamage;
-                        var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        tmp = Read(tmp, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(tok, reader);
-                        if (!(tmp is null)) obj.mltDamage = tmp;
+                        message.MltDamage mltDamage = obj.mltDamage;
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        mltDamage = Read(mltDamage, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        if (!(mltDamage is null)) obj.mltDamage = mltDamage;
                         continue;
                     }
                 case 40105:
                     {
                         if (obj is null) { obj = new datagram.Data(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                        message.MltSyncPlayer tmp = obj.mltSyncPlayer;
-                        var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        tmp = Read(tmp, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(tok, reader);
-                        if (!(tmp is null)) obj.mltSyncPlayer = tmp;
+                        message.MltSyncPlayer mltSyncPlayer = obj.mltSyncPlayer;
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        mltSyncPlayer = Read(mltSyncPlayer, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        if (!(mltSyncPlayer is null)) obj.mltSyncPlayer = mltSyncPlayer;
                         continue;
                     }
                 case 40106:
                     {
                         if (obj is null) { obj = new datagram.Data(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                        message.MltSyncLand tmp = obj.mltSyncLand;
-                        var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        tmp = Read(tmp, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(tok, reader);
-                        if (!(tmp is null)) obj.mltSyncLand = tmp;
+                        message.MltSyncLand mltSyncLand = obj.mltSyncLand;
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        mltSyncLand = Read(mltSyncLand, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        if (!(mltSyncLand is null)) obj.mltSyncLand = mltSyncLand;
                         continue;
                     }
                 case 40107:
                     {
                         if (obj is null) { obj = new datagram.Data(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                        message.MltPosSkillRangeObject tmp = obj.mltPosSkillRangeObject;
-                        var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        tmp = Read(tmp, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(tok, reader);
-                        if (!(tmp is null)) obj.mltPosSkillRangeObject = tmp;
+                        message.MltPosSkillRangeObject mltPosSkillRangeObject = obj.mltPosSkillRangeObject;
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        mltPosSkillRangeObject = Read(mltPosSkillRangeObject, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        if (!(mltPosSkillRangeObject is null)) obj.mltPosSkillRangeObject = mltPosSkillRangeObject;
                         continue;
                     }
                 case 40108:
                     {
                         if (obj is null) { obj = new datagram.Data(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                        message.MltSyncBattleScore tmp = obj.mltSyncBattleScore;
-                        var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        tmp = Read(tmp, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(tok, reader);
-                        if (!(tmp is null)) obj.mltSyncBattleScore = tmp;
+                        message.MltSyncBattleScore mltSyncBattleScore = obj.mltSyncBattleScore;
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        mltSyncBattleScore = Read(mltSyncBattleScore, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        if (!(mltSyncBattleScore is null)) obj.mltSyncBattleScore = mltSyncBattleScore;
                         continue;
                     }
                 case 40109:
                     {
                         if (obj is null) { obj = new datagram.Data(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                        message.MltSyncHero tmp = obj.mltSyncHero;
-                        var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        tmp = Read(tmp, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(tok, reader);
-                        if (!(tmp is null)) obj.mltSyncHero = tmp;
+                        message.MltSyncHero mltSyncHero = obj.mltSyncHero;
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        mltSyncHero = Read(mltSyncHero, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        if (!(mltSyncHero is null)) obj.mltSyncHero = mltSyncHero;
                         continue;
                     }
                 case 40110:
                     {
                         if (obj is null) { obj = new datagram.Data(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                        message.MltCheckArrivalTime tmp = obj.mltCheckArrivalTime;
-                        var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        tmp = Read(tmp, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(tok, reader);
-                        if (!(tmp is null)) obj.mltCheckArrivalTime = tmp;
+                        message.MltCheckArrivalTime mltCheckArrivalTime = obj.mltCheckArrivalTime;
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        mltCheckArrivalTime = Read(mltCheckArrivalTime, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        if (!(mltCheckArrivalTime is null)) obj.mltCheckArrivalTime = mltCheckArrivalTime;
                         continue;
                     }
                 // Same pattern. A second occurrence of any of these fields in one payload merges
@@ -491,51 +491,51 @@ public sealed partial class TalvoRio : TypeModel
                 case 50101:
                     {
                         if (obj is null) { obj = new datagram.Data(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                        message.MltAction tmp = obj.mltAction;
-                        var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        tmp = Read(tmp, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(tok, reader);
-                        if (!(tmp is null)) obj.mltAction = tmp;
+                        message.MltAction mltAction = obj.mltAction;
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        mltAction = Read(mltAction, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        if (!(mltAction is null)) obj.mltAction = mltAction;
                         continue;
                     }
                 case 50102:
                     {
                         if (obj is null) { obj = new datagram.Data(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                        message.MltDead tmp = obj.mltDead;
-                        var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        tmp = Read(tmp, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(tok, reader);
-                        if (!(tmp is null)) obj.mltDead = tmp;
+                        message.MltDead mltDead = obj.mltDead;
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        mltDead = Read(mltDead, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        if (!(mltDead is null)) obj.mltDead = mltDead;
                         continue;
                     }
                 case 50103:
                     {
                         if (obj is null) { obj = new datagram.Data(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                        message.MltCaptureLand tmp = obj.mltCaptureLand;
-                        var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        tmp = Read(tmp, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(tok, reader);
-                        if (!(tmp is null)) obj.mltCaptureLand = tmp;
+                        message.MltCaptureLand mltCaptureLand = obj.mltCaptureLand;
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        mltCaptureLand = Read(mltCaptureLand, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        if (!(mltCaptureLand is null)) obj.mltCaptureLand = mltCaptureLand;
                         continue;
                     }
                 case 90101:
                     {
                         if (obj is null) { obj = new datagram.Data(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                        message.PshFindHost tmp = obj.pshFindHost;
-                        var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        tmp = Read(tmp, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(tok, reader);
-                        if (!(tmp is null)) obj.pshFindHost = tmp;
+                        message.PshFindHost pshFindHost = obj.pshFindHost;
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        pshFindHost = Read(pshFindHost, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        if (!(pshFindHost is null)) obj.pshFindHost = pshFindHost;
                         continue;
                     }
                 case 90102:
                     {
                         if (obj is null) { obj = new datagram.Data(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                        message.NtfFindHost tmp = obj.ntfFindHost;
-                        var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        tmp = Read(tmp, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(tok, reader);
-                        if (!(tmp is null)) obj.ntfFindHost = tmp;
+                        message.NtfFindHost ntfFindHost = obj.ntfFindHost;
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        ntfFindHost = Read(ntfFindHost, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        if (!(ntfFindHost is null)) obj.ntfFindHost = ntfFindHost;
                         continue;
                     }
                 // Same pattern. These slots live on the same Data object as the match messages
@@ -543,61 +543,61 @@ public sealed partial class TalvoRio : TypeModel
                 case 90201:
                     {
                         if (obj is null) { obj = new datagram.Data(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                        message.ReqLoginGame tmp = obj.reqLoginGame;
-                        var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        tmp = Read(tmp, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(tok, reader);
-                        if (!(tmp is null)) obj.reqLoginGame = tmp;
+                        message.ReqLoginGame reqLoginGame = obj.reqLoginGame;
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        reqLoginGame = Read(reqLoginGame, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        if (!(reqLoginGame is null)) obj.reqLoginGame = reqLoginGame;
                         continue;
                     }
                 case 90202:
                     {
                         if (obj is null) { obj = new datagram.Data(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                        message.ResLoginGame tmp = obj.resLoginGame;
-                        var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        tmp = Read(tmp, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(tok, reader);
-                        if (!(tmp is null)) obj.resLoginGame = tmp;
+                        message.ResLoginGame resLoginGame = obj.resLoginGame;
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        resLoginGame = Read(resLoginGame, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        if (!(resLoginGame is null)) obj.resLoginGame = resLoginGame;
                         continue;
                     }
                 case 90203:
                     {
                         if (obj is null) { obj = new datagram.Data(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                        message.ReqLogoutGame tmp = obj.reqLogoutGame;
-                        var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        tmp = Read(tmp, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(tok, reader);
-                        if (!(tmp is null)) obj.reqLogoutGame = tmp;
+                        message.ReqLogoutGame reqLogoutGame = obj.reqLogoutGame;
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        reqLogoutGame = Read(reqLogoutGame, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        if (!(reqLogoutGame is null)) obj.reqLogoutGame = reqLogoutGame;
                         continue;
                     }
                 case 90204:
                     {
                         if (obj is null) { obj = new datagram.Data(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                        message.ResLogoutGame tmp = obj.resLogoutGame;
-                        var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        tmp = Read(tmp, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(tok, reader);
-                        if (!(tmp is null)) obj.resLogoutGame = tmp;
+                        message.ResLogoutGame resLogoutGame = obj.resLogoutGame;
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        resLogoutGame = Read(resLogoutGame, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        if (!(resLogoutGame is null)) obj.resLogoutGame = resLogoutGame;
                         continue;
                     }
                 case 90301:
                     {
                         if (obj is null) { obj = new datagram.Data(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                        message.PshAddPlayer tmp = obj.pshAddPlayer;
-                        var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        tmp = Read(tmp, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(tok, reader);
-                        if (!(tmp is null)) obj.pshAddPlayer = tmp;
+                        message.PshAddPlayer pshAddPlayer = obj.pshAddPlayer;
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        pshAddPlayer = Read(pshAddPlayer, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        if (!(pshAddPlayer is null)) obj.pshAddPlayer = pshAddPlayer;
                         continue;
                     }
                 case 90302:
                     {
                         if (obj is null) { obj = new datagram.Data(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                        message.PshRemovePlayer tmp = obj.pshRemovePlayer;
-                        var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        tmp = Read(tmp, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(tok, reader);
-                        if (!(tmp is null)) obj.pshRemovePlayer = tmp;
+                        message.PshRemovePlayer pshRemovePlayer = obj.pshRemovePlayer;
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        pshRemovePlayer = Read(pshRemovePlayer, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        if (!(pshRemovePlayer is null)) obj.pshRemovePlayer = pshRemovePlayer;
                         continue;
                     }
 
