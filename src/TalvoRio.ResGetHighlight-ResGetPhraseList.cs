@@ -70,10 +70,10 @@ public sealed partial class TalvoRio : TypeModel
                 // A sub-message that arrives again is merged into the existing infomation object
                 // rather than replacing it, following protobuf's merge rule for repeated embedded
                 // messages.
-                var tmp = instance.infomation;
-                var token24 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                var newInstance = Read(tmp, source);
-                global::ProtoBuf.ProtoReader.EndSubItem(token24, source);
+                var infomation = instance.infomation;
+                var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                var newInstance = Read(infomation, source);
+                global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                 // Assignment only happens when the nested Read returns an object, so a null result
                 // never clears an existing value.
                 if (newInstance != null)
@@ -139,9 +139,7 @@ public sealed partial class TalvoRio : TypeModel
                 }
                 // Ints are read as plain varints, so a negative value occupies ten bytes on the
                 // wire.
-                int value;
-                value = source.ReadInt32();
-                instance.loginRewardId = value;
+                instance.loginRewardId = source.ReadInt32();
             }
             else if (source.FieldNumber == 14) // field
             {
@@ -150,9 +148,7 @@ public sealed partial class TalvoRio : TypeModel
                     instance = new global::message.ResGetHighlight();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                int value;
-                value = source.ReadInt32();
-                instance.loginRewardNextCnt = value;
+                instance.loginRewardNextCnt = source.ReadInt32();
             }
             else if (source.FieldNumber == 21) // field
             {
@@ -161,9 +157,7 @@ public sealed partial class TalvoRio : TypeModel
                     instance = new global::message.ResGetHighlight();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                int value;
-                value = source.ReadInt32();
-                instance.newRewardCnt = value;
+                instance.newRewardCnt = source.ReadInt32();
             }
             else if (source.FieldNumber == 22) // field
             {
@@ -172,9 +166,7 @@ public sealed partial class TalvoRio : TypeModel
                     instance = new global::message.ResGetHighlight();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                int value;
-                value = source.ReadInt32();
-                instance.newMissionCnt = value;
+                instance.newMissionCnt = source.ReadInt32();
             }
             else if (source.FieldNumber == 23) // field
             {
@@ -183,9 +175,7 @@ public sealed partial class TalvoRio : TypeModel
                     instance = new global::message.ResGetHighlight();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                int value;
-                value = source.ReadInt32();
-                instance.achievedMissionCnt = value;
+                instance.achievedMissionCnt = source.ReadInt32();
             }
             else if (source.FieldNumber == 24) // field
             {
@@ -194,9 +184,7 @@ public sealed partial class TalvoRio : TypeModel
                     instance = new global::message.ResGetHighlight();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                int value;
-                value = source.ReadInt32();
-                instance.rewardCnt = value;
+                instance.rewardCnt = source.ReadInt32();
             }
             else if (source.FieldNumber == 31) // field
             {
@@ -205,9 +193,7 @@ public sealed partial class TalvoRio : TypeModel
                     instance = new global::message.ResGetHighlight();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                int value;
-                value = source.ReadInt32();
-                instance.followerNum = value;
+                instance.followerNum = source.ReadInt32();
             }
             else if (source.FieldNumber == 32) // field
             {
@@ -216,9 +202,7 @@ public sealed partial class TalvoRio : TypeModel
                     instance = new global::message.ResGetHighlight();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                int value;
-                value = source.ReadInt32();
-                instance.preFollowerNum = value;
+                instance.preFollowerNum = source.ReadInt32();
             }
             else if (source.FieldNumber == 41) // field
             {
@@ -227,9 +211,7 @@ public sealed partial class TalvoRio : TypeModel
                     instance = new global::message.ResGetHighlight();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                int value;
-                value = source.ReadInt32();
-                instance.playableCardGachaCnt = value;
+                instance.playableCardGachaCnt = source.ReadInt32();
             }
             else if (source.FieldNumber == 42) // field
             {
@@ -238,9 +220,7 @@ public sealed partial class TalvoRio : TypeModel
                     instance = new global::message.ResGetHighlight();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                int value;
-                value = source.ReadInt32();
-                instance.playableHeroGachaCnt = value;
+                instance.playableHeroGachaCnt = source.ReadInt32();
             }
             else if (source.FieldNumber == 51) // field
             {
@@ -283,10 +263,8 @@ public sealed partial class TalvoRio : TypeModel
                     instance = new global::message.ResGetHighlight();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                bool value;
                 // Booleans are read from a varint, so any nonzero value reads as true.
-                value = source.ReadBoolean();
-                instance.isReset = value;
+                instance.isReset = source.ReadBoolean();
             }
             else if (source.FieldNumber == 72) // field
             {
@@ -321,11 +299,9 @@ public sealed partial class TalvoRio : TypeModel
                     instance = new global::message.ResGetHighlight();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                global::message.ResGetHighlight.PenaltyState value;
                 // The enum is read through the mapping Read for PenaltyState, so an unknown number
                 // throws rather than storing an undefined state.
-                value = Read(default(global::message.ResGetHighlight.PenaltyState), source);
-                instance.penaltyState = value;
+                instance.penaltyState = Read(default(global::message.ResGetHighlight.PenaltyState), source);
             }
             else if (source.FieldNumber == 82) // field
             {
@@ -334,9 +310,7 @@ public sealed partial class TalvoRio : TypeModel
                     instance = new global::message.ResGetHighlight();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                int value;
-                value = source.ReadInt32();
-                instance.battlePoint = value;
+                instance.battlePoint = source.ReadInt32();
             }
             else if (source.FieldNumber == 83) // field
             {
@@ -380,9 +354,7 @@ public sealed partial class TalvoRio : TypeModel
                     instance = new global::message.ResGetHighlight();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                bool value;
-                value = source.ReadBoolean();
-                instance.isMaintenance = value;
+                instance.isMaintenance = source.ReadBoolean();
             }
             else if (source.FieldNumber == 1002) // field
             {
@@ -391,9 +363,7 @@ public sealed partial class TalvoRio : TypeModel
                     instance = new global::message.ResGetHighlight();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                bool value;
-                value = source.ReadBoolean();
-                instance.stoppedArenaBattle = value;
+                instance.stoppedArenaBattle = source.ReadBoolean();
             }
             else if (source.FieldNumber == 1003) // field
             {
@@ -402,9 +372,7 @@ public sealed partial class TalvoRio : TypeModel
                     instance = new global::message.ResGetHighlight();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                bool value;
-                value = source.ReadBoolean();
-                instance.stoppedCustomBattle = value;
+                instance.stoppedCustomBattle = source.ReadBoolean();
             }
             else if (source.FieldNumber == 1004) // field
             {
@@ -413,9 +381,7 @@ public sealed partial class TalvoRio : TypeModel
                     instance = new global::message.ResGetHighlight();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                bool value;
-                value = source.ReadBoolean();
-                instance.stoppedShop = value;
+                instance.stoppedShop = source.ReadBoolean();
             }
             else if (source.FieldNumber == 1005) // field
             {
@@ -424,9 +390,7 @@ public sealed partial class TalvoRio : TypeModel
                     instance = new global::message.ResGetHighlight();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                bool value;
-                value = source.ReadBoolean();
-                instance.stoppedHeroGacha = value;
+                instance.stoppedHeroGacha = source.ReadBoolean();
             }
             else if (source.FieldNumber == 1006) // field
             {
@@ -435,9 +399,7 @@ public sealed partial class TalvoRio : TypeModel
                     instance = new global::message.ResGetHighlight();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                bool value;
-                value = source.ReadBoolean();
-                instance.stoppedCardGacha = value;
+                instance.stoppedCardGacha = source.ReadBoolean();
             }
             else // extension
             {
@@ -468,37 +430,37 @@ public sealed partial class TalvoRio : TypeModel
         // have no field numbers here.
         if (instance.GetType() != typeof(global::message.ResGetHighlight.InfomationJson))
             { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ResGetHighlight.InfomationJson), instance.GetType()); }
-        int value0 = instance.lastUpdate;
-        if (value0 != default(int))
+        int lastUpdate = instance.lastUpdate;
+        if (lastUpdate != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(value0, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(lastUpdate, dest);
         }
-        string value1 = instance.infomation;
+        string infomation = instance.infomation;
         // Both null and "" are treated as absent. After a round trip, an empty string comes back
         // as whatever the fresh object's default is.
-        if (value1 != null && value1 != "")
+        if (infomation != null && infomation != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(value1, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(infomation, dest);
         }
-        string value2 = instance.rotationBanner;
-        if (value2 != null && value2 != "")
+        string rotationBanner = instance.rotationBanner;
+        if (rotationBanner != null && rotationBanner != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(value2, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(rotationBanner, dest);
         }
-        string value3 = instance.fixedBanner;
-        if (value3 != null && value3 != "")
+        string fixedBanner = instance.fixedBanner;
+        if (fixedBanner != null && fixedBanner != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(value3, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(fixedBanner, dest);
         }
-        string value4 = instance.textInfomation;
-        if (value4 != null && value4 != "")
+        string textInfomation = instance.textInfomation;
+        if (textInfomation != null && textInfomation != "")
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(value4, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(textInfomation, dest);
         }
         // Extension data captured by Read is written back after the known fields, preserving
         // unknown fields.
@@ -519,9 +481,7 @@ public sealed partial class TalvoRio : TypeModel
                     instance = new global::message.ResGetHighlight.InfomationJson();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                int value;
-                value = source.ReadInt32();
-                instance.lastUpdate = value;
+                instance.lastUpdate = source.ReadInt32();
             }
             else if (source.FieldNumber == 11) // field
             {
@@ -630,12 +590,12 @@ public sealed partial class TalvoRio : TypeModel
     {
         if (instance.GetType() != typeof(global::message.ResGetIcon))
             { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ResGetIcon), instance.GetType()); }
-        List<int> list1 = instance.iconIdList;
-        if (list1 != null)
-        foreach(int val in list1)
+        List<int> iconIdList = instance.iconIdList;
+        if (iconIdList != null)
+        foreach(int item in iconIdList)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(item, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -698,17 +658,17 @@ public sealed partial class TalvoRio : TypeModel
     {
         if (instance.GetType() != typeof(global::message.ResGetMissionList))
             { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ResGetMissionList), instance.GetType()); }
-        List<global::structure.Mission> list5 = instance.mission;
-        if (list5 != null)
-        foreach(global::structure.Mission val in list5)
+        List<global::structure.Mission> mission = instance.mission;
+        if (mission != null)
+        foreach(global::structure.Mission item in mission)
         {
             {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
             // StartSubItem reserves the length prefix, and EndSubItem patches it in once the
             // nested Write has finished, so Mission's size does not need to be known beforehand.
-            var __key3 = global::ProtoBuf.ProtoWriter.StartSubItem(val, dest);
-            Write(val, dest);
-            global::ProtoBuf.ProtoWriter.EndSubItem(__key3, dest);
+            var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+            Write(item, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -763,12 +723,12 @@ public sealed partial class TalvoRio : TypeModel
     {
         if (instance.GetType() != typeof(global::message.ResGetPhrase))
             { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ResGetPhrase), instance.GetType()); }
-        List<int> list1 = instance.phraseIdList;
-        if (list1 != null)
-        foreach(int val in list1)
+        List<int> phraseIdList = instance.phraseIdList;
+        if (phraseIdList != null)
+        foreach(int item in phraseIdList)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(item, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -831,12 +791,12 @@ public sealed partial class TalvoRio : TypeModel
     {
         if (instance.GetType() != typeof(global::message.ResGetPhraseList))
             { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ResGetPhraseList), instance.GetType()); }
-        List<int> list1 = instance.phraseIdList;
-        if (list1 != null)
-        foreach(int val in list1)
+        List<int> phraseIdList = instance.phraseIdList;
+        if (phraseIdList != null)
+        foreach(int item in phraseIdList)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(item, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }

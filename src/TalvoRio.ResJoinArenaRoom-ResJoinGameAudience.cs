@@ -28,9 +28,8 @@ public sealed partial class TalvoRio : TypeModel
 					{
 						// NoteObject registers the new instance with the reader for reference
 						// tracking before any field is applied.
-						global::message.ResJoinArenaRoom created = new global::message.ResJoinArenaRoom();
-						ProtoReader.NoteObject(created, source);
-						value = created;
+						value = new global::message.ResJoinArenaRoom();
+						ProtoReader.NoteObject(value, source);
 					}
 					// A repeated field 1 overwrites the earlier value, so the last one wins.
 					value.arenaId = source.ReadInt32();
@@ -40,9 +39,8 @@ public sealed partial class TalvoRio : TypeModel
 				{
 					if (value == null)
 					{
-						global::message.ResJoinArenaRoom created = new global::message.ResJoinArenaRoom();
-						ProtoReader.NoteObject(created, source);
-						value = created;
+						value = new global::message.ResJoinArenaRoom();
+						ProtoReader.NoteObject(value, source);
 					}
 					// New entries are appended to any list the caller already supplied.
 					List<global::structure.BattleRegulation.RegulationType> list = value.ngList;
@@ -241,9 +239,8 @@ public sealed partial class TalvoRio : TypeModel
 				{
 					if (value == null)
 					{
-						global::message.ResJoinArenaRoom created = new global::message.ResJoinArenaRoom();
-						ProtoReader.NoteObject(created, source);
-						value = created;
+						value = new global::message.ResJoinArenaRoom();
+						ProtoReader.NoteObject(value, source);
 					}
 					source.AppendExtensionData(value);
 					break;
@@ -253,9 +250,8 @@ public sealed partial class TalvoRio : TypeModel
 		// An empty input still yields an instance, never null.
 		if (value == null)
 		{
-			global::message.ResJoinArenaRoom created = new global::message.ResJoinArenaRoom();
-			ProtoReader.NoteObject(created, source);
-			value = created;
+			value = new global::message.ResJoinArenaRoom();
+			ProtoReader.NoteObject(value, source);
 		}
 		return value;
 	}
@@ -281,18 +277,16 @@ public sealed partial class TalvoRio : TypeModel
 		{
 			if (value == null)
 			{
-				global::message.ResJoinCompetition created = new global::message.ResJoinCompetition();
-				ProtoReader.NoteObject(created, source);
-				value = created;
+				value = new global::message.ResJoinCompetition();
+				ProtoReader.NoteObject(value, source);
 			}
 			source.AppendExtensionData(value);
 		}
 		// An empty input still yields an instance, never null.
 		if (value == null)
 		{
-			global::message.ResJoinCompetition created = new global::message.ResJoinCompetition();
-			ProtoReader.NoteObject(created, source);
-			value = created;
+			value = new global::message.ResJoinCompetition();
+			ProtoReader.NoteObject(value, source);
 		}
 		return value;
 	}
@@ -422,9 +416,8 @@ public sealed partial class TalvoRio : TypeModel
 				{
 					if (value == null)
 					{
-						global::message.ResJoinCustomRoom created = new global::message.ResJoinCustomRoom();
-						ProtoReader.NoteObject(created, source);
-						value = created;
+						value = new global::message.ResJoinCustomRoom();
+						ProtoReader.NoteObject(value, source);
 					}
 					// Entries are appended to any list already present.
 					List<global::structure.BattleRegulation.RegulationType> list = value.ngList;
@@ -619,9 +612,8 @@ public sealed partial class TalvoRio : TypeModel
 				{
 					if (value == null)
 					{
-						global::message.ResJoinCustomRoom created = new global::message.ResJoinCustomRoom();
-						ProtoReader.NoteObject(created, source);
-						value = created;
+						value = new global::message.ResJoinCustomRoom();
+						ProtoReader.NoteObject(value, source);
 					}
 					// Passing the existing list lets a repeated field 2 merge into it instead of
 					// replacing it.
@@ -641,9 +633,8 @@ public sealed partial class TalvoRio : TypeModel
 				{
 					if (value == null)
 					{
-						global::message.ResJoinCustomRoom created = new global::message.ResJoinCustomRoom();
-						ProtoReader.NoteObject(created, source);
-						value = created;
+						value = new global::message.ResJoinCustomRoom();
+						ProtoReader.NoteObject(value, source);
 					}
 					source.AppendExtensionData(value);
 					break;
@@ -653,9 +644,8 @@ public sealed partial class TalvoRio : TypeModel
 		// An empty input still yields an instance, never null.
 		if (value == null)
 		{
-			global::message.ResJoinCustomRoom created = new global::message.ResJoinCustomRoom();
-			ProtoReader.NoteObject(created, source);
-			value = created;
+			value = new global::message.ResJoinCustomRoom();
+			ProtoReader.NoteObject(value, source);
 		}
 		return value;
 	}
@@ -680,18 +670,16 @@ public sealed partial class TalvoRio : TypeModel
 		{
 			if (value == null)
 			{
-				global::message.ResJoinCustomRoomAsAudience created = new global::message.ResJoinCustomRoomAsAudience();
-				ProtoReader.NoteObject(created, source);
-				value = created;
+				value = new global::message.ResJoinCustomRoomAsAudience();
+				ProtoReader.NoteObject(value, source);
 			}
 			source.AppendExtensionData(value);
 		}
 		// An empty input still yields an instance, never null.
 		if (value == null)
 		{
-			global::message.ResJoinCustomRoomAsAudience created = new global::message.ResJoinCustomRoomAsAudience();
-			ProtoReader.NoteObject(created, source);
-			value = created;
+			value = new global::message.ResJoinCustomRoomAsAudience();
+			ProtoReader.NoteObject(value, source);
 		}
 		return value;
 	}
@@ -706,8 +694,7 @@ public sealed partial class TalvoRio : TypeModel
 		if (result != global::message.ResJoinGame.ResultType.OK)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-			global::message.ResJoinGame.ResultType resultType = result;
-			switch (resultType)
+			switch (result)
 			{
 				// Unreachable under the guard above; it is kept so the mapping stays complete.
 				case global::message.ResJoinGame.ResultType.OK:
@@ -719,9 +706,9 @@ public sealed partial class TalvoRio : TypeModel
 				default:
 					// Any value other than the three known codes throws instead of being written
 					// as a raw number.
-					if (resultType != global::message.ResJoinGame.ResultType.ERROR_GAME_NUMBER_MISSING)
+					if (result != global::message.ResJoinGame.ResultType.ERROR_GAME_NUMBER_MISSING)
 					{
-						ProtoWriter.ThrowEnumException(dest, resultType);
+						ProtoWriter.ThrowEnumException(dest, result);
 					}
 					else
 					{
@@ -746,9 +733,8 @@ public sealed partial class TalvoRio : TypeModel
 				{
 					if (value == null)
 					{
-						global::message.ResJoinGame created = new global::message.ResJoinGame();
-						ProtoReader.NoteObject(created, source);
-						value = created;
+						value = new global::message.ResJoinGame();
+						ProtoReader.NoteObject(value, source);
 					}
 					int number = source.ReadInt32();
 					switch (number)
@@ -774,9 +760,8 @@ public sealed partial class TalvoRio : TypeModel
 				{
 					if (value == null)
 					{
-						global::message.ResJoinGame created = new global::message.ResJoinGame();
-						ProtoReader.NoteObject(created, source);
-						value = created;
+						value = new global::message.ResJoinGame();
+						ProtoReader.NoteObject(value, source);
 					}
 					source.AppendExtensionData(value);
 					break;
@@ -785,9 +770,8 @@ public sealed partial class TalvoRio : TypeModel
 		}
 		if (value == null)
 		{
-			global::message.ResJoinGame created = new global::message.ResJoinGame();
-			ProtoReader.NoteObject(created, source);
-			value = created;
+			value = new global::message.ResJoinGame();
+			ProtoReader.NoteObject(value, source);
 		}
 		return value;
 	}
@@ -797,8 +781,7 @@ public sealed partial class TalvoRio : TypeModel
 	private static void Write(global::message.ResJoinGame.ResultType value, global::ProtoBuf.ProtoWriter dest)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		global::message.ResJoinGame.ResultType resultType = value;
-		switch (resultType)
+		switch (value)
 		{
 			case global::message.ResJoinGame.ResultType.OK:
 				ProtoWriter.WriteInt32(0, dest);
@@ -807,9 +790,9 @@ public sealed partial class TalvoRio : TypeModel
 				ProtoWriter.WriteInt32(1, dest);
 				break;
 			default:
-				if (resultType != global::message.ResJoinGame.ResultType.ERROR_GAME_NUMBER_MISSING)
+				if (value != global::message.ResJoinGame.ResultType.ERROR_GAME_NUMBER_MISSING)
 				{
-					ProtoWriter.ThrowEnumException(dest, resultType);
+					ProtoWriter.ThrowEnumException(dest, value);
 				}
 				else
 				{
@@ -871,9 +854,8 @@ public sealed partial class TalvoRio : TypeModel
 				{
 					if (value == null)
 					{
-						global::message.ResJoinGameAudience created = new global::message.ResJoinGameAudience();
-						ProtoReader.NoteObject(created, source);
-						value = created;
+						value = new global::message.ResJoinGameAudience();
+						ProtoReader.NoteObject(value, source);
 					}
 					value.result = source.ReadInt32();
 					break;
@@ -882,9 +864,8 @@ public sealed partial class TalvoRio : TypeModel
 				{
 					if (value == null)
 					{
-						global::message.ResJoinGameAudience created = new global::message.ResJoinGameAudience();
-						ProtoReader.NoteObject(created, source);
-						value = created;
+						value = new global::message.ResJoinGameAudience();
+						ProtoReader.NoteObject(value, source);
 					}
 					source.AppendExtensionData(value);
 					break;
@@ -894,9 +875,8 @@ public sealed partial class TalvoRio : TypeModel
 		// An empty input still yields an instance with result 0.
 		if (value == null)
 		{
-			global::message.ResJoinGameAudience created = new global::message.ResJoinGameAudience();
-			ProtoReader.NoteObject(created, source);
-			value = created;
+			value = new global::message.ResJoinGameAudience();
+			ProtoReader.NoteObject(value, source);
 		}
 		return value;
 	}
