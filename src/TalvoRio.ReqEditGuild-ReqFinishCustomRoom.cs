@@ -7,11 +7,11 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 
 {
     /// <summary>
-    /// Reads a ReqEditGuild and merges it into `a` if one is given, otherwise into a new instance.
+    /// Reads a ReqEditGuild and merges it into `obj` if one is given, otherwise into a new instance.
     /// A field that is absent from the stream leaves its current value in place, so a caller that
     /// passes a populated object keeps whatever the message does not mention.
     /// </summary>
-    private static message.ReqEditGuild Read(message.ReqEditGuild a, ProtoBuf.ProtoReader b)
+    private static message.ReqEditGuild Read(message.ReqEditGuild obj, ProtoBuf.ProtoReader reader)
     {
         #region 自動生成
 
@@ -21,7 +21,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         int num;
         // Fields are handled in stream order, not in number order. If a field number repeats, the
         // last value wins for scalars and strings.
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
             // Inside this switch, `break` and `continue` behave the same way, since both go
             // straight back to the next ReadFieldHeader.
@@ -34,34 +34,32 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                 {
                     // The instance is created as soon as the first field arrives. This lets
                     // NoteObject register it with the reader before any of its data is consumed.
-                    if (a == null)
+                    if (obj == null)
                     {
-                        message.ReqEditGuild reqEditGuild = new message.ReqEditGuild();
+                        obj = new message.ReqEditGuild();
                         // NoteObject tells the reader which object is now being built, so the
                         // reader can track it while it reads the rest of the message.
-                        ProtoBuf.ProtoReader.NoteObject(reqEditGuild, b);
-                        a = reqEditGuild;
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
 
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
                 }
 
                 case 1:
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
-                        message.ReqEditGuild reqEditGuild = new message.ReqEditGuild();
-                        ProtoBuf.ProtoReader.NoteObject(reqEditGuild, b);
-                        a = reqEditGuild;
+                        obj = new message.ReqEditGuild();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
 
-                    string text = b.ReadString();
+                    string name = reader.ReadString();
                     // ReadString is not expected to return null. The guard means a null could
                     // never overwrite a name that is already set.
-                    if (text != null)
+                    if (name != null)
                     {
-                        a.name = text;
+                        obj.name = name;
                     }
 
                     break;
@@ -69,17 +67,16 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 
                 case 2:
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
-                        message.ReqEditGuild reqEditGuild = new message.ReqEditGuild();
-                        ProtoBuf.ProtoReader.NoteObject(reqEditGuild, b);
-                        a = reqEditGuild;
+                        obj = new message.ReqEditGuild();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
 
-                    string text = b.ReadString();
-                    if (text != null)
+                    string shortName = reader.ReadString();
+                    if (shortName != null)
                     {
-                        a.shortName = text;
+                        obj.shortName = shortName;
                     }
 
                     break;
@@ -87,17 +84,16 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 
                 case 3:
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
-                        message.ReqEditGuild reqEditGuild = new message.ReqEditGuild();
-                        ProtoBuf.ProtoReader.NoteObject(reqEditGuild, b);
-                        a = reqEditGuild;
+                        obj = new message.ReqEditGuild();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
 
-                    string text = b.ReadString();
-                    if (text != null)
+                    string description = reader.ReadString();
+                    if (description != null)
                     {
-                        a.description = text;
+                        obj.description = description;
                     }
 
                     break;
@@ -105,17 +101,16 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 
                 case 4:
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
-                        message.ReqEditGuild reqEditGuild = new message.ReqEditGuild();
-                        ProtoBuf.ProtoReader.NoteObject(reqEditGuild, b);
-                        a = reqEditGuild;
+                        obj = new message.ReqEditGuild();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
 
-                    string text = b.ReadString();
-                    if (text != null)
+                    string notice = reader.ReadString();
+                    if (notice != null)
                     {
-                        a.notice = text;
+                        obj.notice = notice;
                     }
 
                     break;
@@ -123,59 +118,55 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 
                 case 5:
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
-                        message.ReqEditGuild reqEditGuild = new message.ReqEditGuild();
-                        ProtoBuf.ProtoReader.NoteObject(reqEditGuild, b);
-                        a = reqEditGuild;
+                        obj = new message.ReqEditGuild();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
 
                     // Field 5 is a plain varint int32. Values are stored as read, and no range
                     // check is made on joinType here or on the other ints below.
-                    int joinType = b.ReadInt32();
-                    a.joinType = joinType;
+                    int joinType = reader.ReadInt32();
+                    obj.joinType = joinType;
                     continue;
                 }
 
                 case 6:
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
-                        message.ReqEditGuild reqEditGuild = new message.ReqEditGuild();
-                        ProtoBuf.ProtoReader.NoteObject(reqEditGuild, b);
-                        a = reqEditGuild;
+                        obj = new message.ReqEditGuild();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
 
-                    int iconId = b.ReadInt32();
-                    a.iconId = iconId;
+                    int iconId = reader.ReadInt32();
+                    obj.iconId = iconId;
                     continue;
                 }
 
                 case 7:
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
-                        message.ReqEditGuild reqEditGuild = new message.ReqEditGuild();
-                        ProtoBuf.ProtoReader.NoteObject(reqEditGuild, b);
-                        a = reqEditGuild;
+                        obj = new message.ReqEditGuild();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
 
-                    int joinRank = b.ReadInt32();
-                    a.joinRank = joinRank;
+                    int joinRank = reader.ReadInt32();
+                    obj.joinRank = joinRank;
                     continue;
                 }
 
                 case 8:
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
-                        message.ReqEditGuild reqEditGuild = new message.ReqEditGuild();
-                        ProtoBuf.ProtoReader.NoteObject(reqEditGuild, b);
-                        a = reqEditGuild;
+                        obj = new message.ReqEditGuild();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
 
-                    int guildId = b.ReadInt32();
-                    a.guildId = guildId;
+                    int guildId = reader.ReadInt32();
+                    obj.guildId = guildId;
                     continue;
                 }
             }
@@ -183,14 +174,13 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 
         // An empty message, or one made only of unknown fields that ran before creation, still
         // returns a fresh instance. A successful read therefore never returns null.
-        if (a == null)
+        if (obj == null)
         {
-            message.ReqEditGuild reqEditGuild = new message.ReqEditGuild();
-            ProtoBuf.ProtoReader.NoteObject(reqEditGuild, b);
-            a = reqEditGuild;
+            obj = new message.ReqEditGuild();
+            ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
 
-        return a;
+        return obj;
 
         #endregion
     }
@@ -199,71 +189,71 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
     /// Writes only fields whose value differs from the default of its type. An object with every
     /// field at zero writes nothing except any extension data it carries.
     /// </summary>
-    private static void Write(message.ReqFinishArenaRoom a, ProtoBuf.ProtoWriter b)
+    private static void Write(message.ReqFinishArenaRoom obj, ProtoBuf.ProtoWriter writer)
     {
         #region 自動生成
 
         // Only the exact type may be written. A subclass is rejected with an exception, because
         // this writer knows only the declared fields and would silently lose any extra ones.
-        bool flag = a.GetType() != typeof(message.ReqFinishArenaRoom);
-        if (flag)
+        bool isSubtype = obj.GetType() != typeof(message.ReqFinishArenaRoom);
+        if (isSubtype)
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqFinishArenaRoom), a.GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqFinishArenaRoom), obj.GetType());
         }
 
         // A zero roomId is skipped. The reader then never sees field 1 and leaves its own roomId
         // unchanged, which is 0 for a new instance.
-        int roomId = a.roomId;
+        int roomId = obj.roomId;
         if (roomId != 0)
         {
             // Varint size grows with the value: 5 takes one byte, 300 takes two (0xAC 0x02). A
             // negative int32 always takes ten bytes.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt32(roomId, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(roomId, writer);
         }
 
-        structure.ArenaType arenaType = a.arenaType;
+        structure.ArenaType arenaType = obj.arenaType;
         // ArenaType 0 is the default, so it is never written. It reads back as 0 on a new instance
         // only because it is missing from the stream.
-        bool flag2 = arenaType != (structure.ArenaType)0;
-        if (flag2)
+        bool hasArenaType = arenaType != (structure.ArenaType)0;
+        if (hasArenaType)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             // Only the enum values listed here can be written. Any other value cast into ArenaType
             // throws instead of sending a number the reader would reject.
             structure.ArenaType value = arenaType;
             if (value == (structure.ArenaType)0)
             {
-                ProtoBuf.ProtoWriter.WriteInt32(0, b);
+                ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             }
             else if (value == (structure.ArenaType)1)
             {
-                ProtoBuf.ProtoWriter.WriteInt32(1, b);
+                ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             }
             else
             {
-                ProtoBuf.ProtoWriter.ThrowEnumException(b, value);
+                ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
             }
         }
 
-        int arenaId = a.arenaId;
+        int arenaId = obj.arenaId;
         if (arenaId != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt32(arenaId, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(arenaId, writer);
         }
 
         // Extension data captured by Read is written after the known fields, so unknown fields
         // always come last in the output.
-        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 
         #endregion
     }
 
     /// <summary>
-    /// Reads a ReqFinishArenaRoom, merging it into `a` the same way as the guild reader.
+    /// Reads a ReqFinishArenaRoom, merging it into `obj` the same way as the guild reader.
     /// </summary>
-    private static message.ReqFinishArenaRoom Read(message.ReqFinishArenaRoom a, ProtoBuf.ProtoReader b)
+    private static message.ReqFinishArenaRoom Read(message.ReqFinishArenaRoom obj, ProtoBuf.ProtoReader reader)
     {
         #region 自動生成
 
@@ -271,54 +261,51 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         // only when field 2 is actually present.
         structure.ArenaType arenaType = (structure.ArenaType)0;
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
             switch (num)
             {
                 default:
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
-                        message.ReqFinishArenaRoom reqFinishArenaRoom = new message.ReqFinishArenaRoom();
-                        ProtoBuf.ProtoReader.NoteObject(reqFinishArenaRoom, b);
-                        a = reqFinishArenaRoom;
+                        obj = new message.ReqFinishArenaRoom();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
 
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
                 }
 
                 case 1:
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
-                        message.ReqFinishArenaRoom reqFinishArenaRoom = new message.ReqFinishArenaRoom();
-                        ProtoBuf.ProtoReader.NoteObject(reqFinishArenaRoom, b);
-                        a = reqFinishArenaRoom;
+                        obj = new message.ReqFinishArenaRoom();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
 
-                    int roomId = b.ReadInt32();
-                    a.roomId = roomId;
+                    int roomId = reader.ReadInt32();
+                    obj.roomId = roomId;
                     break;
                 }
 
                 case 2:
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
-                        message.ReqFinishArenaRoom reqFinishArenaRoom = new message.ReqFinishArenaRoom();
-                        ProtoBuf.ProtoReader.NoteObject(reqFinishArenaRoom, b);
-                        a = reqFinishArenaRoom;
+                        obj = new message.ReqFinishArenaRoom();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
 
-                    int num2 = b.ReadInt32();
+                    int arenaTypeValue = reader.ReadInt32();
                     // Only wire values 0 and 1 map to ArenaType. Any other number throws, so a
                     // message from a peer with more enum members cannot be read by this model.
-                    if (num2 != 0)
+                    if (arenaTypeValue != 0)
                     {
-                        if (num2 != 1)
+                        if (arenaTypeValue != 1)
                         {
-                            b.ThrowEnumException(typeof(structure.ArenaType), num2);
+                            reader.ThrowEnumException(typeof(structure.ArenaType), arenaTypeValue);
                         }
                         else
                         {
@@ -332,34 +319,32 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 
                     // A repeated field 2 overwrites the earlier value, so the last occurrence in
                     // the stream wins.
-                    a.arenaType = arenaType;
+                    obj.arenaType = arenaType;
                     continue;
                 }
 
                 case 3:
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
-                        message.ReqFinishArenaRoom reqFinishArenaRoom = new message.ReqFinishArenaRoom();
-                        ProtoBuf.ProtoReader.NoteObject(reqFinishArenaRoom, b);
-                        a = reqFinishArenaRoom;
+                        obj = new message.ReqFinishArenaRoom();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
 
-                    int arenaId = b.ReadInt32();
-                    a.arenaId = arenaId;
+                    int arenaId = reader.ReadInt32();
+                    obj.arenaId = arenaId;
                     break;
                 }
             }
         }
 
-        if (a == null)
+        if (obj == null)
         {
-            message.ReqFinishArenaRoom reqFinishArenaRoom = new message.ReqFinishArenaRoom();
-            ProtoBuf.ProtoReader.NoteObject(reqFinishArenaRoom, b);
-            a = reqFinishArenaRoom;
+            obj = new message.ReqFinishArenaRoom();
+            ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
 
-        return a;
+        return obj;
 
         #endregion
     }
@@ -369,281 +354,276 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
     /// (9, 14–19, 24–29, 34–39, 42–49 and 52–98 are unused here), so a change to the message must
     /// keep the numbers the peer expects.
     /// </summary>
-    private static void Write(message.ReqFinishBattle a, ProtoBuf.ProtoWriter b)
+    private static void Write(message.ReqFinishBattle obj, ProtoBuf.ProtoWriter writer)
     {
         #region 自動生成
 
-        bool flag = a.GetType() != typeof(message.ReqFinishBattle);
-        if (flag)
+        bool isSubtype = obj.GetType() != typeof(message.ReqFinishBattle);
+        if (isSubtype)
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqFinishBattle), a.GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqFinishBattle), obj.GetType());
         }
 
         // Both null and the empty string leave field 1 out. A reader therefore cannot tell an
         // empty roomId from a missing one.
-        string roomId = a.roomId;
-        bool flag2 = roomId != null;
-        if (flag2)
+        string roomId = obj.roomId;
+        bool hasRoomId = roomId != null;
+        if (hasRoomId)
         {
-            bool flag3 = roomId != "";
-            if (flag3)
+            bool roomIdNotEmpty = roomId != "";
+            if (roomIdNotEmpty)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
-                ProtoBuf.ProtoWriter.WriteString(roomId, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString(roomId, writer);
             }
         }
 
         // A bool is written only when it is true, as a one-byte varint. False is the default and
         // is never sent.
-        bool isHost = a.isHost;
-        bool flag4 = isHost;
-        if (flag4)
+        bool isHost = obj.isHost;
+        if (isHost)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteBoolean(isHost, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteBoolean(isHost, writer);
         }
 
-        structure.BattleResult result = a.result;
+        structure.BattleResult result = obj.result;
         // BattleResult accepts wire values 0 to 3. Anything else throws before the value reaches
         // the stream, although the field header has already been written by then.
-        bool flag5 = result != (structure.BattleResult)0;
-        if (flag5)
+        bool hasResult = result != structure.BattleResult.BATTLE_RESULT_NONE;
+        if (hasResult)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             structure.BattleResult value = result;
-            if (value == (structure.BattleResult)0)
+            if (value == structure.BattleResult.BATTLE_RESULT_NONE)
             {
-                ProtoBuf.ProtoWriter.WriteInt32(0, b);
+                ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             }
             else if (value == (structure.BattleResult)1)
             {
-                ProtoBuf.ProtoWriter.WriteInt32(1, b);
+                ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             }
             else if (value == (structure.BattleResult)2)
             {
-                ProtoBuf.ProtoWriter.WriteInt32(2, b);
+                ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             }
             else if (value == (structure.BattleResult)3)
             {
-                ProtoBuf.ProtoWriter.WriteInt32(3, b);
+                ProtoBuf.ProtoWriter.WriteInt32(3, writer);
             }
             else
             {
-                ProtoBuf.ProtoWriter.ThrowEnumException(b, value);
+                ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
             }
         }
 
         // score is a nested message written with a length prefix (wire type String). StartSubItem
         // and EndSubItem must stay paired around the nested Write so that the length is filled in
         // correctly.
-        structure.BattleScore score = a.score;
-        bool flag6 = score != null;
-        if (flag6)
+        structure.BattleScore score = obj.score;
+        bool hasScore = score != null;
+        if (hasScore)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, b);
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(score, b);
-            Write(score, b);
-            ProtoBuf.ProtoWriter.EndSubItem(token, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(score, writer);
+            Write(score, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
 
-        int teamRank = a.teamRank;
+        int teamRank = obj.teamRank;
         if (teamRank != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt32(teamRank, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(teamRank, writer);
         }
 
-        int useHeroId = a.useHeroId;
+        int useHeroId = obj.useHeroId;
         if (useHeroId != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt32(useHeroId, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(useHeroId, writer);
         }
 
-        bool isCustomBattle = a.isCustomBattle;
-        bool flag7 = isCustomBattle;
-        if (flag7)
+        bool isCustomBattle = obj.isCustomBattle;
+        if (isCustomBattle)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteBoolean(isCustomBattle, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteBoolean(isCustomBattle, writer);
         }
 
-        int useCostumeId = a.useCostumeId;
+        int useCostumeId = obj.useCostumeId;
         if (useCostumeId != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt32(useCostumeId, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(useCostumeId, writer);
         }
 
         // card1 to card4 use fields 10 to 13, one field each. They are separate fields, not a
         // repeated list, so at most four cards are carried and null slots are simply left out.
-        message.ReqFinishBattle.Card card = a.card1;
-        bool flag8 = card != null;
-        if (flag8)
+        message.ReqFinishBattle.Card card1 = obj.card1;
+        bool hasCard1 = card1 != null;
+        if (hasCard1)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, b);
-            ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoWriter.StartSubItem(card, b);
-            Write(card, b);
-            ProtoBuf.ProtoWriter.EndSubItem(token2, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(card1, writer);
+            Write(card1, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
 
-        message.ReqFinishBattle.Card card2 = a.card2;
-        bool flag9 = card2 != null;
-        if (flag9)
+        message.ReqFinishBattle.Card card2 = obj.card2;
+        bool hasCard2 = card2 != null;
+        if (hasCard2)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.String, b);
-            ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoWriter.StartSubItem(card2, b);
-            Write(card2, b);
-            ProtoBuf.ProtoWriter.EndSubItem(token3, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.String, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(card2, writer);
+            Write(card2, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
 
-        message.ReqFinishBattle.Card card3 = a.card3;
-        bool flag10 = card3 != null;
-        if (flag10)
+        message.ReqFinishBattle.Card card3 = obj.card3;
+        bool hasCard3 = card3 != null;
+        if (hasCard3)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.String, b);
-            ProtoBuf.SubItemToken token4 = ProtoBuf.ProtoWriter.StartSubItem(card3, b);
-            Write(card3, b);
-            ProtoBuf.ProtoWriter.EndSubItem(token4, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.String, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(card3, writer);
+            Write(card3, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
 
-        message.ReqFinishBattle.Card card4 = a.card4;
-        bool flag11 = card4 != null;
-        if (flag11)
+        message.ReqFinishBattle.Card card4 = obj.card4;
+        bool hasCard4 = card4 != null;
+        if (hasCard4)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.String, b);
-            ProtoBuf.SubItemToken token5 = ProtoBuf.ProtoWriter.StartSubItem(card4, b);
-            Write(card4, b);
-            ProtoBuf.ProtoWriter.EndSubItem(token5, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.String, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(card4, writer);
+            Write(card4, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
 
-        bool isUpdateMainDeckHero = a.isUpdateMainDeckHero;
-        bool flag12 = isUpdateMainDeckHero;
-        if (flag12)
+        bool isUpdateMainDeckHero = obj.isUpdateMainDeckHero;
+        if (isUpdateMainDeckHero)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteBoolean(isUpdateMainDeckHero, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteBoolean(isUpdateMainDeckHero, writer);
         }
 
-        int mainHeroId = a.mainHeroId;
+        int mainHeroId = obj.mainHeroId;
         if (mainHeroId != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt32(mainHeroId, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(mainHeroId, writer);
         }
 
-        int mainDeckId = a.mainDeckId;
+        int mainDeckId = obj.mainDeckId;
         if (mainDeckId != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt32(mainDeckId, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(mainDeckId, writer);
         }
 
-        int mainCostumeId = a.mainCostumeId;
+        int mainCostumeId = obj.mainCostumeId;
         if (mainCostumeId != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt32(mainCostumeId, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(mainCostumeId, writer);
         }
 
         // Land counts and suspendCount are sent as signed int32. Zero is omitted, and a negative
         // count would take ten bytes on the wire.
-        int blueTeamLandCount = a.blueTeamLandCount;
+        int blueTeamLandCount = obj.blueTeamLandCount;
         if (blueTeamLandCount != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(30, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt32(blueTeamLandCount, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(30, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(blueTeamLandCount, writer);
         }
 
-        int redTeamLandCount = a.redTeamLandCount;
+        int redTeamLandCount = obj.redTeamLandCount;
         if (redTeamLandCount != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(31, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt32(redTeamLandCount, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(31, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(redTeamLandCount, writer);
         }
 
-        int suspendCount = a.suspendCount;
+        int suspendCount = obj.suspendCount;
         if (suspendCount != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(32, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt32(suspendCount, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(32, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(suspendCount, writer);
         }
 
-        int stageId = a.stageId;
+        int stageId = obj.stageId;
         if (stageId != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(33, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt32(stageId, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(33, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(stageId, writer);
         }
 
-        bool isNicoNicoPublishing = a.isNicoNicoPublishing;
-        bool flag13 = isNicoNicoPublishing;
-        if (flag13)
+        bool isNicoNicoPublishing = obj.isNicoNicoPublishing;
+        if (isNicoNicoPublishing)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(40, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteBoolean(isNicoNicoPublishing, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(40, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteBoolean(isNicoNicoPublishing, writer);
         }
 
         // maxNicoNicoWatchCount is written whether or not isNicoNicoPublishing is set. The two
         // fields are encoded independently.
-        int maxNicoNicoWatchCount = a.maxNicoNicoWatchCount;
+        int maxNicoNicoWatchCount = obj.maxNicoNicoWatchCount;
         if (maxNicoNicoWatchCount != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(41, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt32(maxNicoNicoWatchCount, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(41, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(maxNicoNicoWatchCount, writer);
         }
 
-        structure.BattleType battleType = a.battleType;
+        structure.BattleType battleType = obj.battleType;
         // BattleType accepts 0 to 4, BattleResult 0 to 3. Value 0 is left out as the default.
-        bool flag14 = battleType != (structure.BattleType)0;
-        if (flag14)
+        bool hasBattleType = battleType != structure.BattleType.BATTLE_TYPE_RANKING;
+        if (hasBattleType)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(50, ProtoBuf.WireType.Variant, b);
-            structure.BattleType value2 = battleType;
-            if (value2 == (structure.BattleType)0)
+            ProtoBuf.ProtoWriter.WriteFieldHeader(50, ProtoBuf.WireType.Variant, writer);
+            structure.BattleType value = battleType;
+            if (value == structure.BattleType.BATTLE_TYPE_RANKING)
             {
-                ProtoBuf.ProtoWriter.WriteInt32(0, b);
+                ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             }
-            else if (value2 == (structure.BattleType)1)
+            else if (value == structure.BattleType.BATTLE_TYPE_ARENA_1)
             {
-                ProtoBuf.ProtoWriter.WriteInt32(1, b);
+                ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             }
-            else if (value2 == (structure.BattleType)2)
+            else if (value == structure.BattleType.BATTLE_TYPE_ARENA_2)
             {
-                ProtoBuf.ProtoWriter.WriteInt32(2, b);
+                ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             }
-            else if (value2 == (structure.BattleType)3)
+            else if (value == structure.BattleType.BATTLE_TYPE_RECALL)
             {
-                ProtoBuf.ProtoWriter.WriteInt32(3, b);
+                ProtoBuf.ProtoWriter.WriteInt32(3, writer);
             }
-            else if (value2 == (structure.BattleType)4)
+            else if (value == structure.BattleType.BATTLE_TYPE_DORMITORY_BATLLE)
             {
-                ProtoBuf.ProtoWriter.WriteInt32(4, b);
+                ProtoBuf.ProtoWriter.WriteInt32(4, writer);
             }
             else
             {
-                ProtoBuf.ProtoWriter.ThrowEnumException(b, value2);
+                ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
             }
         }
 
-        int eventId = a.eventId;
+        int eventId = obj.eventId;
         if (eventId != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(51, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt32(eventId, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(51, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(eventId, writer);
         }
 
         // Field 99 encodes to a two-byte header: (99 << 3) | 0 = 792, written as 0x98 0x06.
-        bool isDebugFinish = a.isDebugFinish;
-        bool flag15 = isDebugFinish;
-        if (flag15)
+        bool isDebugFinish = obj.isDebugFinish;
+        if (isDebugFinish)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(99, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteBoolean(isDebugFinish, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(99, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteBoolean(isDebugFinish, writer);
         }
 
         // Unknown fields kept from an earlier read are written here, after field 99.
-        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 
         #endregion
     }
@@ -652,45 +632,43 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
     /// Reads a ReqFinishBattle. Any existing nested score and cards are passed into their readers,
     /// so a repeated field merges into the same object instead of replacing it.
     /// </summary>
-    private static message.ReqFinishBattle Read(message.ReqFinishBattle a, ProtoBuf.ProtoReader b)
+    private static message.ReqFinishBattle Read(message.ReqFinishBattle obj, ProtoBuf.ProtoReader reader)
     {
         #region 自動生成
 
         // These locals keep the last parsed enum values. Each one is copied to the object only
         // when its own field appears.
-        structure.BattleResult result = (structure.BattleResult)0;
-        structure.BattleType battleType = (structure.BattleType)0;
+        structure.BattleResult result = structure.BattleResult.BATTLE_RESULT_NONE;
+        structure.BattleType battleType = structure.BattleType.BATTLE_TYPE_RANKING;
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
             switch (num)
             {
                 default:
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
-                        message.ReqFinishBattle reqFinishBattle = new message.ReqFinishBattle();
-                        ProtoBuf.ProtoReader.NoteObject(reqFinishBattle, b);
-                        a = reqFinishBattle;
+                        obj = new message.ReqFinishBattle();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
 
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
                 }
 
                 case 1:
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
-                        message.ReqFinishBattle reqFinishBattle = new message.ReqFinishBattle();
-                        ProtoBuf.ProtoReader.NoteObject(reqFinishBattle, b);
-                        a = reqFinishBattle;
+                        obj = new message.ReqFinishBattle();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
 
-                    string text = b.ReadString();
-                    if (text != null)
+                    string roomId = reader.ReadString();
+                    if (roomId != null)
                     {
-                        a.roomId = text;
+                        obj.roomId = roomId;
                     }
 
                     break;
@@ -698,39 +676,37 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 
                 case 2:
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
-                        message.ReqFinishBattle reqFinishBattle = new message.ReqFinishBattle();
-                        ProtoBuf.ProtoReader.NoteObject(reqFinishBattle, b);
-                        a = reqFinishBattle;
+                        obj = new message.ReqFinishBattle();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
 
-                    bool isHost = b.ReadBoolean();
-                    a.isHost = isHost;
+                    bool isHost = reader.ReadBoolean();
+                    obj.isHost = isHost;
                     continue;
                 }
 
                 case 3:
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
-                        message.ReqFinishBattle reqFinishBattle = new message.ReqFinishBattle();
-                        ProtoBuf.ProtoReader.NoteObject(reqFinishBattle, b);
-                        a = reqFinishBattle;
+                        obj = new message.ReqFinishBattle();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
 
                     // Wire values outside 0 to 3 throw through ThrowEnumException. The remaining
                     // fields of the message are then not read.
-                    int num2 = b.ReadInt32();
-                    if (num2 != 0)
+                    int resultValue = reader.ReadInt32();
+                    if (resultValue != 0)
                     {
-                        if (num2 != 1)
+                        if (resultValue != 1)
                         {
-                            if (num2 != 2)
+                            if (resultValue != 2)
                             {
-                                if (num2 != 3)
+                                if (resultValue != 3)
                                 {
-                                    b.ThrowEnumException(typeof(structure.BattleResult), num2);
+                                    reader.ThrowEnumException(typeof(structure.BattleResult), resultValue);
                                 }
                                 else
                                 {
@@ -749,37 +725,36 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                     }
                     else
                     {
-                        result = (structure.BattleResult)0;
+                        result = structure.BattleResult.BATTLE_RESULT_NONE;
                     }
 
-                    a.result = result;
+                    obj.result = result;
                     continue;
                 }
 
                 case 4:
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
-                        message.ReqFinishBattle reqFinishBattle = new message.ReqFinishBattle();
-                        ProtoBuf.ProtoReader.NoteObject(reqFinishBattle, b);
-                        a = reqFinishBattle;
+                        obj = new message.ReqFinishBattle();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
 
                     // The current score, possibly null, is passed in so that the nested reader can
                     // fill it in place. StartSubItem limits that reader to the length-prefixed
                     // bytes of this field.
-                    structure.BattleScore score = a.score;
-                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
-                    structure.BattleScore battleScore = Read(score, b);
+                    structure.BattleScore score = obj.score;
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                    structure.BattleScore scoreResult = Read(score, reader);
                     // EndSubItem must follow the nested Read. It checks that the sub-item was
                     // fully consumed before the outer loop continues.
-                    ProtoBuf.ProtoReader.EndSubItem(token, b);
+                    ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     // The result is assigned back because the nested reader may have created a new
                     // instance when the existing score was null.
-                    bool flag = battleScore != null;
-                    if (flag)
+                    bool hasScore = scoreResult != null;
+                    if (hasScore)
                     {
-                        a.score = battleScore;
+                        obj.score = scoreResult;
                     }
 
                     break;
@@ -787,79 +762,74 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 
                 case 5:
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
-                        message.ReqFinishBattle reqFinishBattle = new message.ReqFinishBattle();
-                        ProtoBuf.ProtoReader.NoteObject(reqFinishBattle, b);
-                        a = reqFinishBattle;
+                        obj = new message.ReqFinishBattle();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
 
-                    int teamRank = b.ReadInt32();
-                    a.teamRank = teamRank;
+                    int teamRank = reader.ReadInt32();
+                    obj.teamRank = teamRank;
                     continue;
                 }
 
                 case 6:
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
-                        message.ReqFinishBattle reqFinishBattle = new message.ReqFinishBattle();
-                        ProtoBuf.ProtoReader.NoteObject(reqFinishBattle, b);
-                        a = reqFinishBattle;
+                        obj = new message.ReqFinishBattle();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
 
-                    int useHeroId = b.ReadInt32();
-                    a.useHeroId = useHeroId;
+                    int useHeroId = reader.ReadInt32();
+                    obj.useHeroId = useHeroId;
                     continue;
                 }
 
                 case 7:
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
-                        message.ReqFinishBattle reqFinishBattle = new message.ReqFinishBattle();
-                        ProtoBuf.ProtoReader.NoteObject(reqFinishBattle, b);
-                        a = reqFinishBattle;
+                        obj = new message.ReqFinishBattle();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
 
-                    bool isCustomBattle = b.ReadBoolean();
-                    a.isCustomBattle = isCustomBattle;
+                    bool isCustomBattle = reader.ReadBoolean();
+                    obj.isCustomBattle = isCustomBattle;
                     continue;
                 }
 
                 case 8:
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
-                        message.ReqFinishBattle reqFinishBattle = new message.ReqFinishBattle();
-                        ProtoBuf.ProtoReader.NoteObject(reqFinishBattle, b);
-                        a = reqFinishBattle;
+                        obj = new message.ReqFinishBattle();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
 
-                    int useCostumeId = b.ReadInt32();
-                    a.useCostumeId = useCostumeId;
+                    int useCostumeId = reader.ReadInt32();
+                    obj.useCostumeId = useCostumeId;
                     continue;
                 }
 
                 case 10:
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
-                        message.ReqFinishBattle reqFinishBattle = new message.ReqFinishBattle();
-                        ProtoBuf.ProtoReader.NoteObject(reqFinishBattle, b);
-                        a = reqFinishBattle;
+                        obj = new message.ReqFinishBattle();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
 
                     // Each card slot is merged with its current value, the same way as score.
                     // Sending field 10 twice merges both payloads into card1.
-                    message.ReqFinishBattle.Card card = a.card1;
-                    ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(b);
-                    message.ReqFinishBattle.Card card2 = Read(card, b);
-                    ProtoBuf.ProtoReader.EndSubItem(token2, b);
-                    bool flag2 = card2 != null;
-                    if (flag2)
+                    message.ReqFinishBattle.Card card1 = obj.card1;
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                    message.ReqFinishBattle.Card card1Result = Read(card1, reader);
+                    ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    bool hasCard1 = card1Result != null;
+                    if (hasCard1)
                     {
-                        a.card1 = card2;
+                        obj.card1 = card1Result;
                     }
 
                     break;
@@ -867,21 +837,20 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 
                 case 11:
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
-                        message.ReqFinishBattle reqFinishBattle = new message.ReqFinishBattle();
-                        ProtoBuf.ProtoReader.NoteObject(reqFinishBattle, b);
-                        a = reqFinishBattle;
+                        obj = new message.ReqFinishBattle();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
 
-                    message.ReqFinishBattle.Card card = a.card2;
-                    ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoReader.StartSubItem(b);
-                    message.ReqFinishBattle.Card card3 = Read(card, b);
-                    ProtoBuf.ProtoReader.EndSubItem(token3, b);
-                    bool flag3 = card3 != null;
-                    if (flag3)
+                    message.ReqFinishBattle.Card card2 = obj.card2;
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                    message.ReqFinishBattle.Card card2Result = Read(card2, reader);
+                    ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    bool hasCard2 = card2Result != null;
+                    if (hasCard2)
                     {
-                        a.card2 = card3;
+                        obj.card2 = card2Result;
                     }
 
                     break;
@@ -889,21 +858,20 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 
                 case 12:
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
-                        message.ReqFinishBattle reqFinishBattle = new message.ReqFinishBattle();
-                        ProtoBuf.ProtoReader.NoteObject(reqFinishBattle, b);
-                        a = reqFinishBattle;
+                        obj = new message.ReqFinishBattle();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
 
-                    message.ReqFinishBattle.Card card = a.card3;
-                    ProtoBuf.SubItemToken token4 = ProtoBuf.ProtoReader.StartSubItem(b);
-                    message.ReqFinishBattle.Card card4 = Read(card, b);
-                    ProtoBuf.ProtoReader.EndSubItem(token4, b);
-                    bool flag4 = card4 != null;
-                    if (flag4)
+                    message.ReqFinishBattle.Card card3 = obj.card3;
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                    message.ReqFinishBattle.Card card3Result = Read(card3, reader);
+                    ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    bool hasCard3 = card3Result != null;
+                    if (hasCard3)
                     {
-                        a.card3 = card4;
+                        obj.card3 = card3Result;
                     }
 
                     break;
@@ -911,21 +879,20 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 
                 case 13:
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
-                        message.ReqFinishBattle reqFinishBattle = new message.ReqFinishBattle();
-                        ProtoBuf.ProtoReader.NoteObject(reqFinishBattle, b);
-                        a = reqFinishBattle;
+                        obj = new message.ReqFinishBattle();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
 
-                    message.ReqFinishBattle.Card card = a.card4;
-                    ProtoBuf.SubItemToken token5 = ProtoBuf.ProtoReader.StartSubItem(b);
-                    message.ReqFinishBattle.Card card5 = Read(card, b);
-                    ProtoBuf.ProtoReader.EndSubItem(token5, b);
-                    bool flag5 = card5 != null;
-                    if (flag5)
+                    message.ReqFinishBattle.Card card4 = obj.card4;
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                    message.ReqFinishBattle.Card card4Result = Read(card4, reader);
+                    ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    bool hasCard4 = card4Result != null;
+                    if (hasCard4)
                     {
-                        a.card4 = card5;
+                        obj.card4 = card4Result;
                     }
 
                     break;
@@ -933,226 +900,212 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 
                 case 20:
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
-                        message.ReqFinishBattle reqFinishBattle = new message.ReqFinishBattle();
-                        ProtoBuf.ProtoReader.NoteObject(reqFinishBattle, b);
-                        a = reqFinishBattle;
+                        obj = new message.ReqFinishBattle();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
 
-                    bool isUpdateMainDeckHero = b.ReadBoolean();
-                    a.isUpdateMainDeckHero = isUpdateMainDeckHero;
+                    bool isUpdateMainDeckHero = reader.ReadBoolean();
+                    obj.isUpdateMainDeckHero = isUpdateMainDeckHero;
                     continue;
                 }
 
                 case 21:
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
-                        message.ReqFinishBattle reqFinishBattle = new message.ReqFinishBattle();
-                        ProtoBuf.ProtoReader.NoteObject(reqFinishBattle, b);
-                        a = reqFinishBattle;
+                        obj = new message.ReqFinishBattle();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
 
-                    int mainHeroId = b.ReadInt32();
-                    a.mainHeroId = mainHeroId;
+                    int mainHeroId = reader.ReadInt32();
+                    obj.mainHeroId = mainHeroId;
                     continue;
                 }
 
                 case 22:
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
-                        message.ReqFinishBattle reqFinishBattle = new message.ReqFinishBattle();
-                        ProtoBuf.ProtoReader.NoteObject(reqFinishBattle, b);
-                        a = reqFinishBattle;
+                        obj = new message.ReqFinishBattle();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
 
-                    int mainDeckId = b.ReadInt32();
-                    a.mainDeckId = mainDeckId;
+                    int mainDeckId = reader.ReadInt32();
+                    obj.mainDeckId = mainDeckId;
                     continue;
                 }
 
                 case 23:
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
-                        message.ReqFinishBattle reqFinishBattle = new message.ReqFinishBattle();
-                        ProtoBuf.ProtoReader.NoteObject(reqFinishBattle, b);
-                        a = reqFinishBattle;
+                        obj = new message.ReqFinishBattle();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
 
-                    int mainCostumeId = b.ReadInt32();
-                    a.mainCostumeId = mainCostumeId;
+                    int mainCostumeId = reader.ReadInt32();
+                    obj.mainCostumeId = mainCostumeId;
                     continue;
                 }
 
                 case 30:
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
-                        message.ReqFinishBattle reqFinishBattle = new message.ReqFinishBattle();
-                        ProtoBuf.ProtoReader.NoteObject(reqFinishBattle, b);
-                        a = reqFinishBattle;
+                        obj = new message.ReqFinishBattle();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
 
-                    int blueTeamLandCount = b.ReadInt32();
-                    a.blueTeamLandCount = blueTeamLandCount;
+                    int blueTeamLandCount = reader.ReadInt32();
+                    obj.blueTeamLandCount = blueTeamLandCount;
                     continue;
                 }
 
                 case 31:
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
-                        message.ReqFinishBattle reqFinishBattle = new message.ReqFinishBattle();
-                        ProtoBuf.ProtoReader.NoteObject(reqFinishBattle, b);
-                        a = reqFinishBattle;
+                        obj = new message.ReqFinishBattle();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
 
-                    int redTeamLandCount = b.ReadInt32();
-                    a.redTeamLandCount = redTeamLandCount;
+                    int redTeamLandCount = reader.ReadInt32();
+                    obj.redTeamLandCount = redTeamLandCount;
                     continue;
                 }
 
                 case 32:
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
-                        message.ReqFinishBattle reqFinishBattle = new message.ReqFinishBattle();
-                        ProtoBuf.ProtoReader.NoteObject(reqFinishBattle, b);
-                        a = reqFinishBattle;
+                        obj = new message.ReqFinishBattle();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
 
-                    int suspendCount = b.ReadInt32();
-                    a.suspendCount = suspendCount;
+                    int suspendCount = reader.ReadInt32();
+                    obj.suspendCount = suspendCount;
                     continue;
                 }
 
                 case 33:
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
-                        message.ReqFinishBattle reqFinishBattle = new message.ReqFinishBattle();
-                        ProtoBuf.ProtoReader.NoteObject(reqFinishBattle, b);
-                        a = reqFinishBattle;
+                        obj = new message.ReqFinishBattle();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
 
-                    int stageId = b.ReadInt32();
-                    a.stageId = stageId;
+                    int stageId = reader.ReadInt32();
+                    obj.stageId = stageId;
                     continue;
                 }
 
                 case 40:
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
-                        message.ReqFinishBattle reqFinishBattle = new message.ReqFinishBattle();
-                        ProtoBuf.ProtoReader.NoteObject(reqFinishBattle, b);
-                        a = reqFinishBattle;
+                        obj = new message.ReqFinishBattle();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
 
-                    bool isNicoNicoPublishing = b.ReadBoolean();
-                    a.isNicoNicoPublishing = isNicoNicoPublishing;
+                    bool isNicoNicoPublishing = reader.ReadBoolean();
+                    obj.isNicoNicoPublishing = isNicoNicoPublishing;
                     continue;
                 }
 
                 case 41:
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
-                        message.ReqFinishBattle reqFinishBattle = new message.ReqFinishBattle();
-                        ProtoBuf.ProtoReader.NoteObject(reqFinishBattle, b);
-                        a = reqFinishBattle;
+                        obj = new message.ReqFinishBattle();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
 
-                    int maxNicoNicoWatchCount = b.ReadInt32();
-                    a.maxNicoNicoWatchCount = maxNicoNicoWatchCount;
+                    int maxNicoNicoWatchCount = reader.ReadInt32();
+                    obj.maxNicoNicoWatchCount = maxNicoNicoWatchCount;
                     continue;
                 }
 
                 case 50:
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
-                        message.ReqFinishBattle reqFinishBattle = new message.ReqFinishBattle();
-                        ProtoBuf.ProtoReader.NoteObject(reqFinishBattle, b);
-                        a = reqFinishBattle;
+                        obj = new message.ReqFinishBattle();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
 
-                    int num3 = b.ReadInt32();
-                    if (num3 != 0)
+                    int battleTypeValue = reader.ReadInt32();
+                    if (battleTypeValue != 0)
                     {
-                        if (num3 != 1)
+                        if (battleTypeValue != 1)
                         {
-                            if (num3 != 2)
+                            if (battleTypeValue != 2)
                             {
-                                if (num3 != 3 && num3 != 4)
+                                if (battleTypeValue != 3 && battleTypeValue != 4)
                                 {
-                                    b.ThrowEnumException(typeof(structure.BattleType), num3);
+                                    reader.ThrowEnumException(typeof(structure.BattleType), battleTypeValue);
                                 }
                                 else
                                 {
-                                    battleType = (structure.BattleType)num3;
+                                    battleType = (structure.BattleType)battleTypeValue;
                                 }
                             }
                             else
                             {
-                                battleType = (structure.BattleType)2;
+                                battleType = structure.BattleType.BATTLE_TYPE_ARENA_2;
                             }
                         }
                         else
                         {
-                            battleType = (structure.BattleType)1;
+                            battleType = structure.BattleType.BATTLE_TYPE_ARENA_1;
                         }
                     }
                     else
                     {
-                        battleType = (structure.BattleType)0;
+                        battleType = structure.BattleType.BATTLE_TYPE_RANKING;
                     }
 
-                    a.battleType = battleType;
+                    obj.battleType = battleType;
                     continue;
                 }
 
                 case 51:
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
-                        message.ReqFinishBattle reqFinishBattle = new message.ReqFinishBattle();
-                        ProtoBuf.ProtoReader.NoteObject(reqFinishBattle, b);
-                        a = reqFinishBattle;
+                        obj = new message.ReqFinishBattle();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
 
-                    int eventId = b.ReadInt32();
-                    a.eventId = eventId;
+                    int eventId = reader.ReadInt32();
+                    obj.eventId = eventId;
                     continue;
                 }
 
                 case 99:
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
-                        message.ReqFinishBattle reqFinishBattle = new message.ReqFinishBattle();
-                        ProtoBuf.ProtoReader.NoteObject(reqFinishBattle, b);
-                        a = reqFinishBattle;
+                        obj = new message.ReqFinishBattle();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
 
-                    bool isDebugFinish = b.ReadBoolean();
-                    a.isDebugFinish = isDebugFinish;
+                    bool isDebugFinish = reader.ReadBoolean();
+                    obj.isDebugFinish = isDebugFinish;
                     continue;
                 }
             }
         }
 
-        if (a == null)
+        if (obj == null)
         {
-            message.ReqFinishBattle reqFinishBattle = new message.ReqFinishBattle();
-            ProtoBuf.ProtoReader.NoteObject(reqFinishBattle, b);
-            a = reqFinishBattle;
+            obj = new message.ReqFinishBattle();
+            ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
 
-        return a;
+        return obj;
 
         #endregion
     }
@@ -1160,52 +1113,52 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
     /// <summary>
     /// Writes one Card. Fields 1 to 5 are all int32, and zero values are left out.
     /// </summary>
-    private static void Write(message.ReqFinishBattle.Card a, ProtoBuf.ProtoWriter b)
+    private static void Write(message.ReqFinishBattle.Card obj, ProtoBuf.ProtoWriter writer)
     {
         #region 自動生成
 
-        bool flag = a.GetType() != typeof(message.ReqFinishBattle.Card);
-        if (flag)
+        bool isSubtype = obj.GetType() != typeof(message.ReqFinishBattle.Card);
+        if (isSubtype)
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqFinishBattle.Card), a.GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqFinishBattle.Card), obj.GetType());
         }
 
-        int cardId = a.cardId;
+        int cardId = obj.cardId;
         if (cardId != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt32(cardId, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(cardId, writer);
         }
 
-        int useCount = a.useCount;
+        int useCount = obj.useCount;
         if (useCount != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt32(useCount, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(useCount, writer);
         }
 
-        int exp = a.exp;
+        int exp = obj.exp;
         if (exp != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt32(exp, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(exp, writer);
         }
 
-        int count = a.count;
+        int count = obj.count;
         if (count != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt32(count, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(count, writer);
         }
 
-        int limitBreak = a.limitBreak;
+        int limitBreak = obj.limitBreak;
         if (limitBreak != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt32(limitBreak, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(limitBreak, writer);
         }
 
-        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 
         #endregion
     }
@@ -1214,95 +1167,89 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
     /// Reads one Card, normally inside a length-limited sub-item. The loop therefore ends at the
     /// sub-item boundary rather than at the end of the whole stream.
     /// </summary>
-    private static message.ReqFinishBattle.Card Read(message.ReqFinishBattle.Card a, ProtoBuf.ProtoReader b)
+    private static message.ReqFinishBattle.Card Read(message.ReqFinishBattle.Card obj, ProtoBuf.ProtoReader reader)
     {
         #region 自動生成
 
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
             switch (num)
             {
                 default:
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
-                        message.ReqFinishBattle.Card card = new message.ReqFinishBattle.Card();
-                        ProtoBuf.ProtoReader.NoteObject(card, b);
-                        a = card;
+                        obj = new message.ReqFinishBattle.Card();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
 
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
                 }
 
                 case 1:
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
-                        message.ReqFinishBattle.Card card = new message.ReqFinishBattle.Card();
-                        ProtoBuf.ProtoReader.NoteObject(card, b);
-                        a = card;
+                        obj = new message.ReqFinishBattle.Card();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
 
-                    int cardId = b.ReadInt32();
-                    a.cardId = cardId;
+                    int cardId = reader.ReadInt32();
+                    obj.cardId = cardId;
                     break;
                 }
 
                 case 2:
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
-                        message.ReqFinishBattle.Card card = new message.ReqFinishBattle.Card();
-                        ProtoBuf.ProtoReader.NoteObject(card, b);
-                        a = card;
+                        obj = new message.ReqFinishBattle.Card();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
 
-                    int useCount = b.ReadInt32();
-                    a.useCount = useCount;
+                    int useCount = reader.ReadInt32();
+                    obj.useCount = useCount;
                     continue;
                 }
 
                 case 3:
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
-                        message.ReqFinishBattle.Card card = new message.ReqFinishBattle.Card();
-                        ProtoBuf.ProtoReader.NoteObject(card, b);
-                        a = card;
+                        obj = new message.ReqFinishBattle.Card();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
 
-                    int exp = b.ReadInt32();
-                    a.exp = exp;
+                    int exp = reader.ReadInt32();
+                    obj.exp = exp;
                     continue;
                 }
 
                 case 4:
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
-                        message.ReqFinishBattle.Card card = new message.ReqFinishBattle.Card();
-                        ProtoBuf.ProtoReader.NoteObject(card, b);
-                        a = card;
+                        obj = new message.ReqFinishBattle.Card();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
 
-                    int count = b.ReadInt32();
-                    a.count = count;
+                    int count = reader.ReadInt32();
+                    obj.count = count;
                     continue;
                 }
 
                 case 5:
                 {
-                    if (a == null)
+                    if (obj == null)
                     {
-                        message.ReqFinishBattle.Card card = new message.ReqFinishBattle.Card();
-                        ProtoBuf.ProtoReader.NoteObject(card, b);
-                        a = card;
+                        obj = new message.ReqFinishBattle.Card();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
 
-                    int limitBreak = b.ReadInt32();
-                    a.limitBreak = limitBreak;
+                    int limitBreak = reader.ReadInt32();
+                    obj.limitBreak = limitBreak;
                     continue;
                 }
             }
@@ -1310,14 +1257,13 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 
         // A card field with an empty payload still yields a Card with every value at 0, so the
         // slot is filled rather than left null.
-        if (a == null)
+        if (obj == null)
         {
-            message.ReqFinishBattle.Card card = new message.ReqFinishBattle.Card();
-            ProtoBuf.ProtoReader.NoteObject(card, b);
-            a = card;
+            obj = new message.ReqFinishBattle.Card();
+            ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
 
-        return a;
+        return obj;
 
         #endregion
     }
@@ -1326,24 +1272,24 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
     /// Writes a ReqFinishCustomRoom. Its only known field is roomId as field 1. A zero roomId
     /// produces an empty body apart from any extension data.
     /// </summary>
-    private static void Write(message.ReqFinishCustomRoom a, ProtoBuf.ProtoWriter b)
+    private static void Write(message.ReqFinishCustomRoom obj, ProtoBuf.ProtoWriter writer)
     {
         #region 自動生成
 
-        bool flag = a.GetType() != typeof(message.ReqFinishCustomRoom);
-        if (flag)
+        bool isSubtype = obj.GetType() != typeof(message.ReqFinishCustomRoom);
+        if (isSubtype)
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqFinishCustomRoom), a.GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqFinishCustomRoom), obj.GetType());
         }
 
-        int roomId = a.roomId;
+        int roomId = obj.roomId;
         if (roomId != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt32(roomId, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(roomId, writer);
         }
 
-        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 
         #endregion
     }
