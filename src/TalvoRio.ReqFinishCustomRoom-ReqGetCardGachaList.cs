@@ -12,21 +12,20 @@
         /// </summary>
         private static message.ReqFinishCustomRoom Read(message.ReqFinishCustomRoom obj, ProtoReader reader)
         {
-            int num4;
+            int fieldNumber;
             // ReadFieldHeader returns 0 at the end of the message or sub-item scope, so the loop
             // ends there.
-            while ((num4 = reader.ReadFieldHeader()) > 0)
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0)
             {
-                if (num4 == 1)
+                if (fieldNumber == 1)
                 {
                     // The instance is created only when the first field arrives and is registered
                     // with NoteObject. This lets reader-side reference tracking see it before any
                     // of its fields are read.
                     if (obj == null)
                     {
-                        object objectToTrack = new message.ReqFinishCustomRoom();
-                        ProtoReader.NoteObject(objectToTrack, reader);
-                        obj = (message.ReqFinishCustomRoom) objectToTrack;
+                        obj = new message.ReqFinishCustomRoom();
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     // If field 1 appears more than once, the last value wins.
                     obj.roomId = reader.ReadInt32();
@@ -34,9 +33,8 @@
                 }
                 if (obj == null)
                 {
-                    object obj2 = new message.ReqFinishCustomRoom();
-                    ProtoReader.NoteObject(obj2, reader);
-                    obj = (message.ReqFinishCustomRoom) obj2;
+                    obj = new message.ReqFinishCustomRoom();
+                    ProtoReader.NoteObject(obj, reader);
                 }
                 // Unknown field numbers are stored on the object rather than skipped. Write
                 // appends them again, so fields this model does not know survive a round trip.
@@ -46,9 +44,8 @@
             // back.
             if (obj == null)
             {
-                object obj3 = new message.ReqFinishCustomRoom();
-                ProtoReader.NoteObject(obj3, reader);
-                obj = (message.ReqFinishCustomRoom) obj3;
+                obj = new message.ReqFinishCustomRoom();
+                ProtoReader.NoteObject(obj, reader);
             }
             return obj;
         }
@@ -61,34 +58,34 @@
         {
             // The layout is fixed for this exact type, so a subclass instance is rejected instead
             // of being written with some of its fields missing.
-            if (((object) obj).GetType() != typeof(message.ReqFinishHeroChallenge))
+            if (obj.GetType() != typeof(message.ReqFinishHeroChallenge))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqFinishHeroChallenge), ((object) obj).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqFinishHeroChallenge), obj.GetType());
             }
-            int num = obj.heroId;
+            int heroId = obj.heroId;
             // Zero is the wire default and is omitted. Because the reader leaves an absent field
             // untouched, a fresh object still reads back as 0.
-            if (num != 0)
+            if (heroId != 0)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(num, writer);
+                ProtoWriter.WriteInt32(heroId, writer);
             }
             // A null list and an empty list both produce no bytes, so the reader cannot tell them
             // apart.
             List<int> challengeNo = obj.challengeNo;
             if (challengeNo != null)
             {
-                List<int> list2 = challengeNo;
-                int num2 = 0;
-                int count = list2.Count;
+                List<int> challengeNoList = challengeNo;
+                int index = 0;
+                int count = challengeNoList.Count;
                 // The list is written unpacked, one header per element. For example, [5, 7]
                 // becomes 0x10 05 0x10 07, where 0x10 = (2 << 3) | Variant.
-                while (num2 < count)
+                while (index < count)
                 {
-                    int num3 = list2[num2];
+                    int item = challengeNoList[index];
                     ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-                    ProtoWriter.WriteInt32(num3, writer);
-                    num2++;
+                    ProtoWriter.WriteInt32(item, writer);
+                    index++;
                 }
             }
             // Unknown fields kept from an earlier read are written after all known fields.
@@ -101,76 +98,72 @@
         /// </summary>
         private static message.ReqFinishHeroChallenge Read(message.ReqFinishHeroChallenge obj, ProtoReader reader)
         {
-            int num4;
-            int num5;
-            while ((num4 = reader.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            int challengeNoTag;
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0)
             {
-                if (num4 == 1)
+                if (fieldNumber == 1)
                 {
                     if (obj == null)
                     {
-                        object objectToTrack = new message.ReqFinishHeroChallenge();
-                        ProtoReader.NoteObject(objectToTrack, reader);
-                        obj = (message.ReqFinishHeroChallenge) objectToTrack;
+                        obj = new message.ReqFinishHeroChallenge();
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     obj.heroId = reader.ReadInt32();
                     continue;
                 }
-                if (num4 == 2)
+                if (fieldNumber == 2)
                 {
                     if (obj == null)
                     {
-                        object obj3 = new message.ReqFinishHeroChallenge();
-                        ProtoReader.NoteObject(obj3, reader);
-                        obj = (message.ReqFinishHeroChallenge) obj3;
+                        obj = new message.ReqFinishHeroChallenge();
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     // New values are appended to whatever the list already holds, so reading into
                     // an existing object extends the list rather than replacing it.
-                    List<int> collection = obj.challengeNo;
-                    if (collection == null)
+                    List<int> challengeNo = obj.challengeNo;
+                    if (challengeNo == null)
                     {
-                        collection = new List<int>();
+                        challengeNo = new List<int>();
                     }
                     // A Variant wire type means one unpacked element. String (length-delimited)
                     // means a packed run, such as 0x12 02 05 07 for [5, 7].
                     if (reader.WireType != WireType.String)
                     {
-                        num5 = reader.FieldNumber;
+                        challengeNoTag = reader.FieldNumber;
                         // TryReadFieldHeader consumes each following header only if it has the
                         // same field number. This reads a run of consecutive elements in one pass,
                         // and the outer loop resumes on the first other field.
                         do
                         {
-                            collection.Add(reader.ReadInt32());
+                            challengeNo.Add(reader.ReadInt32());
                         }
-                        while (reader.TryReadFieldHeader(num5));
+                        while (reader.TryReadFieldHeader(challengeNoTag));
                         continue;
                     }
                     // A packed run is a sub-item whose length bounds the reads. HasSubValue turns
                     // false when those bytes are used up.
-                    SubItemToken token2 = ProtoReader.StartSubItem(reader);
+                    SubItemToken token = ProtoReader.StartSubItem(reader);
                     while (ProtoReader.HasSubValue(WireType.Variant, reader))
                     {
-                        collection.Add(reader.ReadInt32());
+                        challengeNo.Add(reader.ReadInt32());
                     }
                     // EndSubItem checks that the reader landed exactly on the sub-item's end
                     // before the outer loop continues.
-                    ProtoReader.EndSubItem(token2, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     continue;
                 }
                 if (obj == null)
                 {
-                    object obj5 = new message.ReqFinishHeroChallenge();
-                    ProtoReader.NoteObject(obj5, reader);
-                    obj = (message.ReqFinishHeroChallenge) obj5;
+                    obj = new message.ReqFinishHeroChallenge();
+                    ProtoReader.NoteObject(obj, reader);
                 }
                 reader.AppendExtensionData(obj);
             }
             if (obj == null)
             {
-                object obj6 = new message.ReqFinishHeroChallenge();
-                ProtoReader.NoteObject(obj6, reader);
-                obj = (message.ReqFinishHeroChallenge) obj6;
+                obj = new message.ReqFinishHeroChallenge();
+                ProtoReader.NoteObject(obj, reader);
             }
             return obj;
         }
@@ -181,21 +174,21 @@
         /// </summary>
         private static void Write(message.ReqFinishSingleBattle obj, ProtoWriter writer)
         {
-            if (((object) obj).GetType() != typeof(message.ReqFinishSingleBattle))
+            if (obj.GetType() != typeof(message.ReqFinishSingleBattle))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqFinishSingleBattle), ((object) obj).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqFinishSingleBattle), obj.GetType());
             }
             structure.BattleResult battleResult = obj.result;
-            // Result 0 is the default and is not written, so case 0 below is reached only through
-            // the switch's full mapping.
-            if (battleResult != 0)
+            // Result 0 is the default and is not written, so case BATTLE_RESULT_NONE below is
+            // reached only through the switch's full mapping.
+            if (battleResult != structure.BattleResult.BATTLE_RESULT_NONE)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 // Only the values 0 to 3 are allowed on the wire. Any other BattleResult value
                 // throws here instead of sending a number the reader would reject.
                 switch (battleResult)
                 {
-                    case 0:
+                    case structure.BattleResult.BATTLE_RESULT_NONE:
                         ProtoWriter.WriteInt32(0, writer);
                         break;
                     
@@ -226,17 +219,17 @@
                 Write(score, writer);
                 ProtoWriter.EndSubItem(token, writer);
             }
-            int num = obj.heroId;
-            if (num != 0)
+            int heroId = obj.heroId;
+            if (heroId != 0)
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(num, writer);
+                ProtoWriter.WriteInt32(heroId, writer);
             }
-            int num2 = obj.challengeNo;
-            if (num2 != 0)
+            int challengeNo = obj.challengeNo;
+            if (challengeNo != 0)
             {
                 ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(num2, writer);
+                ProtoWriter.WriteInt32(challengeNo, writer);
             }
             // Only true is written. False is the default and reads back unchanged.
             bool isChallengeSuccess = obj.isChallengeSuccess;
@@ -256,25 +249,24 @@
         {
             // This local holds the mapped enum value. It is overwritten on every field 1, so only
             // the last occurrence is kept.
-            structure.BattleResult result = 0;
-            int num6;
-            while ((num6 = reader.ReadFieldHeader()) > 0)
+            structure.BattleResult result = structure.BattleResult.BATTLE_RESULT_NONE;
+            int fieldNumber;
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0)
             {
-                if (num6 == 1)
+                if (fieldNumber == 1)
                 {
                     if (obj == null)
                     {
-                        object objectToTrack = new message.ReqFinishSingleBattle();
-                        ProtoReader.NoteObject(objectToTrack, reader);
-                        obj = (message.ReqFinishSingleBattle) objectToTrack;
+                        obj = new message.ReqFinishSingleBattle();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    num6 = reader.ReadInt32();
+                    int resultValue = reader.ReadInt32();
                     // The raw int is mapped case by case, so a value outside 0 to 3 raises an enum
                     // error instead of being stored as an undefined BattleResult.
-                    switch (num6)
+                    switch (resultValue)
                     {
                         case 0:
-                            result = 0;
+                            result = structure.BattleResult.BATTLE_RESULT_NONE;
                             break;
                         
                         case 1:
@@ -290,27 +282,25 @@
                             break;
                         
                         default:
-                            reader.ThrowEnumException(typeof(structure.BattleResult), num6);
+                            reader.ThrowEnumException(typeof(structure.BattleResult), resultValue);
                             break;
                     }
                     obj.result = result;
                     continue;
                 }
-                if (num6 == 2)
+                if (fieldNumber == 2)
                 {
                     if (obj == null)
                     {
-                        object obj3 = new message.ReqFinishSingleBattle();
-                        ProtoReader.NoteObject(obj3, reader);
-                        obj = (message.ReqFinishSingleBattle) obj3;
+                        obj = new message.ReqFinishSingleBattle();
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     // The existing score is passed to the nested Read, so a repeated field 2
                     // merges into the same BattleScore instead of replacing it.
                     structure.BattleScore score = obj.score;
                     SubItemToken token = ProtoReader.StartSubItem(reader);
-                    structure.BattleScore score2 = Read(score, reader);
+                    score = Read(score, reader);
                     ProtoReader.EndSubItem(token, reader);
-                    score = score2;
                     // The nested Read returns a non-null instance in the paths shown. This check
                     // still keeps a present score from being cleared.
                     if (score != null)
@@ -319,55 +309,47 @@
                     }
                     continue;
                 }
-                if (num6 == 3)
+                if (fieldNumber == 3)
                 {
                     if (obj == null)
                     {
-                        object obj5 = new message.ReqFinishSingleBattle();
-                        ProtoReader.NoteObject(obj5, reader);
-                        obj = (message.ReqFinishSingleBattle) obj5;
+                        obj = new message.ReqFinishSingleBattle();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    num6 = reader.ReadInt32();
-                    obj.heroId = num6;
+                    obj.heroId = reader.ReadInt32();
                     continue;
                 }
-                if (num6 == 4)
+                if (fieldNumber == 4)
                 {
                     if (obj == null)
                     {
-                        object obj6 = new message.ReqFinishSingleBattle();
-                        ProtoReader.NoteObject(obj6, reader);
-                        obj = (message.ReqFinishSingleBattle) obj6;
+                        obj = new message.ReqFinishSingleBattle();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    num6 = reader.ReadInt32();
-                    obj.challengeNo = num6;
+                    obj.challengeNo = reader.ReadInt32();
                     continue;
                 }
-                if (num6 == 5)
+                if (fieldNumber == 5)
                 {
                     if (obj == null)
                     {
-                        object obj7 = new message.ReqFinishSingleBattle();
-                        ProtoReader.NoteObject(obj7, reader);
-                        obj = (message.ReqFinishSingleBattle) obj7;
+                        obj = new message.ReqFinishSingleBattle();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    bool flag = reader.ReadBoolean();
-                    obj.isChallengeSuccess = flag;
+                    obj.isChallengeSuccess = reader.ReadBoolean();
                     continue;
                 }
                 if (obj == null)
                 {
-                    object obj8 = new message.ReqFinishSingleBattle();
-                    ProtoReader.NoteObject(obj8, reader);
-                    obj = (message.ReqFinishSingleBattle) obj8;
+                    obj = new message.ReqFinishSingleBattle();
+                    ProtoReader.NoteObject(obj, reader);
                 }
                 reader.AppendExtensionData(obj);
             }
             if (obj == null)
             {
-                object obj9 = new message.ReqFinishSingleBattle();
-                ProtoReader.NoteObject(obj9, reader);
-                obj = (message.ReqFinishSingleBattle) obj9;
+                obj = new message.ReqFinishSingleBattle();
+                ProtoReader.NoteObject(obj, reader);
             }
             return obj;
         }
@@ -378,23 +360,23 @@
         /// </summary>
         private static void Write(message.ReqFinishTutorialBattle obj, ProtoWriter writer)
         {
-            if (((object) obj).GetType() != typeof(message.ReqFinishTutorialBattle))
+            if (obj.GetType() != typeof(message.ReqFinishTutorialBattle))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqFinishTutorialBattle), ((object) obj).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqFinishTutorialBattle), obj.GetType());
             }
             // A null or empty list writes nothing at all.
             List<int> tutorialId = obj.tutorialId;
             if (tutorialId != null)
             {
-                List<int> list2 = tutorialId;
-                int num = 0;
-                int count = list2.Count;
-                while (num < count)
+                List<int> tutorialIdList = tutorialId;
+                int index = 0;
+                int count = tutorialIdList.Count;
+                while (index < count)
                 {
-                    int num2 = list2[num];
+                    int item = tutorialIdList[index];
                     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-                    ProtoWriter.WriteInt32(num2, writer);
-                    num++;
+                    ProtoWriter.WriteInt32(item, writer);
+                    index++;
                 }
             }
             ProtoWriter.AppendExtensionData(obj, writer);
@@ -406,57 +388,54 @@
         /// </summary>
         private static message.ReqFinishTutorialBattle Read(message.ReqFinishTutorialBattle obj, ProtoReader reader)
         {
-            int num4;
-            int num5;
-            while ((num4 = reader.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            int tutorialIdTag;
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0)
             {
-                if (num4 == 1)
+                if (fieldNumber == 1)
                 {
                     if (obj == null)
                     {
-                        object objectToTrack = new message.ReqFinishTutorialBattle();
-                        ProtoReader.NoteObject(objectToTrack, reader);
-                        obj = (message.ReqFinishTutorialBattle) objectToTrack;
+                        obj = new message.ReqFinishTutorialBattle();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    List<int> collection = obj.tutorialId;
-                    if (collection == null)
+                    List<int> tutorialId = obj.tutorialId;
+                    if (tutorialId == null)
                     {
-                        collection = new List<int>();
+                        tutorialId = new List<int>();
                     }
                     if (reader.WireType != WireType.String)
                     {
                         // Reads through consecutive field 1 headers. For example, 0x08 03 0x08 04
                         // adds 3 and then 4 in one pass.
-                        num5 = reader.FieldNumber;
+                        tutorialIdTag = reader.FieldNumber;
                         do
                         {
-                            collection.Add(reader.ReadInt32());
+                            tutorialId.Add(reader.ReadInt32());
                         }
-                        while (reader.TryReadFieldHeader(num5));
+                        while (reader.TryReadFieldHeader(tutorialIdTag));
                         continue;
                     }
                     // Packed form: the sub-item length sets how many Variant values are read.
-                    SubItemToken token2 = ProtoReader.StartSubItem(reader);
+                    SubItemToken token = ProtoReader.StartSubItem(reader);
                     while (ProtoReader.HasSubValue(WireType.Variant, reader))
                     {
-                        collection.Add(reader.ReadInt32());
+                        tutorialId.Add(reader.ReadInt32());
                     }
-                    ProtoReader.EndSubItem(token2, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     continue;
                 }
                 if (obj == null)
                 {
-                    object obj3 = new message.ReqFinishTutorialBattle();
-                    ProtoReader.NoteObject(obj3, reader);
-                    obj = (message.ReqFinishTutorialBattle) obj3;
+                    obj = new message.ReqFinishTutorialBattle();
+                    ProtoReader.NoteObject(obj, reader);
                 }
                 reader.AppendExtensionData(obj);
             }
             if (obj == null)
             {
-                object obj4 = new message.ReqFinishTutorialBattle();
-                ProtoReader.NoteObject(obj4, reader);
-                obj = (message.ReqFinishTutorialBattle) obj4;
+                obj = new message.ReqFinishTutorialBattle();
+                ProtoReader.NoteObject(obj, reader);
             }
             return obj;
         }
@@ -466,9 +445,9 @@
         /// </summary>
         private static void Write(message.ReqFollow obj, ProtoWriter writer)
         {
-            if (((object) obj).GetType() != typeof(message.ReqFollow))
+            if (obj.GetType() != typeof(message.ReqFollow))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqFollow), ((object) obj).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqFollow), obj.GetType());
             }
             int userId = obj.userId;
             if (userId != 0)
@@ -491,44 +470,40 @@
         /// </summary>
         private static message.ReqFollow Read(message.ReqFollow obj, ProtoReader reader)
         {
-            int num4;
-            while ((num4 = reader.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0)
             {
-                if (num4 == 1)
+                if (fieldNumber == 1)
                 {
                     if (obj == null)
                     {
-                        object objectToTrack = new message.ReqFollow();
-                        ProtoReader.NoteObject(objectToTrack, reader);
-                        obj = (message.ReqFollow) objectToTrack;
+                        obj = new message.ReqFollow();
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     obj.userId = reader.ReadInt32();
                     continue;
                 }
-                if (num4 == 2)
+                if (fieldNumber == 2)
                 {
                     if (obj == null)
                     {
-                        object obj3 = new message.ReqFollow();
-                        ProtoReader.NoteObject(obj3, reader);
-                        obj = (message.ReqFollow) obj3;
+                        obj = new message.ReqFollow();
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     obj.favoriteFlg = reader.ReadBoolean();
                     continue;
                 }
                 if (obj == null)
                 {
-                    object obj4 = new message.ReqFollow();
-                    ProtoReader.NoteObject(obj4, reader);
-                    obj = (message.ReqFollow) obj4;
+                    obj = new message.ReqFollow();
+                    ProtoReader.NoteObject(obj, reader);
                 }
                 reader.AppendExtensionData(obj);
             }
             if (obj == null)
             {
-                object obj5 = new message.ReqFollow();
-                ProtoReader.NoteObject(obj5, reader);
-                obj = (message.ReqFollow) obj5;
+                obj = new message.ReqFollow();
+                ProtoReader.NoteObject(obj, reader);
             }
             return obj;
         }
@@ -539,9 +514,9 @@
         /// </summary>
         private static void Write(message.ReqForceLeaveGuild obj, ProtoWriter writer)
         {
-            if (((object) obj).GetType() != typeof(message.ReqForceLeaveGuild))
+            if (obj.GetType() != typeof(message.ReqForceLeaveGuild))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqForceLeaveGuild), ((object) obj).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqForceLeaveGuild), obj.GetType());
             }
             int userId = obj.userId;
             if (userId != 0)
@@ -564,44 +539,40 @@
         /// </summary>
         private static message.ReqForceLeaveGuild Read(message.ReqForceLeaveGuild obj, ProtoReader reader)
         {
-            int num4;
-            while ((num4 = reader.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0)
             {
-                if (num4 == 1)
+                if (fieldNumber == 1)
                 {
                     if (obj == null)
                     {
-                        object objectToTrack = new message.ReqForceLeaveGuild();
-                        ProtoReader.NoteObject(objectToTrack, reader);
-                        obj = (message.ReqForceLeaveGuild) objectToTrack;
+                        obj = new message.ReqForceLeaveGuild();
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     obj.userId = reader.ReadInt32();
                     continue;
                 }
-                if (num4 == 2)
+                if (fieldNumber == 2)
                 {
                     if (obj == null)
                     {
-                        object obj3 = new message.ReqForceLeaveGuild();
-                        ProtoReader.NoteObject(obj3, reader);
-                        obj = (message.ReqForceLeaveGuild) obj3;
+                        obj = new message.ReqForceLeaveGuild();
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     obj.guildId = reader.ReadInt32();
                     continue;
                 }
                 if (obj == null)
                 {
-                    object obj4 = new message.ReqForceLeaveGuild();
-                    ProtoReader.NoteObject(obj4, reader);
-                    obj = (message.ReqForceLeaveGuild) obj4;
+                    obj = new message.ReqForceLeaveGuild();
+                    ProtoReader.NoteObject(obj, reader);
                 }
                 reader.AppendExtensionData(obj);
             }
             if (obj == null)
             {
-                object obj5 = new message.ReqForceLeaveGuild();
-                ProtoReader.NoteObject(obj5, reader);
-                obj = (message.ReqForceLeaveGuild) obj5;
+                obj = new message.ReqForceLeaveGuild();
+                ProtoReader.NoteObject(obj, reader);
             }
             return obj;
         }
@@ -612,9 +583,9 @@
         /// </summary>
         private static void Write(message.ReqForceLeavGuild obj, ProtoWriter writer)
         {
-            if (((object) obj).GetType() != typeof(message.ReqForceLeavGuild))
+            if (obj.GetType() != typeof(message.ReqForceLeavGuild))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqForceLeavGuild), ((object) obj).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqForceLeavGuild), obj.GetType());
             }
             ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -630,17 +601,15 @@
             {
                 if (obj == null)
                 {
-                    object objectToTrack = new message.ReqForceLeavGuild();
-                    ProtoReader.NoteObject(objectToTrack, reader);
-                    obj = (message.ReqForceLeavGuild) objectToTrack;
+                    obj = new message.ReqForceLeavGuild();
+                    ProtoReader.NoteObject(obj, reader);
                 }
                 reader.AppendExtensionData(obj);
             }
             if (obj == null)
             {
-                object obj3 = new message.ReqForceLeavGuild();
-                ProtoReader.NoteObject(obj3, reader);
-                obj = (message.ReqForceLeavGuild) obj3;
+                obj = new message.ReqForceLeavGuild();
+                ProtoReader.NoteObject(obj, reader);
             }
             return obj;
         }
@@ -651,9 +620,9 @@
         /// </summary>
         private static void Write(message.ReqFriendInvite obj, ProtoWriter writer)
         {
-            if (((object) obj).GetType() != typeof(message.ReqFriendInvite))
+            if (obj.GetType() != typeof(message.ReqFriendInvite))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqFriendInvite), ((object) obj).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqFriendInvite), obj.GetType());
             }
             string friendCode = obj.friendCode;
             if ((friendCode != null) && (friendCode != ""))
@@ -684,15 +653,14 @@
                 {
                     if (obj == null)
                     {
-                        object objectToTrack = new message.ReqFriendInvite();
-                        ProtoReader.NoteObject(objectToTrack, reader);
-                        obj = (message.ReqFriendInvite) objectToTrack;
+                        obj = new message.ReqFriendInvite();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    string str = reader.ReadString();
+                    string friendCode = reader.ReadString();
                     // A null result leaves any friendCode already on the object in place.
-                    if (str != null)
+                    if (friendCode != null)
                     {
-                        obj.friendCode = str;
+                        obj.friendCode = friendCode;
                     }
                     continue;
                 }
@@ -700,26 +668,23 @@
                 {
                     if (obj == null)
                     {
-                        object obj3 = new message.ReqFriendInvite();
-                        ProtoReader.NoteObject(obj3, reader);
-                        obj = (message.ReqFriendInvite) obj3;
+                        obj = new message.ReqFriendInvite();
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     obj.favoriteFlg = reader.ReadBoolean();
                     continue;
                 }
                 if (obj == null)
                 {
-                    object obj4 = new message.ReqFriendInvite();
-                    ProtoReader.NoteObject(obj4, reader);
-                    obj = (message.ReqFriendInvite) obj4;
+                    obj = new message.ReqFriendInvite();
+                    ProtoReader.NoteObject(obj, reader);
                 }
                 reader.AppendExtensionData(obj);
             }
             if (obj == null)
             {
-                object obj5 = new message.ReqFriendInvite();
-                ProtoReader.NoteObject(obj5, reader);
-                obj = (message.ReqFriendInvite) obj5;
+                obj = new message.ReqFriendInvite();
+                ProtoReader.NoteObject(obj, reader);
             }
             return obj;
         }
@@ -729,9 +694,9 @@
         /// </summary>
         private static void Write(message.ReqGameRule obj, ProtoWriter writer)
         {
-            if (((object) obj).GetType() != typeof(message.ReqGameRule))
+            if (obj.GetType() != typeof(message.ReqGameRule))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqGameRule), ((object) obj).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqGameRule), obj.GetType());
             }
             ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -746,17 +711,15 @@
             {
                 if (obj == null)
                 {
-                    object objectToTrack = new message.ReqGameRule();
-                    ProtoReader.NoteObject(objectToTrack, reader);
-                    obj = (message.ReqGameRule) objectToTrack;
+                    obj = new message.ReqGameRule();
+                    ProtoReader.NoteObject(obj, reader);
                 }
                 reader.AppendExtensionData(obj);
             }
             if (obj == null)
             {
-                object obj3 = new message.ReqGameRule();
-                ProtoReader.NoteObject(obj3, reader);
-                obj = (message.ReqGameRule) obj3;
+                obj = new message.ReqGameRule();
+                ProtoReader.NoteObject(obj, reader);
             }
             return obj;
         }
@@ -767,9 +730,9 @@
         /// </summary>
         private static void Write(message.ReqGetBattleRanking obj, ProtoWriter writer)
         {
-            if (((object) obj).GetType() != typeof(message.ReqGetBattleRanking))
+            if (obj.GetType() != typeof(message.ReqGetBattleRanking))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqGetBattleRanking), ((object) obj).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqGetBattleRanking), obj.GetType());
             }
             int season_id = obj.season_id;
             if (season_id != 0)
@@ -791,44 +754,40 @@
         /// </summary>
         private static message.ReqGetBattleRanking Read(message.ReqGetBattleRanking obj, ProtoReader reader)
         {
-            int num4;
-            while ((num4 = reader.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0)
             {
-                if (num4 == 1)
+                if (fieldNumber == 1)
                 {
                     if (obj == null)
                     {
-                        object objectToTrack = new message.ReqGetBattleRanking();
-                        ProtoReader.NoteObject(objectToTrack, reader);
-                        obj = (message.ReqGetBattleRanking) objectToTrack;
+                        obj = new message.ReqGetBattleRanking();
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     obj.season_id = reader.ReadInt32();
                     continue;
                 }
-                if (num4 == 2)
+                if (fieldNumber == 2)
                 {
                     if (obj == null)
                     {
-                        object obj3 = new message.ReqGetBattleRanking();
-                        ProtoReader.NoteObject(obj3, reader);
-                        obj = (message.ReqGetBattleRanking) obj3;
+                        obj = new message.ReqGetBattleRanking();
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     obj.user_id = reader.ReadInt32();
                     continue;
                 }
                 if (obj == null)
                 {
-                    object obj4 = new message.ReqGetBattleRanking();
-                    ProtoReader.NoteObject(obj4, reader);
-                    obj = (message.ReqGetBattleRanking) obj4;
+                    obj = new message.ReqGetBattleRanking();
+                    ProtoReader.NoteObject(obj, reader);
                 }
                 reader.AppendExtensionData(obj);
             }
             if (obj == null)
             {
-                object obj5 = new message.ReqGetBattleRanking();
-                ProtoReader.NoteObject(obj5, reader);
-                obj = (message.ReqGetBattleRanking) obj5;
+                obj = new message.ReqGetBattleRanking();
+                ProtoReader.NoteObject(obj, reader);
             }
             return obj;
         }
@@ -839,9 +798,9 @@
         /// </summary>
         private static void Write(message.ReqGetBattleRankingList obj, ProtoWriter writer)
         {
-            if (((object) obj).GetType() != typeof(message.ReqGetBattleRankingList))
+            if (obj.GetType() != typeof(message.ReqGetBattleRankingList))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqGetBattleRankingList), ((object) obj).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqGetBattleRankingList), obj.GetType());
             }
             int season_id = obj.season_id;
             if (season_id != 0)
@@ -870,55 +829,50 @@
         /// </summary>
         private static message.ReqGetBattleRankingList Read(message.ReqGetBattleRankingList obj, ProtoReader reader)
         {
-            int num4;
-            while ((num4 = reader.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0)
             {
-                if (num4 == 1)
+                if (fieldNumber == 1)
                 {
                     if (obj == null)
                     {
-                        object objectToTrack = new message.ReqGetBattleRankingList();
-                        ProtoReader.NoteObject(objectToTrack, reader);
-                        obj = (message.ReqGetBattleRankingList) objectToTrack;
+                        obj = new message.ReqGetBattleRankingList();
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     obj.season_id = reader.ReadInt32();
                     continue;
                 }
-                if (num4 == 2)
+                if (fieldNumber == 2)
                 {
                     if (obj == null)
                     {
-                        object obj3 = new message.ReqGetBattleRankingList();
-                        ProtoReader.NoteObject(obj3, reader);
-                        obj = (message.ReqGetBattleRankingList) obj3;
+                        obj = new message.ReqGetBattleRankingList();
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     obj.offset = reader.ReadInt32();
                     continue;
                 }
-                if (num4 == 3)
+                if (fieldNumber == 3)
                 {
                     if (obj == null)
                     {
-                        object obj4 = new message.ReqGetBattleRankingList();
-                        ProtoReader.NoteObject(obj4, reader);
-                        obj = (message.ReqGetBattleRankingList) obj4;
+                        obj = new message.ReqGetBattleRankingList();
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     obj.limit = reader.ReadInt32();
                     continue;
                 }
                 if (obj == null)
                 {
-                    object obj5 = new message.ReqGetBattleRankingList();
-                    ProtoReader.NoteObject(obj5, reader);
-                    obj = (message.ReqGetBattleRankingList) obj5;
+                    obj = new message.ReqGetBattleRankingList();
+                    ProtoReader.NoteObject(obj, reader);
                 }
                 reader.AppendExtensionData(obj);
             }
             if (obj == null)
             {
-                object obj6 = new message.ReqGetBattleRankingList();
-                ProtoReader.NoteObject(obj6, reader);
-                obj = (message.ReqGetBattleRankingList) obj6;
+                obj = new message.ReqGetBattleRankingList();
+                ProtoReader.NoteObject(obj, reader);
             }
             return obj;
         }
@@ -929,9 +883,9 @@
         /// </summary>
         private static void Write(message.ReqGetBattleScore obj, ProtoWriter writer)
         {
-            if (((object) obj).GetType() != typeof(message.ReqGetBattleScore))
+            if (obj.GetType() != typeof(message.ReqGetBattleScore))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqGetBattleScore), ((object) obj).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqGetBattleScore), obj.GetType());
             }
             int requestByTimeStartSeconds = obj.requestByTimeStartSeconds;
             if (requestByTimeStartSeconds != 0)
@@ -954,44 +908,40 @@
         /// </summary>
         private static message.ReqGetBattleScore Read(message.ReqGetBattleScore obj, ProtoReader reader)
         {
-            int num4;
-            while ((num4 = reader.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0)
             {
-                if (num4 == 1)
+                if (fieldNumber == 1)
                 {
                     if (obj == null)
                     {
-                        object objectToTrack = new message.ReqGetBattleScore();
-                        ProtoReader.NoteObject(objectToTrack, reader);
-                        obj = (message.ReqGetBattleScore) objectToTrack;
+                        obj = new message.ReqGetBattleScore();
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     obj.requestByTimeStartSeconds = reader.ReadInt32();
                     continue;
                 }
-                if (num4 == 2)
+                if (fieldNumber == 2)
                 {
                     if (obj == null)
                     {
-                        object obj3 = new message.ReqGetBattleScore();
-                        ProtoReader.NoteObject(obj3, reader);
-                        obj = (message.ReqGetBattleScore) obj3;
+                        obj = new message.ReqGetBattleScore();
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     obj.requestByTimeEndSeconds = reader.ReadInt32();
                     continue;
                 }
                 if (obj == null)
                 {
-                    object obj4 = new message.ReqGetBattleScore();
-                    ProtoReader.NoteObject(obj4, reader);
-                    obj = (message.ReqGetBattleScore) obj4;
+                    obj = new message.ReqGetBattleScore();
+                    ProtoReader.NoteObject(obj, reader);
                 }
                 reader.AppendExtensionData(obj);
             }
             if (obj == null)
             {
-                object obj5 = new message.ReqGetBattleScore();
-                ProtoReader.NoteObject(obj5, reader);
-                obj = (message.ReqGetBattleScore) obj5;
+                obj = new message.ReqGetBattleScore();
+                ProtoReader.NoteObject(obj, reader);
             }
             return obj;
         }
@@ -1001,9 +951,9 @@
         /// </summary>
         private static void Write(message.ReqGetBattleScoreTotal obj, ProtoWriter writer)
         {
-            if (((object) obj).GetType() != typeof(message.ReqGetBattleScoreTotal))
+            if (obj.GetType() != typeof(message.ReqGetBattleScoreTotal))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqGetBattleScoreTotal), ((object) obj).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqGetBattleScoreTotal), obj.GetType());
             }
             ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -1018,17 +968,15 @@
             {
                 if (obj == null)
                 {
-                    object objectToTrack = new message.ReqGetBattleScoreTotal();
-                    ProtoReader.NoteObject(objectToTrack, reader);
-                    obj = (message.ReqGetBattleScoreTotal) objectToTrack;
+                    obj = new message.ReqGetBattleScoreTotal();
+                    ProtoReader.NoteObject(obj, reader);
                 }
                 reader.AppendExtensionData(obj);
             }
             if (obj == null)
             {
-                object obj3 = new message.ReqGetBattleScoreTotal();
-                ProtoReader.NoteObject(obj3, reader);
-                obj = (message.ReqGetBattleScoreTotal) obj3;
+                obj = new message.ReqGetBattleScoreTotal();
+                ProtoReader.NoteObject(obj, reader);
             }
             return obj;
         }
@@ -1038,9 +986,9 @@
         /// </summary>
         private static void Write(message.ReqGetCardGachaList obj, ProtoWriter writer)
         {
-            if (((object) obj).GetType() != typeof(message.ReqGetCardGachaList))
+            if (obj.GetType() != typeof(message.ReqGetCardGachaList))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqGetCardGachaList), ((object) obj).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqGetCardGachaList), obj.GetType());
             }
             ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -1055,17 +1003,15 @@
             {
                 if (obj == null)
                 {
-                    object objectToTrack = new message.ReqGetCardGachaList();
-                    ProtoReader.NoteObject(objectToTrack, reader);
-                    obj = (message.ReqGetCardGachaList) objectToTrack;
+                    obj = new message.ReqGetCardGachaList();
+                    ProtoReader.NoteObject(obj, reader);
                 }
                 reader.AppendExtensionData(obj);
             }
             if (obj == null)
             {
-                object obj3 = new message.ReqGetCardGachaList();
-                ProtoReader.NoteObject(obj3, reader);
-                obj = (message.ReqGetCardGachaList) obj3;
+                obj = new message.ReqGetCardGachaList();
+                ProtoReader.NoteObject(obj, reader);
             }
             return obj;
         }

@@ -6,7 +6,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is serialized. A subclass would carry members this writer does not
         // know, so it is rejected rather than silently truncated.
-        if ((object)value.GetType() != typeof(global::message.ReqGetCardList)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ReqGetCardList), value.GetType());
+        if (value.GetType() != typeof(global::message.ReqGetCardList)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ReqGetCardList), value.GetType());
         // Fields that arrived unknown on read are written back here, after the known fields, so a
         // round trip preserves data this type does not model.
         global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
@@ -31,7 +31,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
 
     static void Write(message.ReqGetDeckList value, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)value.GetType() != typeof(global::message.ReqGetDeckList)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ReqGetDeckList), value.GetType());
+        if (value.GetType() != typeof(global::message.ReqGetDeckList)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ReqGetDeckList), value.GetType());
         global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
     static global::message.ReqGetDeckList Read(global::message.ReqGetDeckList value, global::ProtoBuf.ProtoReader source)
@@ -48,22 +48,22 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
 
     static void Write(message.ReqGetFollowerList value, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)value.GetType() != typeof(global::message.ReqGetFollowerList)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ReqGetFollowerList), value.GetType());
-        var tmp0 = value.offset;
+        if (value.GetType() != typeof(global::message.ReqGetFollowerList)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ReqGetFollowerList), value.GetType());
+        var offset = value.offset;
         // A zero offset is omitted because proto3-style readers treat a missing field as 0. The
         // reader then leaves offset at its default, which gives the same value.
-        if(tmp0 != default(int))
+        if(offset != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp0, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(offset, dest);
         }
-        var tmp1 = value.limit;
+        var limit = value.limit;
         // The same default skipping applies to limit, so 0 cannot be told apart from "not sent" on
         // the other side.
-        if(tmp1 != default(int))
+        if(limit != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(limit, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
@@ -102,18 +102,18 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
 
     static void Write(message.ReqGetFollowList value, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)value.GetType() != typeof(global::message.ReqGetFollowList)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ReqGetFollowList), value.GetType());
-        var tmp0 = value.offset;
-        if(tmp0 != default(int))
+        if (value.GetType() != typeof(global::message.ReqGetFollowList)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ReqGetFollowList), value.GetType());
+        var offset = value.offset;
+        if(offset != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp0, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(offset, dest);
         }
-        var tmp1 = value.limit;
-        if(tmp1 != default(int))
+        var limit = value.limit;
+        if(limit != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(limit, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
@@ -145,22 +145,22 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
 
     static void Write(message.ReqGetFriendBattleRankingList value, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)value.GetType() != typeof(global::message.ReqGetFriendBattleRankingList)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ReqGetFriendBattleRankingList), value.GetType());
-        var tmp0 = value.season_id;
-        if(tmp0 != default(int))
+        if (value.GetType() != typeof(global::message.ReqGetFriendBattleRankingList)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ReqGetFriendBattleRankingList), value.GetType());
+        var season_id = value.season_id;
+        if(season_id != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp0, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(season_id, dest);
         }
-        var tmp1 = value.is_follower;
+        var is_follower = value.is_follower;
         // False is the default and is omitted. A receiver sees is_follower as false whether it was
         // sent false or not sent.
-        if(tmp1 != default(bool))
+        if(is_follower != default(bool))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             // Booleans travel as varint 0 or 1 under wire type Variant, so with field 2 this is
             // the single key byte 0x10 followed by 0x01.
-            global::ProtoBuf.ProtoWriter.WriteBoolean(tmp1, dest);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(is_follower, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
@@ -196,14 +196,13 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
     {
         // followUserId is the only known field. The list reference is copied into a local so the
         // null check and the loop see the same list.
-        if ((object)value.GetType() != typeof(global::message.ReqGetFriendDeck)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ReqGetFriendDeck), value.GetType());
-        var tmp0 = value.followUserId;
-        if(tmp0 != null)
+        if (value.GetType() != typeof(global::message.ReqGetFriendDeck)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ReqGetFriendDeck), value.GetType());
+        var followUserId = value.followUserId;
+        if(followUserId != null)
         {
-            var list = tmp0;
             // Each element gets its own header, so the list goes out unpacked. A null list and an
             // empty list both produce no bytes for field 1.
-            foreach(int item in list)
+            foreach(int item in followUserId)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(item, dest);
@@ -221,7 +220,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
                 if (value == null) { value = new global::message.ReqGetFriendDeck(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
                 // Elements are added to the existing list when there is one, so repeated or split
                 // occurrences of field 1 accumulate rather than replace.
-                var tmp = value.followUserId ?? new global::System.Collections.Generic.List<int>();
+                var followUserId = value.followUserId ?? new global::System.Collections.Generic.List<int>();
                 // Packed and unpacked encodings are both accepted for field 1. A length-delimited
                 // wire type means a packed block of varints, read until the sub-item ends; any
                 // other wire type means one element per header.
@@ -231,7 +230,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
                     // length limit, and skipping EndSubItem would leave the reader bounded by the
                     // packed block's length.
                     var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) tmp.Add(source.ReadInt32());
+                    while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) followUserId.Add(source.ReadInt32());
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                 }
                 else
@@ -241,7 +240,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
                     // here, and the outer loop resumes at the first different field.
                     int arrayField = source.FieldNumber;
                     do {
-                        tmp.Add(source.ReadInt32());
+                        followUserId.Add(source.ReadInt32());
                     } while (source.TryReadFieldHeader(arrayField));
                 }
                 continue;
@@ -256,14 +255,14 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
 
     static void Write(message.ReqGetGuildInfo value, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)value.GetType() != typeof(global::message.ReqGetGuildInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ReqGetGuildInfo), value.GetType());
-        var tmp0 = value.guildId;
+        if (value.GetType() != typeof(global::message.ReqGetGuildInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ReqGetGuildInfo), value.GetType());
+        var guildId = value.guildId;
         // A guildId of 0 is not written, so 0 cannot serve as a real guild id through this
         // message; it reads back the same as "absent".
-        if(tmp0 != default(int))
+        if(guildId != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp0, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(guildId, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
@@ -290,12 +289,12 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
 
     static void Write(message.ReqGetGuildJoinRequest value, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)value.GetType() != typeof(global::message.ReqGetGuildJoinRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ReqGetGuildJoinRequest), value.GetType());
-        var tmp0 = value.guildId;
-        if(tmp0 != default(int))
+        if (value.GetType() != typeof(global::message.ReqGetGuildJoinRequest)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ReqGetGuildJoinRequest), value.GetType());
+        var guildId = value.guildId;
+        if(guildId != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp0, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(guildId, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
@@ -320,7 +319,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
 
     static void Write(message.ReqGetGuildList value, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)value.GetType() != typeof(global::message.ReqGetGuildList)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ReqGetGuildList), value.GetType());
+        if (value.GetType() != typeof(global::message.ReqGetGuildList)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ReqGetGuildList), value.GetType());
         global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
     static global::message.ReqGetGuildList Read(global::message.ReqGetGuildList value, global::ProtoBuf.ProtoReader source)
@@ -337,22 +336,22 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
 
     static void Write(message.ReqGetGuildTweet value, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)value.GetType() != typeof(global::message.ReqGetGuildTweet)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ReqGetGuildTweet), value.GetType());
-        var tmp0 = value.offsetId;
+        if (value.GetType() != typeof(global::message.ReqGetGuildTweet)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ReqGetGuildTweet), value.GetType());
+        var offsetId = value.offsetId;
         // offsetId is a long and goes out as a 64-bit variant, so values above the int range
         // survive. Zero is omitted like the other defaults.
-        if(tmp0 != default(long))
+        if(offsetId != default(long))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // WriteInt64 must stay matched with ReadInt64 in Read. Reading it back with ReadInt32
             // would fail or truncate once the value leaves the int range.
-            global::ProtoBuf.ProtoWriter.WriteInt64(tmp0, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(offsetId, dest);
         }
-        var tmp1 = value.guildId;
-        if(tmp1 != default(int))
+        var guildId = value.guildId;
+        if(guildId != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(guildId, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
@@ -384,7 +383,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
 
     static void Write(message.ReqGetHeroGachaList value, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)value.GetType() != typeof(global::message.ReqGetHeroGachaList)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ReqGetHeroGachaList), value.GetType());
+        if (value.GetType() != typeof(global::message.ReqGetHeroGachaList)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ReqGetHeroGachaList), value.GetType());
         global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
     static global::message.ReqGetHeroGachaList Read(global::message.ReqGetHeroGachaList value, global::ProtoBuf.ProtoReader source)
@@ -401,7 +400,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
 
     static void Write(message.ReqGetHeroList value, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)value.GetType() != typeof(global::message.ReqGetHeroList)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ReqGetHeroList), value.GetType());
+        if (value.GetType() != typeof(global::message.ReqGetHeroList)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ReqGetHeroList), value.GetType());
         global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
     static global::message.ReqGetHeroList Read(global::message.ReqGetHeroList value, global::ProtoBuf.ProtoReader source)
@@ -418,7 +417,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
 
     static void Write(message.ReqGetHeroMedal value, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)value.GetType() != typeof(global::message.ReqGetHeroMedal)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ReqGetHeroMedal), value.GetType());
+        if (value.GetType() != typeof(global::message.ReqGetHeroMedal)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ReqGetHeroMedal), value.GetType());
         global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
     static global::message.ReqGetHeroMedal Read(global::message.ReqGetHeroMedal value, global::ProtoBuf.ProtoReader source)
@@ -435,38 +434,38 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
 
     static void Write(message.ReqGetHighlight value, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)value.GetType() != typeof(global::message.ReqGetHighlight)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ReqGetHighlight), value.GetType());
-        var tmp0 = value.lastUpdateDate;
+        if (value.GetType() != typeof(global::message.ReqGetHighlight)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ReqGetHighlight), value.GetType());
+        var lastUpdateDate = value.lastUpdateDate;
         // lastUpdateDate is stored as an int. Zero is treated as "not set" and is omitted.
-        if(tmp0 != default(int))
+        if(lastUpdateDate != default(int))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp0, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(lastUpdateDate, dest);
         }
-        var tmp1 = value.ignoreFollowMission;
-        if(tmp1 != default(bool))
+        var ignoreFollowMission = value.ignoreFollowMission;
+        if(ignoreFollowMission != default(bool))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteBoolean(tmp1, dest);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(ignoreFollowMission, dest);
         }
-        var tmp2 = value.isSuspendBattleAndLost;
-        if(tmp2 != default(bool))
+        var isSuspendBattleAndLost = value.isSuspendBattleAndLost;
+        if(isSuspendBattleAndLost != default(bool))
         {
             // Field numbers 10 and 11 follow 1 and 2 here. Numbers in between are absent from this
             // writer, and any received in that range end up in extension data on read.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteBoolean(tmp2, dest);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(isSuspendBattleAndLost, dest);
         }
-        var tmp3 = value.suspendBattleType;
+        var suspendBattleType = value.suspendBattleType;
         // A value equal to default(BattleType) is never written. The reader therefore sees field
         // 11 as absent and leaves the property at its default.
-        if(tmp3 != default(global::structure.BattleType))
+        if(suspendBattleType != default(global::structure.BattleType))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
             // Enum members are mapped to explicit wire numbers 1 to 4, not cast, so the wire
             // values stay fixed if the enum's underlying values change. Any other member throws
             // instead of writing a number the reader would reject.
-            switch(tmp3)
+            switch(suspendBattleType)
             {
                 case global::structure.BattleType.BATTLE_TYPE_ARENA_1:
                 ProtoBuf.ProtoWriter.WriteInt32(1, dest);
@@ -484,7 +483,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
                 // ThrowEnumException stops serialization partway. The header for field 11 has
                 // already been written, so the destination is left incomplete and should be
                 // discarded.
-                ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp3);
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, suspendBattleType);
                 break;
             }
         }
@@ -563,7 +562,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
 
     static void Write(message.ReqGetIcon value, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)value.GetType() != typeof(global::message.ReqGetIcon)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ReqGetIcon), value.GetType());
+        if (value.GetType() != typeof(global::message.ReqGetIcon)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ReqGetIcon), value.GetType());
         global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
     static global::message.ReqGetIcon Read(global::message.ReqGetIcon value, global::ProtoBuf.ProtoReader source)
@@ -580,20 +579,20 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
 
     static void Write(message.ReqGetMissionList value, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)value.GetType() != typeof(global::message.ReqGetMissionList)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ReqGetMissionList), value.GetType());
-        var tmp0 = value.completed;
+        if (value.GetType() != typeof(global::message.ReqGetMissionList)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ReqGetMissionList), value.GetType());
+        var completed = value.completed;
         // completed and updateReadFlg are omitted when false. Only a true value adds bytes: two
         // per flag, the key and 0x01.
-        if(tmp0 != default(bool))
+        if(completed != default(bool))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteBoolean(tmp0, dest);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(completed, dest);
         }
-        var tmp1 = value.updateReadFlg;
-        if(tmp1 != default(bool))
+        var updateReadFlg = value.updateReadFlg;
+        if(updateReadFlg != default(bool))
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteBoolean(tmp1, dest);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(updateReadFlg, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
@@ -629,7 +628,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
 
     static void Write(message.ReqGetPhrase value, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)value.GetType() != typeof(global::message.ReqGetPhrase)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ReqGetPhrase), value.GetType());
+        if (value.GetType() != typeof(global::message.ReqGetPhrase)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ReqGetPhrase), value.GetType());
         global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
     static global::message.ReqGetPhrase Read(global::message.ReqGetPhrase value, global::ProtoBuf.ProtoReader source)
@@ -648,7 +647,7 @@ public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
     {
         // This message has no known fields. Writing consists of the subtype check and replaying
         // any extension data it carries.
-        if ((object)value.GetType() != typeof(global::message.ReqGetPhraseList)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ReqGetPhraseList), value.GetType());
+        if (value.GetType() != typeof(global::message.ReqGetPhraseList)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::message.ReqGetPhraseList), value.GetType());
         global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
 }
