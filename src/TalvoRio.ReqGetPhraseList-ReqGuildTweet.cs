@@ -19,9 +19,8 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                 // The instance is created only once the first field arrives. NoteObject registers
                 // it with the reader before any content is attached, which lets protobuf-net's
                 // reference tracking resolve the new object.
-                message.ReqGetPhraseList obj2 = new message.ReqGetPhraseList();
-                ProtoBuf.ProtoReader.NoteObject(obj2, reader);
-                obj = obj2;
+                obj = new message.ReqGetPhraseList();
+                ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             // Stores the raw field so that Write's AppendExtensionData can reproduce it.
             reader.AppendExtensionData(obj);
@@ -30,9 +29,8 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         // so these readers never return null.
         if (obj == null)
         {
-            message.ReqGetPhraseList obj3 = new message.ReqGetPhraseList();
-            ProtoBuf.ProtoReader.NoteObject(obj3, reader);
-            obj = obj3;
+            obj = new message.ReqGetPhraseList();
+            ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
@@ -56,17 +54,15 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         {
             if (obj == null)
             {
-                message.ReqGetRecommendGuild obj2 = new message.ReqGetRecommendGuild();
-                ProtoBuf.ProtoReader.NoteObject(obj2, reader);
-                obj = obj2;
+                obj = new message.ReqGetRecommendGuild();
+                ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
-            message.ReqGetRecommendGuild obj3 = new message.ReqGetRecommendGuild();
-            ProtoBuf.ProtoReader.NoteObject(obj3, reader);
-            obj = obj3;
+            obj = new message.ReqGetRecommendGuild();
+            ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
@@ -78,14 +74,14 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         }
         // Zero is the proto default and is omitted. The receiver cannot tell 0 from "not set", so
         // any meaning given to limit == 0 has to hold for both cases.
-        int value13 = obj.limit;
-        if (value13 != 0)
+        int limit = obj.limit;
+        if (limit != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             // Int32 is sent as a plain varint. For example, 300 takes 2 bytes (0xAC 0x02) after
             // the one-byte header. A negative value is sign-extended to 64 bits and takes 10
             // bytes.
-            ProtoBuf.ProtoWriter.WriteInt32(value13, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(limit, writer);
         }
         // Unknown fields are appended after the known ones. Readers match on field number rather
         // than position, so this order does not affect decoding.
@@ -103,12 +99,10 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    message.ReqGetRecommendUser obj2 = new message.ReqGetRecommendUser();
-                    ProtoBuf.ProtoReader.NoteObject(obj2, reader);
-                    obj = obj2;
+                    obj = new message.ReqGetRecommendUser();
+                    ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
-                int int2 = reader.ReadInt32();
-                obj.limit = int2;
+                obj.limit = reader.ReadInt32();
             }
             else
             {
@@ -116,9 +110,8 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                 // than dropped or treated as an error.
                 if (obj == null)
                 {
-                    message.ReqGetRecommendUser obj3 = new message.ReqGetRecommendUser();
-                    ProtoBuf.ProtoReader.NoteObject(obj3, reader);
-                    obj = obj3;
+                    obj = new message.ReqGetRecommendUser();
+                    ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
                 reader.AppendExtensionData(obj);
             }
@@ -127,9 +120,8 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         // unchanged.
         if (obj == null)
         {
-            message.ReqGetRecommendUser obj4 = new message.ReqGetRecommendUser();
-            ProtoBuf.ProtoReader.NoteObject(obj4, reader);
-            obj = obj4;
+            obj = new message.ReqGetRecommendUser();
+            ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
@@ -142,17 +134,17 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         // featuredCount and latestCount are independent fields 1 and 2, and each is skipped when
         // zero. A request with both at zero serialises to only its extension data, which may be
         // zero bytes.
-        int value14 = obj.featuredCount;
-        if (value14 != 0)
+        int featuredCount = obj.featuredCount;
+        if (featuredCount != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(value14, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(featuredCount, writer);
         }
-        int value15 = obj.latestCount;
-        if (value15 != 0)
+        int latestCount = obj.latestCount;
+        if (latestCount != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(value15, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(latestCount, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -162,47 +154,40 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         int num;
         while ((num = reader.ReadFieldHeader()) > 0)
         {
-            int int2;
             // Fields may arrive in any order. Each branch creates the object only if no earlier
             // field already did, so exactly one instance is built per call.
             if (num == 1)
             {
                 if (obj == null)
                 {
-                    message.ReqGetReplay obj2 = new message.ReqGetReplay();
-                    ProtoBuf.ProtoReader.NoteObject(obj2, reader);
-                    obj = obj2;
+                    obj = new message.ReqGetReplay();
+                    ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
-                int2 = reader.ReadInt32();
-                obj.featuredCount = int2;
+                obj.featuredCount = reader.ReadInt32();
             }
             else if (num == 2)
             {
                 if (obj == null)
                 {
-                    message.ReqGetReplay obj3 = new message.ReqGetReplay();
-                    ProtoBuf.ProtoReader.NoteObject(obj3, reader);
-                    obj = obj3;
+                    obj = new message.ReqGetReplay();
+                    ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
-                int2 = reader.ReadInt32();
-                obj.latestCount = int2;
+                obj.latestCount = reader.ReadInt32();
             }
             else
             {
                 if (obj == null)
                 {
-                    message.ReqGetReplay obj4 = new message.ReqGetReplay();
-                    ProtoBuf.ProtoReader.NoteObject(obj4, reader);
-                    obj = obj4;
+                    obj = new message.ReqGetReplay();
+                    ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
                 reader.AppendExtensionData(obj);
             }
         }
         if (obj == null)
         {
-            message.ReqGetReplay obj5 = new message.ReqGetReplay();
-            ProtoBuf.ProtoReader.NoteObject(obj5, reader);
-            obj = obj5;
+            obj = new message.ReqGetReplay();
+            ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
@@ -214,53 +199,53 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         }
         // A null string and an empty string are both left off the wire. After a round trip, either
         // one reads back as whatever battleRoomId was before reading, since no field 1 arrives.
-        string value16 = obj.battleRoomId;
-        if (value16 != null)
+        string battleRoomId = obj.battleRoomId;
+        if (battleRoomId != null)
         {
-            if (!(value16 == ""))
+            if (!(battleRoomId == ""))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-                ProtoBuf.ProtoWriter.WriteString(value16, writer);
+                ProtoBuf.ProtoWriter.WriteString(battleRoomId, writer);
             }
         }
         // Only true is written. False is the default and is represented by absence.
-        bool value17 = obj.isCustom;
-        if (value17)
+        bool isCustom = obj.isCustom;
+        if (isCustom)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteBoolean(value17, writer);
+            ProtoBuf.ProtoWriter.WriteBoolean(isCustom, writer);
         }
         // startIndex and num are written as separate varint fields 3 and 4. Zero for either one is
         // indistinguishable from not set.
-        int value18 = obj.startIndex;
-        if (value18 != 0)
+        int startIndex = obj.startIndex;
+        if (startIndex != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(value18, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(startIndex, writer);
         }
-        int value19 = obj.num;
-        if (value19 != 0)
+        int num = obj.num;
+        if (num != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(value19, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
         // registerDate is an Int32 varint, and zero is omitted like the other integers.
-        int value20 = obj.registerDate;
-        if (value20 != 0)
+        int registerDate = obj.registerDate;
+        if (registerDate != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(value20, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(registerDate, writer);
         }
         // BattleType is written only when it differs from default(BattleType), the value 0. A
         // reader that sees no field 6 therefore leaves battleType at whatever the object already
         // held.
-        structure.BattleType value21 = obj.battleType;
-        if (value21 != default(structure.BattleType))
+        structure.BattleType battleType = obj.battleType;
+        if (battleType != default(structure.BattleType))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
             // The enum goes on the wire as its underlying int in a varint. For example, value 2 is
             // sent as the header byte for field 6 followed by a single byte 2.
-            int battleTypeValue = (int)value21;
+            int battleTypeValue = (int)battleType;
             // Values outside 0 to 4 are refused here, so the reader's own 0-to-4 check always
             // accepts what this writer emits. Widening the enum means changing both ranges
             // together.
@@ -270,7 +255,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             }
             else
             {
-                ProtoBuf.ProtoWriter.ThrowEnumException(writer, value21);
+                ProtoBuf.ProtoWriter.ThrowEnumException(writer, battleType);
             }
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -284,108 +269,96 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
     {
         // Holds the decoded enum before it is assigned to battleType. The range check below runs
         // before anything is stored.
-        structure.BattleType value15 = default(structure.BattleType);
+        structure.BattleType battleType = default(structure.BattleType);
         int num;
         while ((num = reader.ReadFieldHeader()) > 0)
         {
-            string text;
+            string battleRoomId;
             if (num == 1)
             {
                 if (obj == null)
                 {
-                    message.ReqGetReplayData obj2 = new message.ReqGetReplayData();
-                    ProtoBuf.ProtoReader.NoteObject(obj2, reader);
-                    obj = obj2;
+                    obj = new message.ReqGetReplayData();
+                    ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
-                text = reader.ReadString();
+                battleRoomId = reader.ReadString();
                 // A null result is not assigned, so an existing battleRoomId on a passed-in object
                 // is kept.
-                if (text != null)
+                if (battleRoomId != null)
                 {
-                    obj.battleRoomId = text;
+                    obj.battleRoomId = battleRoomId;
                 }
             }
             else
             {
-                bool flag;
                 if (num == 2)
                 {
                     if (obj == null)
                     {
-                        message.ReqGetReplayData obj3 = new message.ReqGetReplayData();
-                        ProtoBuf.ProtoReader.NoteObject(obj3, reader);
-                        obj = obj3;
+                        obj = new message.ReqGetReplayData();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
-                    flag = reader.ReadBoolean();
-                    obj.isCustom = flag;
+                    obj.isCustom = reader.ReadBoolean();
                 }
                 else
                 {
-                    int num2;
+                    int battleTypeValue;
                     if (num == 3)
                     {
                         if (obj == null)
                         {
-                            message.ReqGetReplayData obj4 = new message.ReqGetReplayData();
-                            ProtoBuf.ProtoReader.NoteObject(obj4, reader);
-                            obj = obj4;
+                            obj = new message.ReqGetReplayData();
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        num2 = reader.ReadInt32();
-                        obj.startIndex = num2;
+                        obj.startIndex = reader.ReadInt32();
                     }
                     else if (num == 4)
                     {
                         if (obj == null)
                         {
-                            message.ReqGetReplayData obj5 = new message.ReqGetReplayData();
-                            ProtoBuf.ProtoReader.NoteObject(obj5, reader);
-                            obj = obj5;
+                            obj = new message.ReqGetReplayData();
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        num2 = reader.ReadInt32();
-                        obj.num = num2;
+                        obj.num = reader.ReadInt32();
                     }
                     else if (num == 5)
                     {
                         if (obj == null)
                         {
-                            message.ReqGetReplayData obj6 = new message.ReqGetReplayData();
-                            ProtoBuf.ProtoReader.NoteObject(obj6, reader);
-                            obj = obj6;
+                            obj = new message.ReqGetReplayData();
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        num2 = reader.ReadInt32();
-                        obj.registerDate = num2;
+                        obj.registerDate = reader.ReadInt32();
                     }
                     else if (num == 6)
                     {
                         if (obj == null)
                         {
-                            message.ReqGetReplayData obj7 = new message.ReqGetReplayData();
-                            ProtoBuf.ProtoReader.NoteObject(obj7, reader);
-                            obj = obj7;
+                            obj = new message.ReqGetReplayData();
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        num2 = reader.ReadInt32();
+                        battleTypeValue = reader.ReadInt32();
                         // Accepts only 0 to 4 on read, matching the write-side range. Any other
                         // number throws instead of storing an undefined BattleType value in the
                         // object.
-                        if (num2 >= 0 && num2 <= 4)
+                        if (battleTypeValue >= 0 && battleTypeValue <= 4)
                         {
-                            value15 = (structure.BattleType)num2;
+                            battleType = (structure.BattleType)battleTypeValue;
                         }
                         else
                         {
-                            reader.ThrowEnumException(typeof(structure.BattleType), num2);
+                            reader.ThrowEnumException(typeof(structure.BattleType), battleTypeValue);
                         }
                         // Because default is 0, a field 6 sent with value 0 still arrives as
                         // BattleType 0. The writer never produces it, since it skips the default.
-                        obj.battleType = value15;
+                        obj.battleType = battleType;
                     }
                     else
                     {
                         if (obj == null)
                         {
-                            message.ReqGetReplayData obj9 = new message.ReqGetReplayData();
-                            ProtoBuf.ProtoReader.NoteObject(obj9, reader);
-                            obj = obj9;
+                            obj = new message.ReqGetReplayData();
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         reader.AppendExtensionData(obj);
                     }
@@ -394,9 +367,8 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         }
         if (obj == null)
         {
-            message.ReqGetReplayData obj10 = new message.ReqGetReplayData();
-            ProtoBuf.ProtoReader.NoteObject(obj10, reader);
-            obj = obj10;
+            obj = new message.ReqGetReplayData();
+            ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
@@ -408,11 +380,11 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqGetRewardBox), obj.GetType());
         }
-        int value17 = obj.limit;
-        if (value17 != 0)
+        int limit = obj.limit;
+        if (limit != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(value17, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(limit, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -426,29 +398,25 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    message.ReqGetRewardBox obj2 = new message.ReqGetRewardBox();
-                    ProtoBuf.ProtoReader.NoteObject(obj2, reader);
-                    obj = obj2;
+                    obj = new message.ReqGetRewardBox();
+                    ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
-                int int2 = reader.ReadInt32();
-                obj.limit = int2;
+                obj.limit = reader.ReadInt32();
             }
             else
             {
                 if (obj == null)
                 {
-                    message.ReqGetRewardBox obj3 = new message.ReqGetRewardBox();
-                    ProtoBuf.ProtoReader.NoteObject(obj3, reader);
-                    obj = obj3;
+                    obj = new message.ReqGetRewardBox();
+                    ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
                 reader.AppendExtensionData(obj);
             }
         }
         if (obj == null)
         {
-            message.ReqGetRewardBox obj4 = new message.ReqGetRewardBox();
-            ProtoBuf.ProtoReader.NoteObject(obj4, reader);
-            obj = obj4;
+            obj = new message.ReqGetRewardBox();
+            ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
@@ -474,17 +442,15 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         {
             if (obj == null)
             {
-                message.ReqGetSingleBoardList obj2 = new message.ReqGetSingleBoardList();
-                ProtoBuf.ProtoReader.NoteObject(obj2, reader);
-                obj = obj2;
+                obj = new message.ReqGetSingleBoardList();
+                ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
-            message.ReqGetSingleBoardList obj3 = new message.ReqGetSingleBoardList();
-            ProtoBuf.ProtoReader.NoteObject(obj3, reader);
-            obj = obj3;
+            obj = new message.ReqGetSingleBoardList();
+            ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
@@ -507,17 +473,15 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         {
             if (obj == null)
             {
-                message.ReqGetTicket obj2 = new message.ReqGetTicket();
-                ProtoBuf.ProtoReader.NoteObject(obj2, reader);
-                obj = obj2;
+                obj = new message.ReqGetTicket();
+                ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
-            message.ReqGetTicket obj3 = new message.ReqGetTicket();
-            ProtoBuf.ProtoReader.NoteObject(obj3, reader);
-            obj = obj3;
+            obj = new message.ReqGetTicket();
+            ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
@@ -540,17 +504,15 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         {
             if (obj == null)
             {
-                message.ReqGetTimeReward obj2 = new message.ReqGetTimeReward();
-                ProtoBuf.ProtoReader.NoteObject(obj2, reader);
-                obj = obj2;
+                obj = new message.ReqGetTimeReward();
+                ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
-            message.ReqGetTimeReward obj3 = new message.ReqGetTimeReward();
-            ProtoBuf.ProtoReader.NoteObject(obj3, reader);
-            obj = obj3;
+            obj = new message.ReqGetTimeReward();
+            ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
@@ -573,17 +535,15 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         {
             if (obj == null)
             {
-                message.ReqGetTutorial obj2 = new message.ReqGetTutorial();
-                ProtoBuf.ProtoReader.NoteObject(obj2, reader);
-                obj = obj2;
+                obj = new message.ReqGetTutorial();
+                ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
-            message.ReqGetTutorial obj3 = new message.ReqGetTutorial();
-            ProtoBuf.ProtoReader.NoteObject(obj3, reader);
-            obj = obj3;
+            obj = new message.ReqGetTutorial();
+            ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
@@ -594,19 +554,19 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqGetTweet), obj.GetType());
         }
         // hashTag is an Int32 varint on field 1, skipped when zero.
-        int value18 = obj.hashTag;
-        if (value18 != 0)
+        int hashTag = obj.hashTag;
+        if (hashTag != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(value18, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(hashTag, writer);
         }
         // offsetId is 64-bit and written with WriteInt64, so the reader must use ReadInt64 for
         // field 2. Reading it as Int32 would fail or truncate values above int range.
-        long value19 = obj.offsetId;
-        if (value19 != 0L)
+        long offsetId = obj.offsetId;
+        if (offsetId != 0L)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt64(value19, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(offsetId, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -616,47 +576,40 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         int num;
         while ((num = reader.ReadFieldHeader()) > 0)
         {
-            int int2;
             if (num == 1)
             {
                 if (obj == null)
                 {
-                    message.ReqGetTweet obj2 = new message.ReqGetTweet();
-                    ProtoBuf.ProtoReader.NoteObject(obj2, reader);
-                    obj = obj2;
+                    obj = new message.ReqGetTweet();
+                    ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
-                int2 = reader.ReadInt32();
-                obj.hashTag = int2;
+                obj.hashTag = reader.ReadInt32();
             }
             else if (num == 2)
             {
                 if (obj == null)
                 {
-                    message.ReqGetTweet obj3 = new message.ReqGetTweet();
-                    ProtoBuf.ProtoReader.NoteObject(obj3, reader);
-                    obj = obj3;
+                    obj = new message.ReqGetTweet();
+                    ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
                 // This matches the Int64 write. Varint encoding makes small ids cost only a byte
                 // or two, whatever their declared width.
-                long int64 = reader.ReadInt64();
-                obj.offsetId = int64;
+                obj.offsetId = reader.ReadInt64();
             }
             else
             {
                 if (obj == null)
                 {
-                    message.ReqGetTweet obj4 = new message.ReqGetTweet();
-                    ProtoBuf.ProtoReader.NoteObject(obj4, reader);
-                    obj = obj4;
+                    obj = new message.ReqGetTweet();
+                    ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
                 reader.AppendExtensionData(obj);
             }
         }
         if (obj == null)
         {
-            message.ReqGetTweet obj5 = new message.ReqGetTweet();
-            ProtoBuf.ProtoReader.NoteObject(obj5, reader);
-            obj = obj5;
+            obj = new message.ReqGetTweet();
+            ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
@@ -679,17 +632,15 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         {
             if (obj == null)
             {
-                message.ReqGetUserMedal obj2 = new message.ReqGetUserMedal();
-                ProtoBuf.ProtoReader.NoteObject(obj2, reader);
-                obj = obj2;
+                obj = new message.ReqGetUserMedal();
+                ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
-            message.ReqGetUserMedal obj3 = new message.ReqGetUserMedal();
-            ProtoBuf.ProtoReader.NoteObject(obj3, reader);
-            obj = obj3;
+            obj = new message.ReqGetUserMedal();
+            ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
@@ -701,17 +652,17 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         }
         // guildId and userId share this layout, field 1 and field 2, with the join-cancel message.
         // Keeping the numbering identical is what lets both decode the same way.
-        int value20 = obj.guildId;
-        if (value20 != 0)
+        int guildId = obj.guildId;
+        if (guildId != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(value20, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(guildId, writer);
         }
-        int value21 = obj.userId;
-        if (value21 != 0)
+        int userId = obj.userId;
+        if (userId != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(value21, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(userId, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -721,45 +672,38 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         int num;
         while ((num = reader.ReadFieldHeader()) > 0)
         {
-            int int2;
             if (num == 1)
             {
                 if (obj == null)
                 {
-                    message.ReqGuildJoinRequestApprove obj2 = new message.ReqGuildJoinRequestApprove();
-                    ProtoBuf.ProtoReader.NoteObject(obj2, reader);
-                    obj = obj2;
+                    obj = new message.ReqGuildJoinRequestApprove();
+                    ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
-                int2 = reader.ReadInt32();
-                obj.guildId = int2;
+                obj.guildId = reader.ReadInt32();
             }
             else if (num == 2)
             {
                 if (obj == null)
                 {
-                    message.ReqGuildJoinRequestApprove obj3 = new message.ReqGuildJoinRequestApprove();
-                    ProtoBuf.ProtoReader.NoteObject(obj3, reader);
-                    obj = obj3;
+                    obj = new message.ReqGuildJoinRequestApprove();
+                    ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
-                int2 = reader.ReadInt32();
-                obj.userId = int2;
+                obj.userId = reader.ReadInt32();
             }
             else
             {
                 if (obj == null)
                 {
-                    message.ReqGuildJoinRequestApprove obj4 = new message.ReqGuildJoinRequestApprove();
-                    ProtoBuf.ProtoReader.NoteObject(obj4, reader);
-                    obj = obj4;
+                    obj = new message.ReqGuildJoinRequestApprove();
+                    ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
                 reader.AppendExtensionData(obj);
             }
         }
         if (obj == null)
         {
-            message.ReqGuildJoinRequestApprove obj5 = new message.ReqGuildJoinRequestApprove();
-            ProtoBuf.ProtoReader.NoteObject(obj5, reader);
-            obj = obj5;
+            obj = new message.ReqGuildJoinRequestApprove();
+            ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
@@ -769,17 +713,17 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqGuildJoinRequestCancel), obj.GetType());
         }
-        int value22 = obj.guildId;
-        if (value22 != 0)
+        int guildId = obj.guildId;
+        if (guildId != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(value22, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(guildId, writer);
         }
-        int value23 = obj.userId;
-        if (value23 != 0)
+        int userId = obj.userId;
+        if (userId != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(value23, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(userId, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -789,45 +733,38 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         int num;
         while ((num = reader.ReadFieldHeader()) > 0)
         {
-            int int2;
             if (num == 1)
             {
                 if (obj == null)
                 {
-                    message.ReqGuildJoinRequestCancel obj2 = new message.ReqGuildJoinRequestCancel();
-                    ProtoBuf.ProtoReader.NoteObject(obj2, reader);
-                    obj = obj2;
+                    obj = new message.ReqGuildJoinRequestCancel();
+                    ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
-                int2 = reader.ReadInt32();
-                obj.guildId = int2;
+                obj.guildId = reader.ReadInt32();
             }
             else if (num == 2)
             {
                 if (obj == null)
                 {
-                    message.ReqGuildJoinRequestCancel obj3 = new message.ReqGuildJoinRequestCancel();
-                    ProtoBuf.ProtoReader.NoteObject(obj3, reader);
-                    obj = obj3;
+                    obj = new message.ReqGuildJoinRequestCancel();
+                    ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
-                int2 = reader.ReadInt32();
-                obj.userId = int2;
+                obj.userId = reader.ReadInt32();
             }
             else
             {
                 if (obj == null)
                 {
-                    message.ReqGuildJoinRequestCancel obj4 = new message.ReqGuildJoinRequestCancel();
-                    ProtoBuf.ProtoReader.NoteObject(obj4, reader);
-                    obj = obj4;
+                    obj = new message.ReqGuildJoinRequestCancel();
+                    ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
                 reader.AppendExtensionData(obj);
             }
         }
         if (obj == null)
         {
-            message.ReqGuildJoinRequestCancel obj5 = new message.ReqGuildJoinRequestCancel();
-            ProtoBuf.ProtoReader.NoteObject(obj5, reader);
-            obj = obj5;
+            obj = new message.ReqGuildJoinRequestCancel();
+            ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
@@ -839,17 +776,17 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         }
         // The new master id sits on field 2. Zero is not sent, so a reader cannot tell a missing
         // target from id 0.
-        int value24 = obj.guildId;
-        if (value24 != 0)
+        int guildId = obj.guildId;
+        if (guildId != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(value24, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(guildId, writer);
         }
-        int value25 = obj.toGuildMasterId;
-        if (value25 != 0)
+        int toGuildMasterId = obj.toGuildMasterId;
+        if (toGuildMasterId != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(value25, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(toGuildMasterId, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -859,45 +796,43 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         int num;
         while ((num = reader.ReadFieldHeader()) > 0)
         {
-            int int2;
+            int toGuildMasterId;
             if (num == 1)
             {
                 if (obj == null)
                 {
-                    message.ReqGuildMasterMigration obj2 = new message.ReqGuildMasterMigration();
-                    ProtoBuf.ProtoReader.NoteObject(obj2, reader);
-                    obj = obj2;
+                    obj = new message.ReqGuildMasterMigration();
+                    ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
-                int2 = reader.ReadInt32();
-                obj.guildId = int2;
+                obj.guildId = reader.ReadInt32();
             }
             else if (num == 2)
             {
                 if (obj == null)
                 {
-                    message.ReqGuildMasterMigration obj3 = new message.ReqGuildMasterMigration();
-                    ProtoBuf.ProtoReader.NoteObject(obj3, reader);
-                    obj = obj3;
+                    message.ReqGuildMasterMigration created = new message.ReqGuildMasterMigration();
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                int2 = reader.ReadInt32();
-                obj.toGuildMasterId = int2;
+                toGuildMasterId = reader.ReadInt32();
+                obj.toGuildMasterId = toGuildMasterId;
             }
             else
             {
                 if (obj == null)
                 {
-                    message.ReqGuildMasterMigration obj4 = new message.ReqGuildMasterMigration();
-                    ProtoBuf.ProtoReader.NoteObject(obj4, reader);
-                    obj = obj4;
+                    message.ReqGuildMasterMigration created = new message.ReqGuildMasterMigration();
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
                 reader.AppendExtensionData(obj);
             }
         }
         if (obj == null)
         {
-            message.ReqGuildMasterMigration obj5 = new message.ReqGuildMasterMigration();
-            ProtoBuf.ProtoReader.NoteObject(obj5, reader);
-            obj = obj5;
+            message.ReqGuildMasterMigration created = new message.ReqGuildMasterMigration();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         return obj;
     }
@@ -908,28 +843,28 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqGuildTweet), obj.GetType());
         }
         // Like battleRoomId, a null or empty message string is omitted entirely.
-        string value26 = obj.message;
-        if (value26 != null)
+        string messageText = obj.message;
+        if (messageText != null)
         {
-            if (!(value26 == ""))
+            if (!(messageText == ""))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-                ProtoBuf.ProtoWriter.WriteString(value26, writer);
+                ProtoBuf.ProtoWriter.WriteString(messageText, writer);
             }
         }
         // tweetId is 64-bit on field 2, written before guildId on field 3 so that fields go out in
         // ascending field-number order.
-        long value27 = obj.tweetId;
-        if (value27 != 0L)
+        long tweetId = obj.tweetId;
+        if (tweetId != 0L)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt64(value27, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(tweetId, writer);
         }
-        int value28 = obj.guildId;
-        if (value28 != 0)
+        int guildId = obj.guildId;
+        if (guildId != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(value28, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(guildId, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -947,50 +882,50 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    message.ReqGuildTweet obj2 = new message.ReqGuildTweet();
-                    ProtoBuf.ProtoReader.NoteObject(obj2, reader);
-                    obj = obj2;
+                    message.ReqGuildTweet created = new message.ReqGuildTweet();
+                    ProtoBuf.ProtoReader.NoteObject(created, reader);
+                    obj = created;
                 }
-                string text = reader.ReadString();
+                string messageText = reader.ReadString();
                 // Null is skipped so that an existing message text on a passed-in object survives.
-                if (text != null)
+                if (messageText != null)
                 {
-                    obj.message = text;
+                    obj.message = messageText;
                 }
             }
             else
             {
-                int int2;
+                int guildId;
                 if (num == 2)
                 {
                     if (obj == null)
                     {
-                        message.ReqGuildTweet obj3 = new message.ReqGuildTweet();
-                        ProtoBuf.ProtoReader.NoteObject(obj3, reader);
-                        obj = obj3;
+                        message.ReqGuildTweet created = new message.ReqGuildTweet();
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     // This matches the WriteInt64 used for tweetId.
-                    long int64 = reader.ReadInt64();
-                    obj.tweetId = int64;
+                    long tweetId = reader.ReadInt64();
+                    obj.tweetId = tweetId;
                 }
                 else if (num == 3)
                 {
                     if (obj == null)
                     {
-                        message.ReqGuildTweet obj4 = new message.ReqGuildTweet();
-                        ProtoBuf.ProtoReader.NoteObject(obj4, reader);
-                        obj = obj4;
+                        message.ReqGuildTweet created = new message.ReqGuildTweet();
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
-                    int2 = reader.ReadInt32();
-                    obj.guildId = int2;
+                    guildId = reader.ReadInt32();
+                    obj.guildId = guildId;
                 }
                 else
                 {
                     if (obj == null)
                     {
-                        message.ReqGuildTweet obj5 = new message.ReqGuildTweet();
-                        ProtoBuf.ProtoReader.NoteObject(obj5, reader);
-                        obj = obj5;
+                        message.ReqGuildTweet created = new message.ReqGuildTweet();
+                        ProtoBuf.ProtoReader.NoteObject(created, reader);
+                        obj = created;
                     }
                     // Unrecognised fields are retained so that a re-serialised ReqGuildTweet keeps
                     // them after the three known fields.
@@ -1001,9 +936,9 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         // The final null check guarantees a non-null ReqGuildTweet even from an empty stream.
         if (obj == null)
         {
-            message.ReqGuildTweet obj6 = new message.ReqGuildTweet();
-            ProtoBuf.ProtoReader.NoteObject(obj6, reader);
-            obj = obj6;
+            message.ReqGuildTweet created = new message.ReqGuildTweet();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         return obj;
     }

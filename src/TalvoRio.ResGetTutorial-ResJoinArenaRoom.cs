@@ -18,8 +18,8 @@ using ProtoBuf.Meta;
 					// field arrives, so reference tracking sees it before any of its contents are
 					// read.
 					if(instance==null) {instance = new message.ResGetTutorial(); ProtoReader.NoteObject(instance, source);}
-					var tmpList0 = instance.tutorialId;
-					if(tmpList0==null) {tmpList0 = new List<int>();}
+					var tutorialId = instance.tutorialId;
+					if(tutorialId==null) {tutorialId = new List<int>();}
 					// Accepts both encodings of a repeated int. The packed form is one
 					// length-delimited block of varints; the unpacked form is a separate header
 					// per value. Senders may use either.
@@ -28,21 +28,21 @@ using ProtoBuf.Meta;
 						 // StartSubItem limits reading to the packed block's length, so
 						 // HasSubValue turns false at the block end instead of running into the
 						 // next field.
-						 var tmpToken0= ProtoReader.StartSubItem(source);
+						 var token= ProtoReader.StartSubItem(source);
 						 while (ProtoReader.HasSubValue(WireType.Variant, source)) {
-							tmpList0.Add(source.ReadInt32());
+							tutorialId.Add(source.ReadInt32());
 						}
-						ProtoReader.EndSubItem(tmpToken0, source);
+						ProtoReader.EndSubItem(token, source);
 					}
 					else
 					{
 					// Records the field number so that only later entries with the same number
 					// join this run.
-					int __fieldNumber = source.FieldNumber;
+					int tutorialIdTag = source.FieldNumber;
 					// The first value is already positioned, so do-while reads it before checking.
 					// TryReadFieldHeader consumes the next header only if it matches, leaving any
 					// other field for the outer loop.
-					do { tmpList0.Add(source.ReadInt32()); } while (source.TryReadFieldHeader(__fieldNumber));
+					do { tutorialId.Add(source.ReadInt32()); } while (source.TryReadFieldHeader(tutorialIdTag));
 					}
 					break;
 				default:
@@ -65,36 +65,36 @@ using ProtoBuf.Meta;
 		// Only the exact type is encoded. A derived instance throws instead of silently dropping
 		// its extra members.
 		if(instance.GetType() != typeof(message.ResGetTweet)) ThrowUnexpectedSubtype(typeof(message.ResGetTweet), instance.GetType());
-	var tmpList0 = instance.tweetInfo;
+	var tweetInfo = instance.tweetInfo;
 	// A null list writes nothing, so on the wire it looks the same as an empty list.
-	if(tmpList0 != null)
-	foreach(var tmpItem0 in tmpList0)
+	if(tweetInfo != null)
+	foreach(var item in tweetInfo)
 	{
 		// Every element gets its own header, so repeated messages are never packed.
 		ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
 		// StartSubItem reserves the length prefix that EndSubItem fills in once the nested Write
 		// has finished.
-		var tmp1 = ProtoWriter.StartSubItem(tmpItem0, dest);
-		Write(tmpItem0, dest);
-		ProtoWriter.EndSubItem(tmp1, dest);
+		var token = ProtoWriter.StartSubItem(item, dest);
+		Write(item, dest);
+		ProtoWriter.EndSubItem(token, dest);
 	}
-	var tmpList2 = instance.arenaRoom;
-	if(tmpList2 != null)
-	foreach(var tmpItem2 in tmpList2)
+	var arenaRoom = instance.arenaRoom;
+	if(arenaRoom != null)
+	foreach(var item in arenaRoom)
 	{
 		ProtoWriter.WriteFieldHeader(11, WireType.String, dest);
-		var tmp3 = ProtoWriter.StartSubItem(tmpItem2, dest);
-		Write(tmpItem2, dest);
-		ProtoWriter.EndSubItem(tmp3, dest);
+		var token = ProtoWriter.StartSubItem(item, dest);
+		Write(item, dest);
+		ProtoWriter.EndSubItem(token, dest);
 	}
-	var tmpList4 = instance.customRoom;
-	if(tmpList4 != null)
-	foreach(var tmpItem4 in tmpList4)
+	var customRoom = instance.customRoom;
+	if(customRoom != null)
+	foreach(var item in customRoom)
 	{
 		ProtoWriter.WriteFieldHeader(12, WireType.String, dest);
-		var tmp5 = ProtoWriter.StartSubItem(tmpItem4, dest);
-		Write(tmpItem4, dest);
-		ProtoWriter.EndSubItem(tmp5, dest);
+		var token = ProtoWriter.StartSubItem(item, dest);
+		Write(item, dest);
+		ProtoWriter.EndSubItem(token, dest);
 	}
 	// Extension data goes last, after all known fields, so fields kept from a previous read are
 	// re-emitted.
@@ -106,36 +106,36 @@ using ProtoBuf.Meta;
 			switch (fieldNumber) {
 				case 1:
 					if(instance==null) {instance = new message.ResGetTweet(); ProtoReader.NoteObject(instance, source);}
-					var tmpList0 = instance.tweetInfo;
-					if(tmpList0==null) {tmpList0 = new List<structure.TweetInfo>();}
+					var tweetInfo = instance.tweetInfo;
+					if(tweetInfo==null) {tweetInfo = new List<structure.TweetInfo>();}
 
-				{int __fieldNumber = source.FieldNumber;
+				{int tweetInfoTag = source.FieldNumber;
 					// Each element is read into a new default object inside its own sub-item
 					// bounds, and the loop keeps going while field 1 repeats back to back.
-					do { var tmp1 = ProtoReader.StartSubItem(source); tmpList0.Add(Read(default(structure.TweetInfo), source)); ProtoReader.EndSubItem(tmp1, source);
-					} while (source.TryReadFieldHeader(__fieldNumber));
+					do { var token = ProtoReader.StartSubItem(source); tweetInfo.Add(Read(default(structure.TweetInfo), source)); ProtoReader.EndSubItem(token, source);
+					} while (source.TryReadFieldHeader(tweetInfoTag));
 				}
 					break;
 				case 11:
 					if(instance==null) {instance = new message.ResGetTweet(); ProtoReader.NoteObject(instance, source);}
-					var tmpList2 = instance.arenaRoom;
-					if(tmpList2==null) {tmpList2 = new List<structure.RoomInfo>();}
+					var arenaRoom = instance.arenaRoom;
+					if(arenaRoom==null) {arenaRoom = new List<structure.RoomInfo>();}
 
-				{int __fieldNumber = source.FieldNumber;
+				{int arenaRoomTag = source.FieldNumber;
 					// Arena and custom rooms share RoomInfo. Only the field number, 11 or 12,
 					// decides which list an entry goes to.
-					do { var tmp3 = ProtoReader.StartSubItem(source); tmpList2.Add(Read(default(structure.RoomInfo), source)); ProtoReader.EndSubItem(tmp3, source);
-					} while (source.TryReadFieldHeader(__fieldNumber));
+					do { var token = ProtoReader.StartSubItem(source); arenaRoom.Add(Read(default(structure.RoomInfo), source)); ProtoReader.EndSubItem(token, source);
+					} while (source.TryReadFieldHeader(arenaRoomTag));
 				}
 					break;
 				case 12:
 					if(instance==null) {instance = new message.ResGetTweet(); ProtoReader.NoteObject(instance, source);}
-					var tmpList4 = instance.customRoom;
-					if(tmpList4==null) {tmpList4 = new List<structure.RoomInfo>();}
+					var customRoom = instance.customRoom;
+					if(customRoom==null) {customRoom = new List<structure.RoomInfo>();}
 
-				{int __fieldNumber = source.FieldNumber;
-					do { var tmp5 = ProtoReader.StartSubItem(source); tmpList4.Add(Read(default(structure.RoomInfo), source)); ProtoReader.EndSubItem(tmp5, source);
-					} while (source.TryReadFieldHeader(__fieldNumber));
+				{int customRoomTag = source.FieldNumber;
+					do { var token = ProtoReader.StartSubItem(source); customRoom.Add(Read(default(structure.RoomInfo), source)); ProtoReader.EndSubItem(token, source);
+					} while (source.TryReadFieldHeader(customRoomTag));
 				}
 					break;
 				default:
@@ -152,14 +152,14 @@ using ProtoBuf.Meta;
 	/// </summary>
 	private static void Write(message.ResGetUserMedal instance, ProtoWriter dest) {
 		if(instance.GetType() != typeof(message.ResGetUserMedal)) ThrowUnexpectedSubtype(typeof(message.ResGetUserMedal), instance.GetType());
-	var tmpList0 = instance.userMedalList;
-	if(tmpList0 != null)
-	foreach(var tmpItem0 in tmpList0)
+	var userMedalList = instance.userMedalList;
+	if(userMedalList != null)
+	foreach(var item in userMedalList)
 	{
 		ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-		var tmp1 = ProtoWriter.StartSubItem(tmpItem0, dest);
-		Write(tmpItem0, dest);
-		ProtoWriter.EndSubItem(tmp1, dest);
+		var token = ProtoWriter.StartSubItem(item, dest);
+		Write(item, dest);
+		ProtoWriter.EndSubItem(token, dest);
 	}
 	ProtoWriter.AppendExtensionData(instance, dest);
 	}
@@ -169,12 +169,12 @@ using ProtoBuf.Meta;
 			switch (fieldNumber) {
 				case 1:
 					if(instance==null) {instance = new message.ResGetUserMedal(); ProtoReader.NoteObject(instance, source);}
-					var tmpList0 = instance.userMedalList;
-					if(tmpList0==null) {tmpList0 = new List<structure.UserMedalInfo>();}
+					var userMedalList = instance.userMedalList;
+					if(userMedalList==null) {userMedalList = new List<structure.UserMedalInfo>();}
 
-				{int __fieldNumber = source.FieldNumber;
-					do { var tmp1 = ProtoReader.StartSubItem(source); tmpList0.Add(Read(default(structure.UserMedalInfo), source)); ProtoReader.EndSubItem(tmp1, source);
-					} while (source.TryReadFieldHeader(__fieldNumber));
+				{int userMedalListTag = source.FieldNumber;
+					do { var token = ProtoReader.StartSubItem(source); userMedalList.Add(Read(default(structure.UserMedalInfo), source)); ProtoReader.EndSubItem(token, source);
+					} while (source.TryReadFieldHeader(userMedalListTag));
 				}
 					break;
 				default:
@@ -232,14 +232,14 @@ using ProtoBuf.Meta;
 	private static void Write(message.ResGuildMasterMigration instance, ProtoWriter dest) {
 		if(instance.GetType() != typeof(message.ResGuildMasterMigration)) ThrowUnexpectedSubtype(typeof(message.ResGuildMasterMigration), instance.GetType());
 		{
-			var tmp = instance.mainGuildId;
+			var mainGuildId = instance.mainGuildId;
 			// Zero is the default and is not written. On read, a missing field 1 leaves
 			// mainGuildId at 0, so zero and absent cannot be told apart.
-			if (tmp != default(int))
+			if (mainGuildId != default(int))
 			{
 				// Written as a varint. Negative int32 values take ten bytes on the wire.
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-				ProtoWriter.WriteInt32(tmp, dest);
+				ProtoWriter.WriteInt32(mainGuildId, dest);
 			}
 		}
 	ProtoWriter.AppendExtensionData(instance, dest);
@@ -267,13 +267,13 @@ using ProtoBuf.Meta;
 	private static void Write(message.ResGuildTweet instance, ProtoWriter dest) {
 		if(instance.GetType() != typeof(message.ResGuildTweet)) ThrowUnexpectedSubtype(typeof(message.ResGuildTweet), instance.GetType());
 		{
-			var tmp = instance.tweetInfo;
-			if (tmp != null)
+			var tweetInfo = instance.tweetInfo;
+			if (tweetInfo != null)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-				var tmp2 = ProtoWriter.StartSubItem(tmp, dest);
-				Write(tmp, dest);
-				ProtoWriter.EndSubItem(tmp2, dest);
+				var token = ProtoWriter.StartSubItem(tweetInfo, dest);
+				Write(tweetInfo, dest);
+				ProtoWriter.EndSubItem(token, dest);
 			}
 		}
 	ProtoWriter.AppendExtensionData(instance, dest);
@@ -284,12 +284,12 @@ using ProtoBuf.Meta;
 			switch (fieldNumber) {
 				case 1:
 					if(instance==null) {instance = new message.ResGuildTweet(); ProtoReader.NoteObject(instance, source);}
-					{ var tmp0 = instance.tweetInfo;
+					{ var tweetInfo = instance.tweetInfo;
 						// The existing tweetInfo is passed in, so a repeated field 1 merges into
 						// the same object rather than replacing it.
-						var tmp1 = ProtoReader.StartSubItem(source); var tmp2 = Read(tmp0, source);
-						ProtoReader.EndSubItem(tmp1, source);
-						{ var tmp3 = tmp2; if(tmp3 != null) instance.tweetInfo = tmp3; }
+						var token = ProtoReader.StartSubItem(source); var mergedTweetInfo = Read(tweetInfo, source);
+						ProtoReader.EndSubItem(token, source);
+						{ if(mergedTweetInfo != null) instance.tweetInfo = mergedTweetInfo; }
 					}
 					break;
 				default:
@@ -307,11 +307,11 @@ using ProtoBuf.Meta;
 	private static void Write(message.ResHeartbeat instance, ProtoWriter dest) {
 		if(instance.GetType() != typeof(message.ResHeartbeat)) ThrowUnexpectedSubtype(typeof(message.ResHeartbeat), instance.GetType());
 		{
-			var tmp = instance.seqNo;
-			if (tmp != default(int))
+			var seqNo = instance.seqNo;
+			if (seqNo != default(int))
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-				ProtoWriter.WriteInt32(tmp, dest);
+				ProtoWriter.WriteInt32(seqNo, dest);
 			}
 		}
 	ProtoWriter.AppendExtensionData(instance, dest);
@@ -412,24 +412,24 @@ using ProtoBuf.Meta;
 	private static void Write(message.ResJoinArenaRoom instance, ProtoWriter dest) {
 		if(instance.GetType() != typeof(message.ResJoinArenaRoom)) ThrowUnexpectedSubtype(typeof(message.ResJoinArenaRoom), instance.GetType());
 		{
-			var tmp = instance.arenaId;
+			var arenaId = instance.arenaId;
 			// arenaId is required, so it is written even when it is 0.
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-				ProtoWriter.WriteInt32(tmp, dest);
+				ProtoWriter.WriteInt32(arenaId, dest);
 			}
 		}
 	// ngList entries are written unpacked, one varint header per entry. A null list emits nothing.
-	var tmpList0 = instance.ngList;
-	if(tmpList0 != null)
-	foreach(var tmpItem0 in tmpList0)
+	var ngList = instance.ngList;
+	if(ngList != null)
+	foreach(var item in ngList)
 	{
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		// Maps each enum member to its wire number explicitly, so reordering or renumbering the C#
 		// enum cannot change the encoding. The numbers are grouped in ranges: 0–11, 101–104,
 		// 201–206, 301–302. For example, CONTROL_UP is always sent as 202, and values between the
 		// ranges are never produced.
-		switch(tmpItem0)
+		switch(item)
 		{
 case structure.BattleRegulation.RegulationType.NONE: ProtoWriter.WriteInt32(0, dest); break;
 case structure.BattleRegulation.RegulationType.ZONE_CROWN_SERVANT: ProtoWriter.WriteInt32(1, dest); break;
@@ -457,7 +457,7 @@ case structure.BattleRegulation.RegulationType.HEAL_EQUAL: ProtoWriter.WriteInt3
 case structure.BattleRegulation.RegulationType.HEAL_UP: ProtoWriter.WriteInt32(302, dest); break;
 // A member not listed above, including any cast integer, throws instead of writing an undefined
 // number. New regulation types need a case here before they can be sent.
-default: ProtoWriter.ThrowEnumException(dest, tmpItem0); break;
+default: ProtoWriter.ThrowEnumException(dest, item); break;
 		}
 	}
 	ProtoWriter.AppendExtensionData(instance, dest);
