@@ -263,7 +263,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 
     /// <summary>
     /// The same field-number dispatch as the other readers, with one extra rule: field 6 is an enum
-    /// whose accepted values are 0 to 3.
+    /// whose accepted values are 0 to 4.
     /// </summary>
     private static message.ReqGetReplayData Read(message.ReqGetReplayData obj, ProtoBuf.ProtoReader reader)
     {
@@ -796,7 +796,6 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         int num;
         while ((num = reader.ReadFieldHeader()) > 0)
         {
-            int toGuildMasterId;
             if (num == 1)
             {
                 if (obj == null)
@@ -810,29 +809,25 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    message.ReqGuildMasterMigration created = new message.ReqGuildMasterMigration();
-                    ProtoBuf.ProtoReader.NoteObject(created, reader);
-                    obj = created;
+                    obj = new message.ReqGuildMasterMigration();
+                    ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
-                toGuildMasterId = reader.ReadInt32();
-                obj.toGuildMasterId = toGuildMasterId;
+                obj.toGuildMasterId = reader.ReadInt32();
             }
             else
             {
                 if (obj == null)
                 {
-                    message.ReqGuildMasterMigration created = new message.ReqGuildMasterMigration();
-                    ProtoBuf.ProtoReader.NoteObject(created, reader);
-                    obj = created;
+                    obj = new message.ReqGuildMasterMigration();
+                    ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
                 reader.AppendExtensionData(obj);
             }
         }
         if (obj == null)
         {
-            message.ReqGuildMasterMigration created = new message.ReqGuildMasterMigration();
-            ProtoBuf.ProtoReader.NoteObject(created, reader);
-            obj = created;
+            obj = new message.ReqGuildMasterMigration();
+            ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
@@ -882,9 +877,8 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             {
                 if (obj == null)
                 {
-                    message.ReqGuildTweet created = new message.ReqGuildTweet();
-                    ProtoBuf.ProtoReader.NoteObject(created, reader);
-                    obj = created;
+                    obj = new message.ReqGuildTweet();
+                    ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
                 string messageText = reader.ReadString();
                 // Null is skipped so that an existing message text on a passed-in object survives.
@@ -895,37 +889,31 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             }
             else
             {
-                int guildId;
                 if (num == 2)
                 {
                     if (obj == null)
                     {
-                        message.ReqGuildTweet created = new message.ReqGuildTweet();
-                        ProtoBuf.ProtoReader.NoteObject(created, reader);
-                        obj = created;
+                        obj = new message.ReqGuildTweet();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     // This matches the WriteInt64 used for tweetId.
-                    long tweetId = reader.ReadInt64();
-                    obj.tweetId = tweetId;
+                    obj.tweetId = reader.ReadInt64();
                 }
                 else if (num == 3)
                 {
                     if (obj == null)
                     {
-                        message.ReqGuildTweet created = new message.ReqGuildTweet();
-                        ProtoBuf.ProtoReader.NoteObject(created, reader);
-                        obj = created;
+                        obj = new message.ReqGuildTweet();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
-                    guildId = reader.ReadInt32();
-                    obj.guildId = guildId;
+                    obj.guildId = reader.ReadInt32();
                 }
                 else
                 {
                     if (obj == null)
                     {
-                        message.ReqGuildTweet created = new message.ReqGuildTweet();
-                        ProtoBuf.ProtoReader.NoteObject(created, reader);
-                        obj = created;
+                        obj = new message.ReqGuildTweet();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     // Unrecognised fields are retained so that a re-serialised ReqGuildTweet keeps
                     // them after the three known fields.
@@ -936,9 +924,8 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         // The final null check guarantees a non-null ReqGuildTweet even from an empty stream.
         if (obj == null)
         {
-            message.ReqGuildTweet created = new message.ReqGuildTweet();
-            ProtoBuf.ProtoReader.NoteObject(created, reader);
-            obj = created;
+            obj = new message.ReqGuildTweet();
+            ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
