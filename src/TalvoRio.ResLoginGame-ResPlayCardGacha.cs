@@ -14,120 +14,113 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
                 // The object is created lazily, only once a field arrives. NoteObject registers it
                 // with the reader before any child is read, so reference tracking can resolve it
                 // while the children are still being decoded.
-                if ((object) obj == null) {
+                if (obj == null) {
                     obj = new message.ResLoginGame();
-                    ProtoBuf.ProtoReader.NoteObject((object) obj, reader);
+                    ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
-                bool __value;
-                __value = reader.ReadBoolean();
-                obj.isSuccess = (bool) __value;
+                obj.isSuccess = reader.ReadBoolean();
                 break;
             }
             case 2: {
-                if ((object) obj == null) {
+                if (obj == null) {
                     obj = new message.ResLoginGame();
-                    ProtoBuf.ProtoReader.NoteObject((object) obj, reader);
+                    ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
-                structure.GameRule __value;
+                structure.GameRule currentRule;
                 ProtoBuf.SubItemToken token;
                 // The current value is passed in so the nested Read merges into an existing
                 // GameRule instead of discarding it. When rule is null, a fresh one is created.
-                __value = obj.rule;
+                currentRule = obj.rule;
                 // StartSubItem and EndSubItem must always pair. The token bounds the nested read
                 // to the length prefix, and skipping EndSubItem would leave the reader inside the
                 // sub-message.
                 token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                var read = Read(__value, reader);
+                structure.GameRule rule = Read(currentRule, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                structure.GameRule rule = (structure.GameRule) read;
                 // An existing rule is only replaced when the nested read yields an object, so a
                 // present field never resets it to null.
-                if ((object) rule != null) obj.rule = rule;
+                if (rule != null) obj.rule = rule;
                 break;
             }
             case 3: {
-                if ((object) obj == null) {
+                if (obj == null) {
                     obj = new message.ResLoginGame();
-                    ProtoBuf.ProtoReader.NoteObject((object) obj, reader);
+                    ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
-                structure.SyncGame __value;
+                structure.SyncGame currentSyncGame;
                 ProtoBuf.SubItemToken token;
-                __value = obj.syncGame;
+                currentSyncGame = obj.syncGame;
                 token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                var read = Read(__value, reader);
+                structure.SyncGame syncGame = Read(currentSyncGame, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                structure.SyncGame syncGame = (structure.SyncGame) read;
-                if ((object) syncGame != null) obj.syncGame = syncGame;
+                if (syncGame != null) obj.syncGame = syncGame;
                 break;
             }
             // Field numbers are not contiguous (1, 2, 3, 10, 20, 21). The numbers, not their order
             // here, define the wire format, and they must match the peer exactly.
             case 10: {
-                if ((object) obj == null) {
+                if (obj == null) {
                     obj = new message.ResLoginGame();
-                    ProtoBuf.ProtoReader.NoteObject((object) obj, reader);
+                    ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
-                structure.Player __value;
+                structure.Player currentYou;
                 ProtoBuf.SubItemToken token;
-                __value = obj.you;
+                currentYou = obj.you;
                 token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                var read = Read(__value, reader);
+                structure.Player you = Read(currentYou, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                structure.Player you = (structure.Player) read;
-                if ((object) you != null) obj.you = you;
+                if (you != null) obj.you = you;
                 break;
             }
             case 20: {
-                System.Collections.Generic.List<structure.Player> __value;
-                if ((object) obj == null) {
+                System.Collections.Generic.List<structure.Player> attacker;
+                if (obj == null) {
                     obj = new message.ResLoginGame();
-                    ProtoBuf.ProtoReader.NoteObject((object) obj, reader);
+                    ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
                 // New players are appended after any already present in the list, so reading into
                 // a reused object accumulates entries.
-                __value = obj.attacker;
-                if (__value == null) __value = new System.Collections.Generic.List<structure.Player>();
+                attacker = obj.attacker;
+                if (attacker == null) attacker = new System.Collections.Generic.List<structure.Player>();
                 // The field number is captured so that TryReadFieldHeader below only consumes the
                 // next header when it repeats this same field. A different field falls back to the
                 // outer switch.
-                int fieldNumber = reader.FieldNumber;
+                int attackerTag = reader.FieldNumber;
                 do {
                     ProtoBuf.SubItemToken token;
-                    var list = __value;
                     token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     // Each element is read with a null target, so every repeated entry becomes a
                     // new Player and never merges into a previous one.
                     var item = Read((structure.Player)null, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    list.Add((structure.Player)item);
-                } while (reader.TryReadFieldHeader(fieldNumber));
+                    attacker.Add(item);
+                } while (reader.TryReadFieldHeader(attackerTag));
                 break;
             }
             case 21: {
-                System.Collections.Generic.List<structure.Player> __value;
-                if ((object) obj == null) {
+                System.Collections.Generic.List<structure.Player> defender;
+                if (obj == null) {
                     obj = new message.ResLoginGame();
-                    ProtoBuf.ProtoReader.NoteObject((object) obj, reader);
+                    ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
-                __value = obj.defender;
-                if (__value == null) __value = new System.Collections.Generic.List<structure.Player>();
-                int fieldNumber = reader.FieldNumber;
+                defender = obj.defender;
+                if (defender == null) defender = new System.Collections.Generic.List<structure.Player>();
+                int defenderTag = reader.FieldNumber;
                 do {
                     ProtoBuf.SubItemToken token;
-                    var list = __value;
                     token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     var item = Read((structure.Player)null, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    list.Add((structure.Player)item);
-                } while (reader.TryReadFieldHeader(fieldNumber));
+                    defender.Add(item);
+                } while (reader.TryReadFieldHeader(defenderTag));
                 break;
             }
             // Unknown field numbers are kept as extension data rather than dropped, so they
             // survive a read followed by a write.
             default:
-                if ((object) obj == null) {
+                if (obj == null) {
                     obj = new message.ResLoginGame();
-                    ProtoBuf.ProtoReader.NoteObject((object) obj, reader);
+                    ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
                 reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
                 break;
@@ -135,11 +128,11 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 
         // Empty input (zero fields) still yields a non-null instance. Callers never get null back
         // from this method.
-        if ((object) obj == null) {
+        if (obj == null) {
             obj = new message.ResLoginGame();
-            ProtoBuf.ProtoReader.NoteObject((object) obj, reader);
+            ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
-        return (message.ResLoginGame) obj;
+        return obj;
     }
 
     /// <summary>
@@ -148,8 +141,8 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
     private static void Write(message.ResLogoutGame obj, ProtoBuf.ProtoWriter writer) {
         // Only the exact type is accepted. A subclass throws, because none are modelled and their
         // extra state would be silently lost.
-        if (((object) obj).GetType() != typeof (message.ResLogoutGame))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (message.ResLogoutGame), ((object) obj).GetType());
+        if (obj.GetType() != typeof (message.ResLogoutGame))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (message.ResLogoutGame), obj.GetType());
 
         // Extension data is written last, after all known fields. This is how unknown fields read
         // earlier are passed through unchanged.
@@ -164,19 +157,19 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
         while ((fieldNo = reader.ReadFieldHeader()) > 0)
             switch (fieldNo) {
             default:
-                if ((object) obj == null) {
+                if (obj == null) {
                     obj = new message.ResLogoutGame();
-                    ProtoBuf.ProtoReader.NoteObject((object) obj, reader);
+                    ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
                 reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
                 break;
             }
 
-        if ((object) obj == null) {
+        if (obj == null) {
             obj = new message.ResLogoutGame();
-            ProtoBuf.ProtoReader.NoteObject((object) obj, reader);
+            ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
-        return (message.ResLogoutGame) obj;
+        return obj;
     }
 
     /// <summary>
@@ -184,8 +177,8 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
     /// data.
     /// </summary>
     private static void Write(message.ResNotUsedApi1231 obj, ProtoBuf.ProtoWriter writer) {
-        if (((object) obj).GetType() != typeof (message.ResNotUsedApi1231))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (message.ResNotUsedApi1231), ((object) obj).GetType());
+        if (obj.GetType() != typeof (message.ResNotUsedApi1231))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (message.ResNotUsedApi1231), obj.GetType());
 
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
     }
@@ -195,19 +188,19 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
         while ((fieldNo = reader.ReadFieldHeader()) > 0)
             switch (fieldNo) {
             default:
-                if ((object) obj == null) {
+                if (obj == null) {
                     obj = new message.ResNotUsedApi1231();
-                    ProtoBuf.ProtoReader.NoteObject((object) obj, reader);
+                    ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
                 reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
                 break;
             }
 
-        if ((object) obj == null) {
+        if (obj == null) {
             obj = new message.ResNotUsedApi1231();
-            ProtoBuf.ProtoReader.NoteObject((object) obj, reader);
+            ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
-        return (message.ResNotUsedApi1231) obj;
+        return obj;
     }
 
     /// <summary>
@@ -215,23 +208,22 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
     /// RewardOverwrite.
     /// </summary>
     private static void Write(message.ResOpenRewardBox obj, ProtoBuf.ProtoWriter writer) {
-        if (((object) obj).GetType() != typeof (message.ResOpenRewardBox))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (message.ResOpenRewardBox), ((object) obj).GetType());
+        if (obj.GetType() != typeof (message.ResOpenRewardBox))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (message.ResOpenRewardBox), obj.GetType());
 
         #region field
         {
-            System.Collections.Generic.List<long> __value;
+            System.Collections.Generic.List<long> rewardBoxIdList;
 
-            __value = obj.rewardBoxIdList;
+            rewardBoxIdList = obj.rewardBoxIdList;
             // A null list and an empty list both write nothing, so after a round trip the two
             // cannot be told apart.
-            if (__value != null) {
-                System.Collections.Generic.List<long> __field = (System.Collections.Generic.List<long>) __value;
-                foreach (long __item in __field) {
+            if (rewardBoxIdList != null) {
+                foreach (long item in rewardBoxIdList) {
                     // Ids are written unpacked, with one header per element. For example, ids [7,
                     // 9] become 08 07 08 09, where 0x08 is (1 << 3) | Varint.
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-                    ProtoBuf.ProtoWriter.WriteInt64(__item, writer);
+                    ProtoBuf.ProtoWriter.WriteInt64(item, writer);
                 }
             }
         }
@@ -239,18 +231,18 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 
         #region field
         {
-            structure.RewardOverwrite __value;
+            structure.RewardOverwrite rewardOverwrite;
 
-            __value = obj.rewardOverwrite;
+            rewardOverwrite = obj.rewardOverwrite;
             // A null nested message is omitted entirely, and reading then leaves the target's
             // existing value untouched.
-            if (__value != null) {
+            if (rewardOverwrite != null) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
                 // StartSubItem reserves the length prefix and EndSubItem fills it in after the
                 // nested bytes are known. The nested Write must sit between them.
-                ProtoBuf.SubItemToken __token = ProtoBuf.ProtoWriter.StartSubItem(__value, writer);
-                Write((structure.RewardOverwrite) __value, writer);
-                ProtoBuf.ProtoWriter.EndSubItem(__token, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(rewardOverwrite, writer);
+                Write(rewardOverwrite, writer);
+                ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         #endregion
@@ -263,64 +255,61 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
         while ((fieldNo = reader.ReadFieldHeader()) > 0)
             switch (fieldNo) {
             case 1: {
-                System.Collections.Generic.List<long> __value;
-                if ((object) obj == null) {
+                System.Collections.Generic.List<long> rewardBoxIdList;
+                if (obj == null) {
                     obj = new message.ResOpenRewardBox();
-                    ProtoBuf.ProtoReader.NoteObject((object) obj, reader);
+                    ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
-                __value = obj.rewardBoxIdList;
-                if (__value == null) __value = new System.Collections.Generic.List<long>();
+                rewardBoxIdList = obj.rewardBoxIdList;
+                if (rewardBoxIdList == null) rewardBoxIdList = new System.Collections.Generic.List<long>();
                 // Both encodings of a repeated scalar are accepted here. A Varint wire type means
                 // one value per header, while a String wire type means a packed block of varints.
                 if (reader.WireType != ProtoBuf.WireType.String) {
-                    int fieldNumber = reader.FieldNumber;
+                    int rewardBoxIdListTag = reader.FieldNumber;
                     // Unpacked form: consecutive headers for field 1 are read in one go until
                     // another field number appears.
                     do {
-                        var list = __value;
-                        list.Add(reader.ReadInt64());
-                    } while (reader.TryReadFieldHeader(fieldNumber));
+                        rewardBoxIdList.Add(reader.ReadInt64());
+                    } while (reader.TryReadFieldHeader(rewardBoxIdListTag));
                 } else {
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     // Packed form: HasSubValue keeps returning true until the sub-item's declared
                     // length is used up. For example, the block 0A 02 07 09 yields 7 and 9.
                     while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) {
-                        var list = __value;
-                        list.Add(reader.ReadInt64());
+                        rewardBoxIdList.Add(reader.ReadInt64());
                     }
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
                 }
                 break;
             }
             case 2: {
-                if ((object) obj == null) {
+                if (obj == null) {
                     obj = new message.ResOpenRewardBox();
-                    ProtoBuf.ProtoReader.NoteObject((object) obj, reader);
+                    ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
-                structure.RewardOverwrite __value;
+                structure.RewardOverwrite currentRewardOverwrite;
                 ProtoBuf.SubItemToken token;
-                __value = obj.rewardOverwrite;
+                currentRewardOverwrite = obj.rewardOverwrite;
                 token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                var read = Read(__value, reader);
+                structure.RewardOverwrite rewardOverwrite = Read(currentRewardOverwrite, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                structure.RewardOverwrite rewardOverwrite = (structure.RewardOverwrite) read;
-                if ((object) rewardOverwrite != null) obj.rewardOverwrite = rewardOverwrite;
+                if (rewardOverwrite != null) obj.rewardOverwrite = rewardOverwrite;
                 break;
             }
             default:
-                if ((object) obj == null) {
+                if (obj == null) {
                     obj = new message.ResOpenRewardBox();
-                    ProtoBuf.ProtoReader.NoteObject((object) obj, reader);
+                    ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
                 reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
                 break;
             }
 
-        if ((object) obj == null) {
+        if (obj == null) {
             obj = new message.ResOpenRewardBox();
-            ProtoBuf.ProtoReader.NoteObject((object) obj, reader);
+            ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
-        return (message.ResOpenRewardBox) obj;
+        return obj;
     }
 
     /// <summary>
@@ -328,138 +317,137 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
     /// leaves those fields at their defaults.
     /// </summary>
     private static void Write(message.ResOpenTimeReward obj, ProtoBuf.ProtoWriter writer) {
-        if (((object) obj).GetType() != typeof (message.ResOpenTimeReward))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (message.ResOpenTimeReward), ((object) obj).GetType());
+        if (obj.GetType() != typeof (message.ResOpenTimeReward))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (message.ResOpenTimeReward), obj.GetType());
 
         #region field
         {
-            structure.CardInfo __value;
+            structure.CardInfo cardInfo;
 
-            __value = obj.cardInfo;
-            if (__value != null) {
+            cardInfo = obj.cardInfo;
+            if (cardInfo != null) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-                ProtoBuf.SubItemToken __token = ProtoBuf.ProtoWriter.StartSubItem(__value, writer);
-                Write((structure.CardInfo) __value, writer);
-                ProtoBuf.ProtoWriter.EndSubItem(__token, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(cardInfo, writer);
+                Write(cardInfo, writer);
+                ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         #endregion
 
         #region field
         {
-            int __value;
+            int addCnt;
 
-            __value = obj.addCnt;
+            addCnt = obj.addCnt;
             // A zero value is skipped, since a missing field reads back as 0 anyway. For example,
             // addCnt = 5 writes 10 05, where 0x10 is (2 << 3) | Varint, and addCnt = 0 writes
             // nothing.
-            if (__value != (int) (int) 0) {
+            if (addCnt != 0) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 // A negative int32 is sign-extended to 64 bits, so it always takes ten varint
                 // bytes on the wire.
-                ProtoBuf.ProtoWriter.WriteInt32(__value, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(addCnt, writer);
             }
         }
         #endregion
 
         #region field
         {
-            int __value;
+            int addBattleExp;
 
-            __value = obj.addBattleExp;
-            if (__value != (int) (int) 0) {
+            addBattleExp = obj.addBattleExp;
+            if (addBattleExp != 0) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(__value, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(addBattleExp, writer);
             }
         }
         #endregion
 
         #region field
         {
-            int __value;
+            int totalBattleExp;
 
-            __value = obj.totalBattleExp;
-            if (__value != (int) (int) 0) {
+            totalBattleExp = obj.totalBattleExp;
+            if (totalBattleExp != 0) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(__value, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(totalBattleExp, writer);
             }
         }
         #endregion
 
         #region field
         {
-            structure.TimeReward __value;
+            structure.TimeReward timeReward;
 
-            __value = obj.timeReward;
-            if (__value != null) {
+            timeReward = obj.timeReward;
+            if (timeReward != null) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
-                ProtoBuf.SubItemToken __token = ProtoBuf.ProtoWriter.StartSubItem(__value, writer);
-                Write((structure.TimeReward) __value, writer);
-                ProtoBuf.ProtoWriter.EndSubItem(__token, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(timeReward, writer);
+                Write(timeReward, writer);
+                ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         #endregion
 
         #region field
         {
-            int __value;
+            int moneyCharge;
 
-            __value = obj.moneyCharge;
-            if (__value != (int) (int) 0) {
+            moneyCharge = obj.moneyCharge;
+            if (moneyCharge != 0) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(__value, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(moneyCharge, writer);
             }
         }
         #endregion
 
         #region field
         {
-            int __value;
+            int moneyFree;
 
-            __value = obj.moneyFree;
-            if (__value != (int) (int) 0) {
+            moneyFree = obj.moneyFree;
+            if (moneyFree != 0) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(__value, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(moneyFree, writer);
             }
         }
         #endregion
 
         #region field
         {
-            int __value;
+            int addUserExp;
 
-            __value = obj.addUserExp;
-            if (__value != (int) (int) 0) {
+            addUserExp = obj.addUserExp;
+            if (addUserExp != 0) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(__value, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(addUserExp, writer);
             }
         }
         #endregion
 
         #region field
         {
-            int __value;
+            int totalUserExp;
 
-            __value = obj.totalUserExp;
-            if (__value != (int) (int) 0) {
+            totalUserExp = obj.totalUserExp;
+            if (totalUserExp != 0) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(__value, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(totalUserExp, writer);
             }
         }
         #endregion
 
         #region field
         {
-            System.Collections.Generic.List<int> __value;
+            System.Collections.Generic.List<int> levels;
 
-            __value = obj.levels;
-            if (__value != null) {
-                System.Collections.Generic.List<int> __field = (System.Collections.Generic.List<int>) __value;
-                foreach (int __item in __field) {
+            levels = obj.levels;
+            if (levels != null) {
+                foreach (int item in levels) {
                     // Levels are written unpacked under field 21, which needs a two-byte header:
                     // (21 << 3) | Varint = 168 = A8 01.
                     ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, writer);
-                    ProtoBuf.ProtoWriter.WriteInt32(__item, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(item, writer);
                 }
             }
         }
@@ -467,12 +455,12 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 
         #region field
         {
-            int __value;
+            int nowNewRewardCnt;
 
-            __value = obj.nowNewRewardCnt;
-            if (__value != (int) (int) 0) {
+            nowNewRewardCnt = obj.nowNewRewardCnt;
+            if (nowNewRewardCnt != 0) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(__value, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(nowNewRewardCnt, writer);
             }
         }
         #endregion
@@ -491,159 +479,131 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
         while ((fieldNo = reader.ReadFieldHeader()) > 0)
             switch (fieldNo) {
             case 1: {
-                if ((object) obj == null) {
+                if (obj == null) {
                     obj = new message.ResOpenTimeReward();
-                    ProtoBuf.ProtoReader.NoteObject((object) obj, reader);
+                    ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
-                structure.CardInfo __value;
+                structure.CardInfo currentCardInfo;
                 ProtoBuf.SubItemToken token;
-                __value = obj.cardInfo;
+                currentCardInfo = obj.cardInfo;
                 token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                var read = Read(__value, reader);
+                structure.CardInfo cardInfo = Read(currentCardInfo, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                structure.CardInfo cardInfo = (structure.CardInfo) read;
-                if ((object) cardInfo != null) obj.cardInfo = cardInfo;
+                if (cardInfo != null) obj.cardInfo = cardInfo;
                 break;
             }
             case 2: {
-                if ((object) obj == null) {
+                if (obj == null) {
                     obj = new message.ResOpenTimeReward();
-                    ProtoBuf.ProtoReader.NoteObject((object) obj, reader);
+                    ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
-                int __value;
                 // Scalars simply overwrite the current value, so when a field repeats, the last
                 // occurrence wins.
-                __value = reader.ReadInt32();
-                obj.addCnt = (int) __value;
+                obj.addCnt = reader.ReadInt32();
                 break;
             }
             case 3: {
-                if ((object) obj == null) {
+                if (obj == null) {
                     obj = new message.ResOpenTimeReward();
-                    ProtoBuf.ProtoReader.NoteObject((object) obj, reader);
+                    ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
-                int __value;
-                __value = reader.ReadInt32();
-                obj.addBattleExp = (int) __value;
+                obj.addBattleExp = reader.ReadInt32();
                 break;
             }
             case 4: {
-                if ((object) obj == null) {
+                if (obj == null) {
                     obj = new message.ResOpenTimeReward();
-                    ProtoBuf.ProtoReader.NoteObject((object) obj, reader);
+                    ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
-                int __value;
-                __value = reader.ReadInt32();
-                obj.totalBattleExp = (int) __value;
+                obj.totalBattleExp = reader.ReadInt32();
                 break;
             }
             case 5: {
-                if ((object) obj == null) {
+                if (obj == null) {
                     obj = new message.ResOpenTimeReward();
-                    ProtoBuf.ProtoReader.NoteObject((object) obj, reader);
+                    ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
-                structure.TimeReward __value;
+                structure.TimeReward currentTimeReward;
                 ProtoBuf.SubItemToken token;
-                __value = obj.timeReward;
+                currentTimeReward = obj.timeReward;
                 token = ProtoBuf.ProtoReader.StartSubItem(reader);
                 // The existing TimeReward is passed in so the nested read merges into it,
                 // following the same rule as cardInfo.
-                var read = Read(__value, reader);
+                structure.TimeReward timeReward = Read(currentTimeReward, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                structure.TimeReward timeReward = (structure.TimeReward) read;
-                if ((object) timeReward != null) obj.timeReward = timeReward;
+                if (timeReward != null) obj.timeReward = timeReward;
                 break;
             }
             case 6: {
-                if ((object) obj == null) {
+                if (obj == null) {
                     obj = new message.ResOpenTimeReward();
-                    ProtoBuf.ProtoReader.NoteObject((object) obj, reader);
+                    ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
-                int __value;
-                __value = reader.ReadInt32();
-                obj.moneyCharge = (int) __value;
+                obj.moneyCharge = reader.ReadInt32();
                 break;
             }
             case 7: {
-                if ((object) obj == null) {
+                if (obj == null) {
                     obj = new message.ResOpenTimeReward();
-                    ProtoBuf.ProtoReader.NoteObject((object) obj, reader);
+                    ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
-                int __value;
-                __value = reader.ReadInt32();
-                obj.moneyFree = (int) __value;
+                obj.moneyFree = reader.ReadInt32();
                 break;
             }
             case 8: {
-                if ((object) obj == null) {
+                if (obj == null) {
                     obj = new message.ResOpenTimeReward();
-                    ProtoBuf.ProtoReader.NoteObject((object) obj, reader);
+                    ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
-                int __value;
-                __value = reader.ReadInt32();
-                obj.addUserExp = (int) __value;
+                obj.addUserExp = reader.ReadInt32();
                 break;
             }
             case 9: {
-                if ((object) obj == null) {
+                if (obj == null) {
                     obj = new message.ResOpenTimeReward();
-                    ProtoBuf.ProtoReader.NoteObject((object) obj, reader);
+                    ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
-                int __value;
-                __value = reader.ReadInt32();
-                obj.totalUserExp = (int) __value;
+                obj.totalUserExp = reader.ReadInt32();
                 break;
             }
             case 21: {
-                System.Collections.Generic.List<int> __value;
-                if ((object) obj == null) {
+                System.Collections.Generic.List<int> levels;
+                if (obj == null) {
                     obj = new message.ResOpenTimeReward();
-                    ProtoBuf.ProtoReader.NoteObject((object) obj, reader);
+                    ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
-                __value = obj.levels;
-                if (__value == null) __value = new System.Collections.Generic.List<int>();
+                levels = obj.levels;
+                if (levels == null) levels = new System.Collections.Generic.List<int>();
                 // Like the reward box ids, levels accept both packed and unpacked encodings, even
                 // though this class always writes them unpacked.
                 if (reader.WireType != ProtoBuf.WireType.String) {
-                    int fieldNumber = reader.FieldNumber;
+                    int levelsTag = reader.FieldNumber;
                     do {
-                        int raw;
-                        var list = __value;
-                        int item;
-                        raw = reader.ReadInt32();
-                        item = (int) raw;
-                        list.Add((int) item);
-                    } while (reader.TryReadFieldHeader(fieldNumber));
+                        levels.Add(reader.ReadInt32());
+                    } while (reader.TryReadFieldHeader(levelsTag));
                 } else {
                     // The packed block for levels starts here. Every value inside it must be a
                     // varint, and the loop ends when the declared length is reached.
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) {
-                        int raw;
-                        var list = __value;
-                        int item;
-                        raw = reader.ReadInt32();
-                        item = (int) raw;
-                        list.Add((int) item);
+                        levels.Add(reader.ReadInt32());
                     }
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
                 }
                 break;
             }
             case 22: {
-                if ((object) obj == null) {
+                if (obj == null) {
                     obj = new message.ResOpenTimeReward();
-                    ProtoBuf.ProtoReader.NoteObject((object) obj, reader);
+                    ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
-                int __value;
-                __value = reader.ReadInt32();
-                obj.nowNewRewardCnt = (int) __value;
+                obj.nowNewRewardCnt = reader.ReadInt32();
                 break;
             }
             default:
-                if ((object) obj == null) {
+                if (obj == null) {
                     obj = new message.ResOpenTimeReward();
-                    ProtoBuf.ProtoReader.NoteObject((object) obj, reader);
+                    ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
                 reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
                 break;
@@ -667,18 +627,17 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 
         #region field
         {
-            System.Collections.Generic.List<structure.CardInfo> __value;
+            System.Collections.Generic.List<structure.CardInfo> forEffect;
 
-            __value = obj.forEffect;
-            if (__value != null) {
-                System.Collections.Generic.List<structure.CardInfo> __field = (System.Collections.Generic.List<structure.CardInfo>) __value;
-                foreach (structure.CardInfo __item in __field) {
+            forEffect = obj.forEffect;
+            if (forEffect != null) {
+                foreach (structure.CardInfo item in forEffect) {
                     // Each CardInfo gets its own field 1 header and length prefix, so the list
                     // order is kept on the wire.
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-                    ProtoBuf.SubItemToken __token = ProtoBuf.ProtoWriter.StartSubItem(__item, writer);
-                    Write((structure.CardInfo) __item, writer);
-                    ProtoBuf.ProtoWriter.EndSubItem(__token, writer);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                    Write((structure.CardInfo) item, writer);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             }
         }
@@ -686,16 +645,15 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 
         #region field
         {
-            System.Collections.Generic.List<int> __value;
+            System.Collections.Generic.List<int> addBbattleExp;
 
             // The battle experience amounts are written unpacked under field 2, with one header
             // per value.
-            __value = obj.addBbattleExp;
-            if (__value != null) {
-                System.Collections.Generic.List<int> __field = (System.Collections.Generic.List<int>) __value;
-                foreach (int __item in __field) {
+            addBbattleExp = obj.addBbattleExp;
+            if (addBbattleExp != null) {
+                foreach (int item in addBbattleExp) {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-                    ProtoBuf.ProtoWriter.WriteInt32(__item, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(item, writer);
                 }
             }
         }
@@ -703,30 +661,29 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 
         #region field
         {
-            int __value;
+            int totalBattleExp;
 
-            __value = obj.totalBattleExp;
+            totalBattleExp = obj.totalBattleExp;
             // totalBattleExp is omitted when it is 0, so a reader cannot tell 0 apart from "not
             // sent".
-            if (__value != (int) (int) 0) {
+            if (totalBattleExp != (int) (int) 0) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(__value, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(totalBattleExp, writer);
             }
         }
         #endregion
 
         #region field
         {
-            System.Collections.Generic.List<structure.CardInfo> __value;
+            System.Collections.Generic.List<structure.CardInfo> forUpdate;
 
-            __value = obj.forUpdate;
-            if (__value != null) {
-                System.Collections.Generic.List<structure.CardInfo> __field = (System.Collections.Generic.List<structure.CardInfo>) __value;
-                foreach (structure.CardInfo __item in __field) {
+            forUpdate = obj.forUpdate;
+            if (forUpdate != null) {
+                foreach (structure.CardInfo item in forUpdate) {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
-                    ProtoBuf.SubItemToken __token = ProtoBuf.ProtoWriter.StartSubItem(__item, writer);
-                    Write((structure.CardInfo) __item, writer);
-                    ProtoBuf.ProtoWriter.EndSubItem(__token, writer);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                    Write((structure.CardInfo) item, writer);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             }
         }
@@ -734,97 +691,96 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 
         #region field
         {
-            structure.CardGacha __value;
+            structure.CardGacha gachaInfo;
 
-            __value = obj.gachaInfo;
-            if (__value != null) {
+            gachaInfo = obj.gachaInfo;
+            if (gachaInfo != null) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
-                ProtoBuf.SubItemToken __token = ProtoBuf.ProtoWriter.StartSubItem(__value, writer);
-                Write((structure.CardGacha) __value, writer);
-                ProtoBuf.ProtoWriter.EndSubItem(__token, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(gachaInfo, writer);
+                Write((structure.CardGacha) gachaInfo, writer);
+                ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         #endregion
 
         #region field
         {
-            int __value;
+            int moneyCharge;
 
-            __value = obj.moneyCharge;
-            if (__value != (int) (int) 0) {
+            moneyCharge = obj.moneyCharge;
+            if (moneyCharge != (int) (int) 0) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(__value, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(moneyCharge, writer);
             }
         }
         #endregion
 
         #region field
         {
-            int __value;
+            int moneyFree;
 
-            __value = obj.moneyFree;
-            if (__value != (int) (int) 0) {
+            moneyFree = obj.moneyFree;
+            if (moneyFree != (int) (int) 0) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(__value, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(moneyFree, writer);
             }
         }
         #endregion
 
         #region field
         {
-            int __value;
+            int ticketHeroGacha;
 
-            __value = obj.ticketHeroGacha;
+            ticketHeroGacha = obj.ticketHeroGacha;
             // ticketHeroGacha follows the same zero-omission rule as the money fields.
-            if (__value != (int) (int) 0) {
+            if (ticketHeroGacha != (int) (int) 0) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteInt32(__value, writer);
+                ProtoBuf.ProtoWriter.WriteInt32(ticketHeroGacha, writer);
             }
         }
         #endregion
 
         #region field
         {
-            structure.TicketInfo __value;
+            structure.TicketInfo ticketInfo;
 
-            __value = obj.ticketInfo;
-            if (__value != null) {
+            ticketInfo = obj.ticketInfo;
+            if (ticketInfo != null) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, writer);
-                ProtoBuf.SubItemToken __token = ProtoBuf.ProtoWriter.StartSubItem(__value, writer);
-                Write((structure.TicketInfo) __value, writer);
-                ProtoBuf.ProtoWriter.EndSubItem(__token, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(ticketInfo, writer);
+                Write((structure.TicketInfo) ticketInfo, writer);
+                ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         #endregion
 
         #region field
         {
-            structure.UserMedalInfo __value;
+            structure.UserMedalInfo userMedalInfo;
 
-            __value = obj.userMedalInfo;
-            if (__value != null) {
+            userMedalInfo = obj.userMedalInfo;
+            if (userMedalInfo != null) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, writer);
-                ProtoBuf.SubItemToken __token = ProtoBuf.ProtoWriter.StartSubItem(__value, writer);
-                Write((structure.UserMedalInfo) __value, writer);
-                ProtoBuf.ProtoWriter.EndSubItem(__token, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(userMedalInfo, writer);
+                Write((structure.UserMedalInfo) userMedalInfo, writer);
+                ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         #endregion
 
         #region field
         {
-            System.Collections.Generic.List<structure.TicketInfo> __value;
+            System.Collections.Generic.List<structure.TicketInfo> getTicketInfo;
 
             // getTicketInfo (field 11) and useTicketInfo (field 12) have the same element type.
             // Only the field number tells them apart on the wire.
-            __value = obj.getTicketInfo;
-            if (__value != null) {
-                System.Collections.Generic.List<structure.TicketInfo> __field = (System.Collections.Generic.List<structure.TicketInfo>) __value;
-                foreach (structure.TicketInfo __item in __field) {
+            getTicketInfo = obj.getTicketInfo;
+            if (getTicketInfo != null) {
+                foreach (structure.TicketInfo item in getTicketInfo) {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.String, writer);
-                    ProtoBuf.SubItemToken __token = ProtoBuf.ProtoWriter.StartSubItem(__item, writer);
-                    Write((structure.TicketInfo) __item, writer);
-                    ProtoBuf.ProtoWriter.EndSubItem(__token, writer);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                    Write((structure.TicketInfo) item, writer);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             }
         }
@@ -832,16 +788,15 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 
         #region field
         {
-            System.Collections.Generic.List<structure.TicketInfo> __value;
+            System.Collections.Generic.List<structure.TicketInfo> useTicketInfo;
 
-            __value = obj.useTicketInfo;
-            if (__value != null) {
-                System.Collections.Generic.List<structure.TicketInfo> __field = (System.Collections.Generic.List<structure.TicketInfo>) __value;
-                foreach (structure.TicketInfo __item in __field) {
+            useTicketInfo = obj.useTicketInfo;
+            if (useTicketInfo != null) {
+                foreach (structure.TicketInfo item in useTicketInfo) {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.String, writer);
-                    ProtoBuf.SubItemToken __token = ProtoBuf.ProtoWriter.StartSubItem(__item, writer);
-                    Write((structure.TicketInfo) __item, writer);
-                    ProtoBuf.ProtoWriter.EndSubItem(__token, writer);
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                    Write((structure.TicketInfo) item, writer);
+                    ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             }
         }

@@ -18,7 +18,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 					if(obj == null) { obj = new message.ResPlayCardGacha(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					System.Collections.Generic.List<structure.CardInfo> forEffect = obj.forEffect;
 					if(forEffect == null) forEffect = new System.Collections.Generic.List<structure.CardInfo>();
-					int tagforEffect = reader.FieldNumber;
+					int forEffectTag = reader.FieldNumber;
 					// Consecutive field-1 entries are read in one go. TryReadFieldHeader consumes
 					// the next header only if it carries the same field number. If the repeats are
 					// split by another field, this case runs again and keeps adding to the same
@@ -28,10 +28,10 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 						// an EndSubItem so the reader is left exactly at the end of the item, even
 						// if the item's own Read stops early.
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-						structure.CardInfo forEffect_item = Read((structure.CardInfo)null, reader);
+						structure.CardInfo item = Read((structure.CardInfo)null, reader);
 						ProtoBuf.ProtoReader.EndSubItem(token, reader);
-						forEffect.Add(forEffect_item);
-					} while (reader.TryReadFieldHeader(tagforEffect));
+						forEffect.Add(item);
+					} while (reader.TryReadFieldHeader(forEffectTag));
 					continue;
 				case 2:
 					if(obj == null) { obj = new message.ResPlayCardGacha(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -41,10 +41,10 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 					// block. Any other wire type means each int has its own field-2 header. Both
 					// forms must be accepted, because encoders may pick either for a repeated int.
 					if (reader.WireType != ProtoBuf.WireType.String) {
-						int tag = reader.FieldNumber;
+						int addBbattleExpTag = reader.FieldNumber;
 						do {
 							addBbattleExp.Add(reader.ReadInt32());
-						} while (reader.TryReadFieldHeader(tag));
+						} while (reader.TryReadFieldHeader(addBbattleExpTag));
 					} else {
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 						// HasSubValue stays true only while bytes remain inside the packed block.
@@ -59,20 +59,19 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 					if(obj == null) { obj = new message.ResPlayCardGacha(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					// Ints are read as varints. A field missing on the wire leaves the current
 					// value untouched, which is 0 for a fresh object.
-					int totalBattleExp = reader.ReadInt32();
-					obj.totalBattleExp = totalBattleExp;
+					obj.totalBattleExp = reader.ReadInt32();
 					continue;
 				case 4:
 					if(obj == null) { obj = new message.ResPlayCardGacha(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					System.Collections.Generic.List<structure.CardInfo> forUpdate = obj.forUpdate;
 					if(forUpdate == null) forUpdate = new System.Collections.Generic.List<structure.CardInfo>();
-					int tagforUpdate = reader.FieldNumber;
+					int forUpdateTag = reader.FieldNumber;
 					do {
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-						structure.CardInfo forUpdate_item = Read((structure.CardInfo)null, reader);
+						structure.CardInfo item = Read((structure.CardInfo)null, reader);
 						ProtoBuf.ProtoReader.EndSubItem(token, reader);
-						forUpdate.Add(forUpdate_item);
-					} while (reader.TryReadFieldHeader(tagforUpdate));
+						forUpdate.Add(item);
+					} while (reader.TryReadFieldHeader(forUpdateTag));
 					continue;
 				case 5:
 					if(obj == null) { obj = new message.ResPlayCardGacha(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -82,40 +81,37 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 						// The existing gachaInfo is passed in so the incoming bytes merge into it
 						// rather than replace it. A second field-5 occurrence therefore updates
 						// fields instead of discarding earlier ones.
-						structure.CardGacha objgachaInfo__i = Read(gachaInfo, reader);
+						structure.CardGacha gachaInfoResult = Read(gachaInfo, reader);
 						ProtoBuf.ProtoReader.EndSubItem(token, reader);
 						// The result replaces the current value only when the nested Read returned
 						// an object. That Read always returns one for these types, so in practice
 						// this assigns whenever field 5 is present.
-						if ((object)objgachaInfo__i != null) {
-							obj.gachaInfo = objgachaInfo__i;
+						if (gachaInfoResult != null) {
+							obj.gachaInfo = gachaInfoResult;
 						}
 					}
 					continue;
 				case 6:
 					if(obj == null) { obj = new message.ResPlayCardGacha(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-					int moneyCharge = reader.ReadInt32();
-					obj.moneyCharge = moneyCharge;
+					obj.moneyCharge = reader.ReadInt32();
 					continue;
 				case 7:
 					if(obj == null) { obj = new message.ResPlayCardGacha(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-					int moneyFree = reader.ReadInt32();
-					obj.moneyFree = moneyFree;
+					obj.moneyFree = reader.ReadInt32();
 					continue;
 				case 8:
 					if(obj == null) { obj = new message.ResPlayCardGacha(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-					int ticketHeroGacha = reader.ReadInt32();
-					obj.ticketHeroGacha = ticketHeroGacha;
+					obj.ticketHeroGacha = reader.ReadInt32();
 					continue;
 				case 9:
 					if(obj == null) { obj = new message.ResPlayCardGacha(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					structure.TicketInfo ticketInfo = obj.ticketInfo;
 					{
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-						structure.TicketInfo objticketInfo__i = Read(ticketInfo, reader);
+						structure.TicketInfo ticketInfoResult = Read(ticketInfo, reader);
 						ProtoBuf.ProtoReader.EndSubItem(token, reader);
-						if ((object)objticketInfo__i != null) {
-							obj.ticketInfo = objticketInfo__i;
+						if (ticketInfoResult != null) {
+							obj.ticketInfo = ticketInfoResult;
 						}
 					}
 					continue;
@@ -124,10 +120,10 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 					structure.UserMedalInfo userMedalInfo = obj.userMedalInfo;
 					{
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-						structure.UserMedalInfo objuserMedalInfo__i = Read(userMedalInfo, reader);
+						structure.UserMedalInfo userMedalInfoResult = Read(userMedalInfo, reader);
 						ProtoBuf.ProtoReader.EndSubItem(token, reader);
-						if ((object)objuserMedalInfo__i != null) {
-							obj.userMedalInfo = objuserMedalInfo__i;
+						if (userMedalInfoResult != null) {
+							obj.userMedalInfo = userMedalInfoResult;
 						}
 					}
 					continue;
@@ -135,25 +131,25 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 					if(obj == null) { obj = new message.ResPlayCardGacha(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					System.Collections.Generic.List<structure.TicketInfo> getTicketInfo = obj.getTicketInfo;
 					if(getTicketInfo == null) getTicketInfo = new System.Collections.Generic.List<structure.TicketInfo>();
-					int taggetTicketInfo = reader.FieldNumber;
+					int getTicketInfoTag = reader.FieldNumber;
 					do {
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-						structure.TicketInfo getTicketInfo_item = Read((structure.TicketInfo)null, reader);
+						structure.TicketInfo item = Read((structure.TicketInfo)null, reader);
 						ProtoBuf.ProtoReader.EndSubItem(token, reader);
-						getTicketInfo.Add(getTicketInfo_item);
-					} while (reader.TryReadFieldHeader(taggetTicketInfo));
+						getTicketInfo.Add(item);
+					} while (reader.TryReadFieldHeader(getTicketInfoTag));
 					continue;
 				case 12:
 					if(obj == null) { obj = new message.ResPlayCardGacha(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					System.Collections.Generic.List<structure.TicketInfo> useTicketInfo = obj.useTicketInfo;
 					if(useTicketInfo == null) useTicketInfo = new System.Collections.Generic.List<structure.TicketInfo>();
-					int taguseTicketInfo = reader.FieldNumber;
+					int useTicketInfoTag = reader.FieldNumber;
 					do {
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-						structure.TicketInfo useTicketInfo_item = Read((structure.TicketInfo)null, reader);
+						structure.TicketInfo item = Read((structure.TicketInfo)null, reader);
 						ProtoBuf.ProtoReader.EndSubItem(token, reader);
-						useTicketInfo.Add(useTicketInfo_item);
-					} while (reader.TryReadFieldHeader(taguseTicketInfo));
+						useTicketInfo.Add(item);
+					} while (reader.TryReadFieldHeader(useTicketInfoTag));
 					continue;
 				// Field numbers this type does not know are kept as extension data instead of
 				// being skipped. The matching Write appends them again, so a round trip does not
@@ -173,7 +169,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 		Type actualType = obj.GetType();
 		// Only the exact type is written. A subclass would carry members this layout cannot
 		// express, so it raises an exception instead of being silently truncated.
-		if((object)actualType != (object)typeof(message.ResPlayerReturn)) ThrowUnexpectedSubtype(typeof(message.ResPlayerReturn), actualType);
+		if(actualType != typeof(message.ResPlayerReturn)) ThrowUnexpectedSubtype(typeof(message.ResPlayerReturn), actualType);
 		int userId = obj.userId;
 		// Zero is the default and is not written. The reader leaves a missing field at 0, so
 		// userId 0 round-trips as 0 without spending bytes. For example, packetIndex 5 is written
@@ -206,18 +202,15 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 			switch (fieldNumber) {
 				case 1:
 					if(obj == null) { obj = new message.ResPlayerReturn(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-					int userId = reader.ReadInt32();
-					obj.userId = userId;
+					obj.userId = reader.ReadInt32();
 					continue;
 				case 2:
 					if(obj == null) { obj = new message.ResPlayerReturn(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-					int packetIndex = reader.ReadInt32();
-					obj.packetIndex = packetIndex;
+					obj.packetIndex = reader.ReadInt32();
 					continue;
 				case 3:
 					if(obj == null) { obj = new message.ResPlayerReturn(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-					int guaranteePacketIndex = reader.ReadInt32();
-					obj.guaranteePacketIndex = guaranteePacketIndex;
+					obj.guaranteePacketIndex = reader.ReadInt32();
 					continue;
 				default:
 					if(obj == null) { obj = new message.ResPlayerReturn(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -235,7 +228,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	/// </summary>
 	private static void Write(message.ResPlayHeroGacha obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResPlayHeroGacha)) ThrowUnexpectedSubtype(typeof(message.ResPlayHeroGacha), actualType);
+		if(actualType != typeof(message.ResPlayHeroGacha)) ThrowUnexpectedSubtype(typeof(message.ResPlayHeroGacha), actualType);
 		System.Collections.Generic.List<structure.HeroInfo> forEffect = obj.forEffect;
 		if(forEffect != null) {
 			foreach(structure.HeroInfo item in forEffect) {
@@ -252,9 +245,9 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 		if(addBbattleExp != null) {
 			// The ints are written unpacked: one field-2 header plus a varint per value. For
 			// example, [10, 20] becomes two field-2 entries.
-			foreach(int val in addBbattleExp) {
+			foreach(int item in addBbattleExp) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-				ProtoBuf.ProtoWriter.WriteInt32(val, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(item, writer);
 			}
 		}
 		int totalBattleExp = obj.totalBattleExp;
@@ -323,13 +316,13 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 					if(obj == null) { obj = new message.ResPlayHeroGacha(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					System.Collections.Generic.List<structure.HeroInfo> forEffect = obj.forEffect;
 					if(forEffect == null) forEffect = new System.Collections.Generic.List<structure.HeroInfo>();
-					int tagforEffect = reader.FieldNumber;
+					int forEffectTag = reader.FieldNumber;
 					do {
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-						structure.HeroInfo forEffect_item = Read((structure.HeroInfo)null, reader);
+						structure.HeroInfo item = Read((structure.HeroInfo)null, reader);
 						ProtoBuf.ProtoReader.EndSubItem(token, reader);
-						forEffect.Add(forEffect_item);
-					} while (reader.TryReadFieldHeader(tagforEffect));
+						forEffect.Add(item);
+					} while (reader.TryReadFieldHeader(forEffectTag));
 					continue;
 				case 2:
 					if(obj == null) { obj = new message.ResPlayHeroGacha(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -339,10 +332,10 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 					// emits the unpacked form, one header per value, and this branch reads that
 					// form back.
 					if (reader.WireType != ProtoBuf.WireType.String) {
-						int tag = reader.FieldNumber;
+						int addBbattleExpTag = reader.FieldNumber;
 						do {
 							addBbattleExp.Add(reader.ReadInt32());
-						} while (reader.TryReadFieldHeader(tag));
+						} while (reader.TryReadFieldHeader(addBbattleExpTag));
 					} else {
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 						while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) {
@@ -353,57 +346,53 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 					continue;
 				case 3:
 					if(obj == null) { obj = new message.ResPlayHeroGacha(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-					int totalBattleExp = reader.ReadInt32();
-					obj.totalBattleExp = totalBattleExp;
+					obj.totalBattleExp = reader.ReadInt32();
 					continue;
 				case 4:
 					if(obj == null) { obj = new message.ResPlayHeroGacha(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					System.Collections.Generic.List<structure.HeroInfo> hero = obj.hero;
 					if(hero == null) hero = new System.Collections.Generic.List<structure.HeroInfo>();
-					int taghero = reader.FieldNumber;
+					int heroTag = reader.FieldNumber;
 					do {
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-						structure.HeroInfo hero_item = Read((structure.HeroInfo)null, reader);
+						structure.HeroInfo item = Read((structure.HeroInfo)null, reader);
 						ProtoBuf.ProtoReader.EndSubItem(token, reader);
-						hero.Add(hero_item);
-					} while (reader.TryReadFieldHeader(taghero));
+						hero.Add(item);
+					} while (reader.TryReadFieldHeader(heroTag));
 					continue;
 				case 5:
 					if(obj == null) { obj = new message.ResPlayHeroGacha(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					structure.HeroGacha gachaInfo = obj.gachaInfo;
 					{
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-						structure.HeroGacha objgachaInfo__i = Read(gachaInfo, reader);
+						structure.HeroGacha gachaInfoResult = Read(gachaInfo, reader);
 						ProtoBuf.ProtoReader.EndSubItem(token, reader);
-						if ((object)objgachaInfo__i != null) {
-							obj.gachaInfo = objgachaInfo__i;
+						if (gachaInfoResult != null) {
+							obj.gachaInfo = gachaInfoResult;
 						}
 					}
 					continue;
 				case 6:
 					if(obj == null) { obj = new message.ResPlayHeroGacha(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-					int moneyCharge = reader.ReadInt32();
-					obj.moneyCharge = moneyCharge;
+					obj.moneyCharge = reader.ReadInt32();
 					continue;
 				case 7:
 					if(obj == null) { obj = new message.ResPlayHeroGacha(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-					int moneyFree = reader.ReadInt32();
-					obj.moneyFree = moneyFree;
+					obj.moneyFree = reader.ReadInt32();
 					continue;
 				case 8:
 					if(obj == null) { obj = new message.ResPlayHeroGacha(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-					int ticketHeroGacha = reader.ReadInt32();
-					obj.ticketHeroGacha = ticketHeroGacha;
+					obj.ticketHeroGacha = reader.ReadInt32();
 					continue;
 				case 9:
 					if(obj == null) { obj = new message.ResPlayHeroGacha(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					structure.TicketInfo ticketInfo = obj.ticketInfo;
 					{
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-						structure.TicketInfo objticketInfo__i = Read(ticketInfo, reader);
+						structure.TicketInfo ticketInfoResult = Read(ticketInfo, reader);
 						ProtoBuf.ProtoReader.EndSubItem(token, reader);
-						if ((object)objticketInfo__i != null) {
-							obj.ticketInfo = objticketInfo__i;
+						if (ticketInfoResult != null) {
+							obj.ticketInfo = ticketInfoResult;
 						}
 					}
 					continue;
@@ -412,10 +401,10 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 					structure.UserMedalInfo userMedalInfo = obj.userMedalInfo;
 					{
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-						structure.UserMedalInfo objuserMedalInfo__i = Read(userMedalInfo, reader);
+						structure.UserMedalInfo userMedalInfoResult = Read(userMedalInfo, reader);
 						ProtoBuf.ProtoReader.EndSubItem(token, reader);
-						if ((object)objuserMedalInfo__i != null) {
-							obj.userMedalInfo = objuserMedalInfo__i;
+						if (userMedalInfoResult != null) {
+							obj.userMedalInfo = userMedalInfoResult;
 						}
 					}
 					continue;
@@ -434,7 +423,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	/// </summary>
 	private static void Write(message.ResReceivedGameEnd obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResReceivedGameEnd)) ThrowUnexpectedSubtype(typeof(message.ResReceivedGameEnd), actualType);
+		if(actualType != typeof(message.ResReceivedGameEnd)) ThrowUnexpectedSubtype(typeof(message.ResReceivedGameEnd), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	/// <summary>
@@ -452,7 +441,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResRegistHonor obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResRegistHonor)) ThrowUnexpectedSubtype(typeof(message.ResRegistHonor), actualType);
+		if(actualType != typeof(message.ResRegistHonor)) ThrowUnexpectedSubtype(typeof(message.ResRegistHonor), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResRegistHonor Read(message.ResRegistHonor obj, ProtoBuf.ProtoReader reader) {
@@ -470,7 +459,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	/// </summary>
 	private static void Write(message.ResReinforceCard obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResReinforceCard)) ThrowUnexpectedSubtype(typeof(message.ResReinforceCard), actualType);
+		if(actualType != typeof(message.ResReinforceCard)) ThrowUnexpectedSubtype(typeof(message.ResReinforceCard), actualType);
 		structure.CardInfo cardInfo = obj.cardInfo;
 		if(cardInfo != null) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
@@ -496,17 +485,16 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 						// Merges into any card already on the object rather than creating a new
 						// one, matching the other nested fields.
-						structure.CardInfo objcardInfo__i = Read(cardInfo, reader);
+						structure.CardInfo cardInfoResult = Read(cardInfo, reader);
 						ProtoBuf.ProtoReader.EndSubItem(token, reader);
-						if ((object)objcardInfo__i != null) {
-							obj.cardInfo = objcardInfo__i;
+						if (cardInfoResult != null) {
+							obj.cardInfo = cardInfoResult;
 						}
 					}
 					continue;
 				case 2:
 					if(obj == null) { obj = new message.ResReinforceCard(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-					int battleExp = reader.ReadInt32();
-					obj.battleExp = battleExp;
+					obj.battleExp = reader.ReadInt32();
 					continue;
 				default:
 					if(obj == null) { obj = new message.ResReinforceCard(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -519,7 +507,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	}
 	private static void Write(message.ResRemoveFollow obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResRemoveFollow)) ThrowUnexpectedSubtype(typeof(message.ResRemoveFollow), actualType);
+		if(actualType != typeof(message.ResRemoveFollow)) ThrowUnexpectedSubtype(typeof(message.ResRemoveFollow), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResRemoveFollow Read(message.ResRemoveFollow obj, ProtoBuf.ProtoReader reader) {
@@ -536,7 +524,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	/// </summary>
 	private static void Write(message.ResReserveLoginReward obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResReserveLoginReward)) ThrowUnexpectedSubtype(typeof(message.ResReserveLoginReward), actualType);
+		if(actualType != typeof(message.ResReserveLoginReward)) ThrowUnexpectedSubtype(typeof(message.ResReserveLoginReward), actualType);
 		System.Collections.Generic.List<structure.RewardLoginStraight> rewardLoginStraightList = obj.rewardLoginStraightList;
 		if(rewardLoginStraightList != null) {
 			foreach(structure.RewardLoginStraight item in rewardLoginStraightList) {
@@ -560,13 +548,13 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 					if(obj == null) { obj = new message.ResReserveLoginReward(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					System.Collections.Generic.List<structure.RewardLoginStraight> rewardLoginStraightList = obj.rewardLoginStraightList;
 					if(rewardLoginStraightList == null) rewardLoginStraightList = new System.Collections.Generic.List<structure.RewardLoginStraight>();
-					int tagrewardLoginStraightList = reader.FieldNumber;
+					int rewardLoginStraightListTag = reader.FieldNumber;
 					do {
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-						structure.RewardLoginStraight rewardLoginStraightList_item = Read((structure.RewardLoginStraight)null, reader);
+						structure.RewardLoginStraight item = Read((structure.RewardLoginStraight)null, reader);
 						ProtoBuf.ProtoReader.EndSubItem(token, reader);
-						rewardLoginStraightList.Add(rewardLoginStraightList_item);
-					} while (reader.TryReadFieldHeader(tagrewardLoginStraightList));
+						rewardLoginStraightList.Add(item);
+					} while (reader.TryReadFieldHeader(rewardLoginStraightListTag));
 					continue;
 				default:
 					if(obj == null) { obj = new message.ResReserveLoginReward(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -582,7 +570,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 	/// </summary>
 	private static void Write(message.ResRestoreSubscription obj, ProtoBuf.ProtoWriter writer) {
 		Type actualType = obj.GetType();
-		if((object)actualType != (object)typeof(message.ResRestoreSubscription)) ThrowUnexpectedSubtype(typeof(message.ResRestoreSubscription), actualType);
+		if(actualType != typeof(message.ResRestoreSubscription)) ThrowUnexpectedSubtype(typeof(message.ResRestoreSubscription), actualType);
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static message.ResRestoreSubscription Read(message.ResRestoreSubscription obj, ProtoBuf.ProtoReader reader) {
