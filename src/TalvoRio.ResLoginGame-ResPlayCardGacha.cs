@@ -122,7 +122,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
                     obj = new message.ResLoginGame();
                     ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
+                reader.AppendExtensionData(obj);
                 break;
             }
 
@@ -146,7 +146,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 
         // Extension data is written last, after all known fields. This is how unknown fields read
         // earlier are passed through unchanged.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -161,7 +161,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
                     obj = new message.ResLogoutGame();
                     ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
+                reader.AppendExtensionData(obj);
                 break;
             }
 
@@ -180,7 +180,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
         if (obj.GetType() != typeof (message.ResNotUsedApi1231))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (message.ResNotUsedApi1231), obj.GetType());
 
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static message.ResNotUsedApi1231 Read(message.ResNotUsedApi1231 obj, ProtoBuf.ProtoReader reader) {
@@ -192,7 +192,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
                     obj = new message.ResNotUsedApi1231();
                     ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
+                reader.AppendExtensionData(obj);
                 break;
             }
 
@@ -247,7 +247,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
         }
         #endregion
 
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static message.ResOpenRewardBox Read(message.ResOpenRewardBox obj, ProtoBuf.ProtoReader reader) {
@@ -301,7 +301,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
                     obj = new message.ResOpenRewardBox();
                     ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
+                reader.AppendExtensionData(obj);
                 break;
             }
 
@@ -467,7 +467,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 
         // Known fields are written in ascending field number order, with preserved unknown fields
         // appended after them.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -605,16 +605,16 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
                     obj = new message.ResOpenTimeReward();
                     ProtoBuf.ProtoReader.NoteObject(obj, reader);
                 }
-                reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
+                reader.AppendExtensionData(obj);
                 break;
             }
 
         // Input with no fields still returns a fresh ResOpenTimeReward rather than null.
-        if ((object) obj == null) {
+        if (obj == null) {
             obj = new message.ResOpenTimeReward();
-            ProtoBuf.ProtoReader.NoteObject((object) obj, reader);
+            ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
-        return (message.ResOpenTimeReward) obj;
+        return obj;
     }
 
     /// <summary>
@@ -622,8 +622,8 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
     /// useTicketInfo) get one length-prefixed entry per element, in list order.
     /// </summary>
     private static void Write(message.ResPlayCardGacha obj, ProtoBuf.ProtoWriter writer) {
-        if (((object) obj).GetType() != typeof (message.ResPlayCardGacha))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (message.ResPlayCardGacha), ((object) obj).GetType());
+        if (obj.GetType() != typeof (message.ResPlayCardGacha))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (message.ResPlayCardGacha), obj.GetType());
 
         #region field
         {
@@ -636,7 +636,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
                     // order is kept on the wire.
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
-                    Write((structure.CardInfo) item, writer);
+                    Write(item, writer);
                     ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             }
@@ -666,7 +666,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
             totalBattleExp = obj.totalBattleExp;
             // totalBattleExp is omitted when it is 0, so a reader cannot tell 0 apart from "not
             // sent".
-            if (totalBattleExp != (int) (int) 0) {
+            if (totalBattleExp != 0) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(totalBattleExp, writer);
             }
@@ -682,7 +682,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
                 foreach (structure.CardInfo item in forUpdate) {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
-                    Write((structure.CardInfo) item, writer);
+                    Write(item, writer);
                     ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             }
@@ -697,7 +697,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
             if (gachaInfo != null) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(gachaInfo, writer);
-                Write((structure.CardGacha) gachaInfo, writer);
+                Write(gachaInfo, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
@@ -708,7 +708,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
             int moneyCharge;
 
             moneyCharge = obj.moneyCharge;
-            if (moneyCharge != (int) (int) 0) {
+            if (moneyCharge != 0) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(moneyCharge, writer);
             }
@@ -720,7 +720,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
             int moneyFree;
 
             moneyFree = obj.moneyFree;
-            if (moneyFree != (int) (int) 0) {
+            if (moneyFree != 0) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(moneyFree, writer);
             }
@@ -733,7 +733,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 
             ticketHeroGacha = obj.ticketHeroGacha;
             // ticketHeroGacha follows the same zero-omission rule as the money fields.
-            if (ticketHeroGacha != (int) (int) 0) {
+            if (ticketHeroGacha != 0) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(ticketHeroGacha, writer);
             }
@@ -748,7 +748,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
             if (ticketInfo != null) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, writer);
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(ticketInfo, writer);
-                Write((structure.TicketInfo) ticketInfo, writer);
+                Write(ticketInfo, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
@@ -762,7 +762,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
             if (userMedalInfo != null) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, writer);
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(userMedalInfo, writer);
-                Write((structure.UserMedalInfo) userMedalInfo, writer);
+                Write(userMedalInfo, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
@@ -779,7 +779,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
                 foreach (structure.TicketInfo item in getTicketInfo) {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.String, writer);
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
-                    Write((structure.TicketInfo) item, writer);
+                    Write(item, writer);
                     ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             }
@@ -795,13 +795,13 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
                 foreach (structure.TicketInfo item in useTicketInfo) {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.String, writer);
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
-                    Write((structure.TicketInfo) item, writer);
+                    Write(item, writer);
                     ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             }
         }
         #endregion
 
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 }
