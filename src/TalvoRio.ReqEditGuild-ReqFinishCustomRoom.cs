@@ -195,8 +195,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 
         // Only the exact type may be written. A subclass is rejected with an exception, because
         // this writer knows only the declared fields and would silently lose any extra ones.
-        bool isSubtype = obj.GetType() != typeof(message.ReqFinishArenaRoom);
-        if (isSubtype)
+        if (obj.GetType() != typeof(message.ReqFinishArenaRoom))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqFinishArenaRoom), obj.GetType());
         }
@@ -215,8 +214,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         structure.ArenaType arenaType = obj.arenaType;
         // ArenaType 0 is the default, so it is never written. It reads back as 0 on a new instance
         // only because it is missing from the stream.
-        bool hasArenaType = arenaType != (structure.ArenaType)0;
-        if (hasArenaType)
+        if (arenaType != (structure.ArenaType)0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             // Only the enum values listed here can be written. Any other value cast into ArenaType
@@ -358,8 +356,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
     {
         #region 自動生成
 
-        bool isSubtype = obj.GetType() != typeof(message.ReqFinishBattle);
-        if (isSubtype)
+        if (obj.GetType() != typeof(message.ReqFinishBattle))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqFinishBattle), obj.GetType());
         }
@@ -367,11 +364,9 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         // Both null and the empty string leave field 1 out. A reader therefore cannot tell an
         // empty roomId from a missing one.
         string roomId = obj.roomId;
-        bool hasRoomId = roomId != null;
-        if (hasRoomId)
+        if (roomId != null)
         {
-            bool roomIdNotEmpty = roomId != "";
-            if (roomIdNotEmpty)
+            if (roomId != "")
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
                 ProtoBuf.ProtoWriter.WriteString(roomId, writer);
@@ -390,8 +385,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         structure.BattleResult result = obj.result;
         // BattleResult accepts wire values 0 to 3. Anything else throws before the value reaches
         // the stream, although the field header has already been written by then.
-        bool hasResult = result != structure.BattleResult.BATTLE_RESULT_NONE;
-        if (hasResult)
+        if (result != structure.BattleResult.BATTLE_RESULT_NONE)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             structure.BattleResult value = result;
@@ -421,8 +415,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         // and EndSubItem must stay paired around the nested Write so that the length is filled in
         // correctly.
         structure.BattleScore score = obj.score;
-        bool hasScore = score != null;
-        if (hasScore)
+        if (score != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(score, writer);
@@ -461,8 +454,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         // card1 to card4 use fields 10 to 13, one field each. They are separate fields, not a
         // repeated list, so at most four cards are carried and null slots are simply left out.
         message.ReqFinishBattle.Card card1 = obj.card1;
-        bool hasCard1 = card1 != null;
-        if (hasCard1)
+        if (card1 != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, writer);
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(card1, writer);
@@ -471,8 +463,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         }
 
         message.ReqFinishBattle.Card card2 = obj.card2;
-        bool hasCard2 = card2 != null;
-        if (hasCard2)
+        if (card2 != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.String, writer);
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(card2, writer);
@@ -481,8 +472,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         }
 
         message.ReqFinishBattle.Card card3 = obj.card3;
-        bool hasCard3 = card3 != null;
-        if (hasCard3)
+        if (card3 != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.String, writer);
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(card3, writer);
@@ -491,8 +481,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         }
 
         message.ReqFinishBattle.Card card4 = obj.card4;
-        bool hasCard4 = card4 != null;
-        if (hasCard4)
+        if (card4 != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.String, writer);
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(card4, writer);
@@ -576,8 +565,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 
         structure.BattleType battleType = obj.battleType;
         // BattleType accepts 0 to 4, BattleResult 0 to 3. Value 0 is left out as the default.
-        bool hasBattleType = battleType != structure.BattleType.BATTLE_TYPE_RANKING;
-        if (hasBattleType)
+        if (battleType != structure.BattleType.BATTLE_TYPE_RANKING)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(50, ProtoBuf.WireType.Variant, writer);
             structure.BattleType value = battleType;
@@ -751,8 +739,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     // The result is assigned back because the nested reader may have created a new
                     // instance when the existing score was null.
-                    bool hasScore = scoreResult != null;
-                    if (hasScore)
+                    if (scoreResult != null)
                     {
                         obj.score = scoreResult;
                     }
@@ -826,8 +813,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     message.ReqFinishBattle.Card card1Result = Read(card1, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    bool hasCard1 = card1Result != null;
-                    if (hasCard1)
+                    if (card1Result != null)
                     {
                         obj.card1 = card1Result;
                     }
@@ -847,8 +833,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     message.ReqFinishBattle.Card card2Result = Read(card2, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    bool hasCard2 = card2Result != null;
-                    if (hasCard2)
+                    if (card2Result != null)
                     {
                         obj.card2 = card2Result;
                     }
@@ -868,8 +853,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     message.ReqFinishBattle.Card card3Result = Read(card3, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    bool hasCard3 = card3Result != null;
-                    if (hasCard3)
+                    if (card3Result != null)
                     {
                         obj.card3 = card3Result;
                     }
@@ -889,8 +873,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     message.ReqFinishBattle.Card card4Result = Read(card4, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    bool hasCard4 = card4Result != null;
-                    if (hasCard4)
+                    if (card4Result != null)
                     {
                         obj.card4 = card4Result;
                     }
@@ -1117,8 +1100,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
     {
         #region 自動生成
 
-        bool isSubtype = obj.GetType() != typeof(message.ReqFinishBattle.Card);
-        if (isSubtype)
+        if (obj.GetType() != typeof(message.ReqFinishBattle.Card))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqFinishBattle.Card), obj.GetType());
         }
@@ -1276,8 +1258,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
     {
         #region 自動生成
 
-        bool isSubtype = obj.GetType() != typeof(message.ReqFinishCustomRoom);
-        if (isSubtype)
+        if (obj.GetType() != typeof(message.ReqFinishCustomRoom))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqFinishCustomRoom), obj.GetType());
         }
