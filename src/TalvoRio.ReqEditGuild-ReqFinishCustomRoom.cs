@@ -219,18 +219,17 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             // Only the enum values listed here can be written. Any other value cast into ArenaType
             // throws instead of sending a number the reader would reject.
-            structure.ArenaType value = arenaType;
-            if (value == (structure.ArenaType)0)
+            if (arenaType == (structure.ArenaType)0)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             }
-            else if (value == (structure.ArenaType)1)
+            else if (arenaType == (structure.ArenaType)1)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             }
             else
             {
-                ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
+                ProtoBuf.ProtoWriter.ThrowEnumException(writer, arenaType);
             }
         }
 
@@ -388,26 +387,25 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         if (result != structure.BattleResult.BATTLE_RESULT_NONE)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-            structure.BattleResult value = result;
-            if (value == structure.BattleResult.BATTLE_RESULT_NONE)
+            if (result == structure.BattleResult.BATTLE_RESULT_NONE)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             }
-            else if (value == (structure.BattleResult)1)
+            else if (result == (structure.BattleResult)1)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             }
-            else if (value == (structure.BattleResult)2)
+            else if (result == (structure.BattleResult)2)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             }
-            else if (value == (structure.BattleResult)3)
+            else if (result == (structure.BattleResult)3)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(3, writer);
             }
             else
             {
-                ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
+                ProtoBuf.ProtoWriter.ThrowEnumException(writer, result);
             }
         }
 
@@ -568,30 +566,29 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         if (battleType != structure.BattleType.BATTLE_TYPE_RANKING)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(50, ProtoBuf.WireType.Variant, writer);
-            structure.BattleType value = battleType;
-            if (value == structure.BattleType.BATTLE_TYPE_RANKING)
+            if (battleType == structure.BattleType.BATTLE_TYPE_RANKING)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             }
-            else if (value == structure.BattleType.BATTLE_TYPE_ARENA_1)
+            else if (battleType == structure.BattleType.BATTLE_TYPE_ARENA_1)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             }
-            else if (value == structure.BattleType.BATTLE_TYPE_ARENA_2)
+            else if (battleType == structure.BattleType.BATTLE_TYPE_ARENA_2)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             }
-            else if (value == structure.BattleType.BATTLE_TYPE_RECALL)
+            else if (battleType == structure.BattleType.BATTLE_TYPE_RECALL)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(3, writer);
             }
-            else if (value == structure.BattleType.BATTLE_TYPE_DORMITORY_BATLLE)
+            else if (battleType == structure.BattleType.BATTLE_TYPE_DORMITORY_BATLLE)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(4, writer);
             }
             else
             {
-                ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
+                ProtoBuf.ProtoWriter.ThrowEnumException(writer, battleType);
             }
         }
 
